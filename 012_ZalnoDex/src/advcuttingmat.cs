@@ -1,0 +1,4 @@
+using System.Drawing.Drawing2D;
+namespace ZalnoDex
+{
+}

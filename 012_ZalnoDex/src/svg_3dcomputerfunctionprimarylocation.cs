@@ -1,0 +1,95 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+ 
+namespace ZalnoDex
+{
+    /// <summary>
+    /// Primary-location variant: the same back and front faces as the other computer-function
+    /// boxes, plus a single horizontal line through the middle.
+    /// </summary>
+    public class svg_3dcomputerfunctionprimarylocation:SVG
+    {
+        public override void Paint(Graphics g)
+        {
+            _b.Color = Color.FromArgb(255,127,127,127);
+            _p.Color = Color.FromArgb(255,0,0,0);
+            _p.Width = 2f;
+            _fm = FillMode.Winding;
+            _pointfs = new PointF[7];
+            _pointfs[0] = new PointF(103f,44f);
+            _pointfs[1] = new PointF(133f,15f);
+            _pointfs[2] = new PointF(427f,15f);
+            _pointfs[3] = new PointF(515f,250f);
+            _pointfs[4] = new PointF(427f,486f);
+            _pointfs[5] = new PointF(397f,515f);
+            _pointfs[6] = new PointF(103f,44f);
+            g.FillPolygon(_b,_pointfs,_fm);
+            g.DrawPolygon(_p,_pointfs);
+
+            // The front hexagon must be painted after the back face so that only the top and right
+            // depth strips of the back face show.
+            _b.Color = Color.FromArgb(255,178,178,178);
+            _p.Color = Color.FromArgb(255,0,0,0);
+            _p.Width = 2f;
+            _fm = FillMode.Winding;
+            _pointfs = new PointF[7];
+            _pointfs[0] = new PointF(15f,280f);
+            _pointfs[1] = new PointF(103f,44f);
+            _pointfs[2] = new PointF(398f,44f);
+            _pointfs[3] = new PointF(486f,280f);
+            _pointfs[4] = new PointF(398f,515f);
+            _pointfs[5] = new PointF(103f,515f);
+            _pointfs[6] = new PointF(15f,280f);
+            g.FillPolygon(_b,_pointfs,_fm);
+            g.DrawPolygon(_p,_pointfs);
+
+            _b.Color = Color.FromArgb(0,255,255,255);
+            _p.Color = Color.FromArgb(255,0,0,0);
+            _p.Width = 2f;
+            _fm = FillMode.Winding;
+            _pointfs = new PointF[2];
+            _pointfs[0] = new PointF(397f,44f);
+            _pointfs[1] = new PointF(427f,15f);
+            g.DrawLines(_p,_pointfs);
+            _b.Color = Color.FromArgb(0,255,255,255);
+            _p.Color = Color.FromArgb(255,0,0,0);
+            _p.Width = 2f;
+            _fm = FillMode.Winding;
+            _pointfs = new PointF[2];
+            // A single line at y 279 spans the whole width from 15 to 487, vertex to vertex. That
+            // one line distinguishes this symbol from the auxiliary variant's two inset lines.
+            _pointfs[0] = new PointF(15f,279f);
+            _pointfs[1] = new PointF(487f,279f);
+            g.DrawLines(_p,_pointfs);
+            _b.Color = Color.FromArgb(0,255,255,255);
+            _p.Color = Color.FromArgb(255,0,0,0);
+            _p.Width = 2f;
+            _fm = FillMode.Winding;
+            _pointfs = new PointF[2];
+            // Depth edge from the front mid-right vertex to the back face's right point, drawn
+            // last so the front fill does not hide it.
+            _pointfs[0] = new PointF(486f,280f);
+            _pointfs[1] = new PointF(515f,250f);
+            g.DrawLines(_p,_pointfs);
+            // Clears the caller's transform on g after drawing.
+            g.ResetTransform();
+        }
+        public override void PaintAlter(Graphics g)
+        {
+
+        }
+        public override void PaintSpecial(Graphics g)
+        {
+
+        }
+        public svg_3dcomputerfunctionprimarylocation():base()
+        {
+            _originalsize.Width=530f;
+            _originalsize.Height=530f;
+
+            _displaysize.Width = _originalsize.Width ;
+            _displaysize.Height = _originalsize.Height ;
+        }
+    }
+}

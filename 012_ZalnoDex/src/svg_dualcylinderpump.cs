@@ -1,0 +1,798 @@
+using System.Drawing;
+
+namespace ZalnoDex {
+	public class svg_dualcylinderpump : SVG {
+		/// <summary>
+		/// Draws the whole picture in native coordinates (406 x 999) by painter's order: every
+		/// later shape covers the earlier ones, so the sequence of blocks is part of the picture.
+		/// Each part is a stack of nested rectangles whose grey rises from 0 to 240 while they
+		/// narrow toward the left, followed by a two-pixel outline of the outermost rectangle. Each
+		/// block sets brush colour, pen colour, pen width and fill mode again because _b, _p and
+		/// _fm are shared and keep whatever the previous block left.
+		/// </summary>
+		public override void Paint( Graphics g ) {
+			_b.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			// A pen width of 0 makes GDI+ draw a one-pixel line at any scale, so the band edges
+			// stay hairlines when the picture is enlarged, while the width-2 outlines grow with
+			// the scale.
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Five points with the last equal to the first, so the same array can go to DrawLines
+			// and still close the rectangle. Cylinder body: x 76 to 329 (253 wide), y 94 to 952
+			// (858 tall).
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(76f, 94f);
+			_pointfs[1] = new PointF(329f, 94f);
+			_pointfs[2] = new PointF(329f, 952f);
+			_pointfs[3] = new PointF(76f, 952f);
+			_pointfs[4] = new PointF(76f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 33, 33, 33);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Each band keeps the same top and bottom and moves the left edge about 6 right and
+			// the right edge about 28 left: 82..300, 88..273, down to 118..131. The lightest band
+			// therefore sits near the left edge and the dark side is wider, which gives the
+			// rounded look.
+			_pointfs[0] = new PointF(82f, 94f);
+			_pointfs[1] = new PointF(300f, 94f);
+			_pointfs[2] = new PointF(300f, 952f);
+			_pointfs[3] = new PointF(82f, 952f);
+			_pointfs[4] = new PointF(82f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 69, 69, 69);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(88f, 94f);
+			_pointfs[1] = new PointF(273f, 94f);
+			_pointfs[2] = new PointF(273f, 952f);
+			_pointfs[3] = new PointF(88f, 952f);
+			_pointfs[4] = new PointF(88f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 102, 102, 102);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(94f, 94f);
+			_pointfs[1] = new PointF(244f, 94f);
+			_pointfs[2] = new PointF(244f, 952f);
+			_pointfs[3] = new PointF(94f, 952f);
+			_pointfs[4] = new PointF(94f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 138, 138, 138);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(100f, 94f);
+			_pointfs[1] = new PointF(216f, 94f);
+			_pointfs[2] = new PointF(216f, 952f);
+			_pointfs[3] = new PointF(100f, 952f);
+			_pointfs[4] = new PointF(100f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 171, 171, 171);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(107f, 94f);
+			_pointfs[1] = new PointF(187f, 94f);
+			_pointfs[2] = new PointF(187f, 952f);
+			_pointfs[3] = new PointF(107f, 952f);
+			_pointfs[4] = new PointF(107f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 207, 207, 207);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(113f, 94f);
+			_pointfs[1] = new PointF(159f, 94f);
+			_pointfs[2] = new PointF(159f, 952f);
+			_pointfs[3] = new PointF(113f, 952f);
+			_pointfs[4] = new PointF(113f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 240, 240, 240);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(118f, 94f);
+			_pointfs[1] = new PointF(131f, 94f);
+			_pointfs[2] = new PointF(131f, 952f);
+			_pointfs[3] = new PointF(118f, 952f);
+			_pointfs[4] = new PointF(118f, 94f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(0, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			// The outline is drawn after all bands so it is not covered by them. DrawLines with
+			// the closing fifth point traces all four sides; removing that point would leave the
+			// left side open.
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(76f, 94f);
+			_pointfs[1] = new PointF(329f, 94f);
+			_pointfs[2] = new PointF(329f, 952f);
+			_pointfs[3] = new PointF(76f, 952f);
+			_pointfs[4] = new PointF(76f, 94f);
+			g.DrawLines( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 178, 178, 178);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Left rod, x 40 to 54, y 107 to 957. Its ends fall inside the top cap (76..129) and
+			// bottom cap (918..971), which are drawn later, so only the part between the caps
+			// stays visible.
+			_pointfs[0] = new PointF(40f, 107f);
+			_pointfs[1] = new PointF(54f, 107f);
+			_pointfs[2] = new PointF(54f, 957f);
+			_pointfs[3] = new PointF(40f, 957f);
+			_pointfs[4] = new PointF(40f, 107f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Narrow white strip inside the rod (x 41 to 46, y 108 to 954) gives the rod its
+			// highlight; the points run right to left but the filled area is the same.
+			_pointfs[0] = new PointF(46f, 108f);
+			_pointfs[1] = new PointF(41f, 108f);
+			_pointfs[2] = new PointF(41f, 954f);
+			_pointfs[3] = new PointF(46f, 954f);
+			_pointfs[4] = new PointF(46f, 108f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 178, 178, 178);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Block across the cylinder at y 248 to 329, x 104 to 295. It is drawn after the
+			// cylinder bands and before the rods, so the rods pass over it.
+			_pointfs[0] = new PointF(104f, 248f);
+			_pointfs[1] = new PointF(295f, 248f);
+			_pointfs[2] = new PointF(295f, 329f);
+			_pointfs[3] = new PointF(104f, 329f);
+			_pointfs[4] = new PointF(104f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 186, 186, 186);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Same shading scheme with lighter greys (186 up to 240) and smaller steps, so this
+			// block reads as a separate part in front of the cylinder.
+			_pointfs[0] = new PointF(108f, 248f);
+			_pointfs[1] = new PointF(273f, 248f);
+			_pointfs[2] = new PointF(273f, 329f);
+			_pointfs[3] = new PointF(108f, 329f);
+			_pointfs[4] = new PointF(108f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 196, 196, 196);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(113f, 248f);
+			_pointfs[1] = new PointF(252f, 248f);
+			_pointfs[2] = new PointF(252f, 329f);
+			_pointfs[3] = new PointF(113f, 329f);
+			_pointfs[4] = new PointF(113f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 204, 204, 204);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(114f, 248f);
+			_pointfs[1] = new PointF(230f, 248f);
+			_pointfs[2] = new PointF(230f, 329f);
+			_pointfs[3] = new PointF(114f, 329f);
+			_pointfs[4] = new PointF(114f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 214, 214, 214);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(118f, 248f);
+			_pointfs[1] = new PointF(207f, 248f);
+			_pointfs[2] = new PointF(207f, 329f);
+			_pointfs[3] = new PointF(118f, 329f);
+			_pointfs[4] = new PointF(118f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 222, 222, 222);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(123f, 248f);
+			_pointfs[1] = new PointF(185f, 248f);
+			_pointfs[2] = new PointF(185f, 329f);
+			_pointfs[3] = new PointF(123f, 329f);
+			_pointfs[4] = new PointF(123f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 232, 232, 232);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(124f, 248f);
+			_pointfs[1] = new PointF(163f, 248f);
+			_pointfs[2] = new PointF(163f, 329f);
+			_pointfs[3] = new PointF(124f, 329f);
+			_pointfs[4] = new PointF(124f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 240, 240, 240);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(129f, 248f);
+			_pointfs[1] = new PointF(141f, 248f);
+			_pointfs[2] = new PointF(141f, 329f);
+			_pointfs[3] = new PointF(129f, 329f);
+			_pointfs[4] = new PointF(129f, 248f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(0, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(104f, 248f);
+			_pointfs[1] = new PointF(295f, 248f);
+			_pointfs[2] = new PointF(295f, 329f);
+			_pointfs[3] = new PointF(104f, 329f);
+			_pointfs[4] = new PointF(104f, 248f);
+			g.DrawLines( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 178, 178, 178);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Right rod, x 351 to 366, same height as the left rod; it lies outside the cylinder
+			// body (which ends at 329) but inside the caps' width (up to 378).
+			_pointfs[0] = new PointF(351f, 107f);
+			_pointfs[1] = new PointF(366f, 107f);
+			_pointfs[2] = new PointF(366f, 957f);
+			_pointfs[3] = new PointF(351f, 957f);
+			_pointfs[4] = new PointF(351f, 107f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(357f, 108f);
+			_pointfs[1] = new PointF(353f, 108f);
+			_pointfs[2] = new PointF(353f, 954f);
+			_pointfs[3] = new PointF(357f, 954f);
+			_pointfs[4] = new PointF(357f, 108f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 178, 178, 178);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Middle rod, x 197 to 212, drawn over the cylinder bands and the block, so the order
+			// must stay after them.
+			_pointfs[0] = new PointF(197f, 107f);
+			_pointfs[1] = new PointF(212f, 107f);
+			_pointfs[2] = new PointF(212f, 957f);
+			_pointfs[3] = new PointF(197f, 957f);
+			_pointfs[4] = new PointF(197f, 107f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(203f, 108f);
+			_pointfs[1] = new PointF(200f, 108f);
+			_pointfs[2] = new PointF(200f, 954f);
+			_pointfs[3] = new PointF(203f, 954f);
+			_pointfs[4] = new PointF(203f, 108f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Top cap, x 27 to 378 (351 wide), y 76 to 129 (53 tall). Drawn after all rods so it
+			// covers their upper ends and the top of the cylinder body, which starts at y 94.
+			_pointfs[0] = new PointF(27f, 76f);
+			_pointfs[1] = new PointF(378f, 76f);
+			_pointfs[2] = new PointF(378f, 129f);
+			_pointfs[3] = new PointF(27f, 129f);
+			_pointfs[4] = new PointF(27f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 33, 33, 33);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Cap bands use the same greys as the cylinder but shrink by 8 to 10 on the left and
+			// about 40 on the right: 36..339, 44..300, up to 86..102.
+			_pointfs[0] = new PointF(36f, 76f);
+			_pointfs[1] = new PointF(339f, 76f);
+			_pointfs[2] = new PointF(339f, 129f);
+			_pointfs[3] = new PointF(36f, 129f);
+			_pointfs[4] = new PointF(36f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 69, 69, 69);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(44f, 76f);
+			_pointfs[1] = new PointF(300f, 76f);
+			_pointfs[2] = new PointF(300f, 129f);
+			_pointfs[3] = new PointF(44f, 129f);
+			_pointfs[4] = new PointF(44f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 102, 102, 102);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(54f, 76f);
+			_pointfs[1] = new PointF(260f, 76f);
+			_pointfs[2] = new PointF(260f, 129f);
+			_pointfs[3] = new PointF(54f, 129f);
+			_pointfs[4] = new PointF(54f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 138, 138, 138);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(62f, 76f);
+			_pointfs[1] = new PointF(222f, 76f);
+			_pointfs[2] = new PointF(222f, 129f);
+			_pointfs[3] = new PointF(62f, 129f);
+			_pointfs[4] = new PointF(62f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 171, 171, 171);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(70f, 76f);
+			_pointfs[1] = new PointF(181f, 76f);
+			_pointfs[2] = new PointF(181f, 129f);
+			_pointfs[3] = new PointF(70f, 129f);
+			_pointfs[4] = new PointF(70f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 207, 207, 207);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(78f, 76f);
+			_pointfs[1] = new PointF(143f, 76f);
+			_pointfs[2] = new PointF(143f, 129f);
+			_pointfs[3] = new PointF(78f, 129f);
+			_pointfs[4] = new PointF(78f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 240, 240, 240);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(86f, 76f);
+			_pointfs[1] = new PointF(102f, 76f);
+			_pointfs[2] = new PointF(102f, 129f);
+			_pointfs[3] = new PointF(86f, 129f);
+			_pointfs[4] = new PointF(86f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(0, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(27f, 76f);
+			_pointfs[1] = new PointF(378f, 76f);
+			_pointfs[2] = new PointF(378f, 129f);
+			_pointfs[3] = new PointF(27f, 129f);
+			_pointfs[4] = new PointF(27f, 76f);
+			g.DrawLines( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Top boss, x 90 to 167, y 27 to 76. It sits directly on the cap's top edge at y 76; y
+			// 27 is the highest drawn point of the picture.
+			_pointfs[0] = new PointF(90f, 76f);
+			_pointfs[1] = new PointF(167f, 76f);
+			_pointfs[2] = new PointF(167f, 27f);
+			_pointfs[3] = new PointF(90f, 27f);
+			_pointfs[4] = new PointF(90f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 33, 33, 33);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(92f, 76f);
+			_pointfs[1] = new PointF(159f, 76f);
+			_pointfs[2] = new PointF(159f, 27f);
+			_pointfs[3] = new PointF(92f, 27f);
+			_pointfs[4] = new PointF(92f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 69, 69, 69);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(94f, 76f);
+			_pointfs[1] = new PointF(151f, 76f);
+			_pointfs[2] = new PointF(151f, 27f);
+			_pointfs[3] = new PointF(94f, 27f);
+			_pointfs[4] = new PointF(94f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 102, 102, 102);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(96f, 76f);
+			_pointfs[1] = new PointF(141f, 76f);
+			_pointfs[2] = new PointF(141f, 27f);
+			_pointfs[3] = new PointF(96f, 27f);
+			_pointfs[4] = new PointF(96f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 138, 138, 138);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(98f, 76f);
+			_pointfs[1] = new PointF(133f, 76f);
+			_pointfs[2] = new PointF(133f, 27f);
+			_pointfs[3] = new PointF(98f, 27f);
+			_pointfs[4] = new PointF(98f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 171, 171, 171);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(100f, 76f);
+			_pointfs[1] = new PointF(124f, 76f);
+			_pointfs[2] = new PointF(124f, 27f);
+			_pointfs[3] = new PointF(100f, 27f);
+			_pointfs[4] = new PointF(100f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 207, 207, 207);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// This band starts at x 100 like the previous one, so its left edges coincide.
+			_pointfs[0] = new PointF(100f, 76f);
+			_pointfs[1] = new PointF(114f, 76f);
+			_pointfs[2] = new PointF(114f, 27f);
+			_pointfs[3] = new PointF(100f, 27f);
+			_pointfs[4] = new PointF(100f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 240, 240, 240);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(102f, 76f);
+			_pointfs[1] = new PointF(107f, 76f);
+			_pointfs[2] = new PointF(107f, 27f);
+			_pointfs[3] = new PointF(102f, 27f);
+			_pointfs[4] = new PointF(102f, 76f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(0, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(90f, 76f);
+			_pointfs[1] = new PointF(167f, 76f);
+			_pointfs[2] = new PointF(167f, 27f);
+			_pointfs[3] = new PointF(90f, 27f);
+			_pointfs[4] = new PointF(90f, 76f);
+			g.DrawLines( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Bottom cap mirrors the top cap at y 918 to 971; 971 plus the outline stays inside
+			// the native height of 999.
+			_pointfs[0] = new PointF(27f, 918f);
+			_pointfs[1] = new PointF(378f, 918f);
+			_pointfs[2] = new PointF(378f, 971f);
+			_pointfs[3] = new PointF(27f, 971f);
+			_pointfs[4] = new PointF(27f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 33, 33, 33);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(36f, 918f);
+			_pointfs[1] = new PointF(339f, 918f);
+			_pointfs[2] = new PointF(339f, 971f);
+			_pointfs[3] = new PointF(36f, 971f);
+			_pointfs[4] = new PointF(36f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 69, 69, 69);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(44f, 918f);
+			_pointfs[1] = new PointF(300f, 918f);
+			_pointfs[2] = new PointF(300f, 971f);
+			_pointfs[3] = new PointF(44f, 971f);
+			_pointfs[4] = new PointF(44f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 102, 102, 102);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(54f, 918f);
+			_pointfs[1] = new PointF(260f, 918f);
+			_pointfs[2] = new PointF(260f, 971f);
+			_pointfs[3] = new PointF(54f, 971f);
+			_pointfs[4] = new PointF(54f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 138, 138, 138);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(62f, 918f);
+			_pointfs[1] = new PointF(222f, 918f);
+			_pointfs[2] = new PointF(222f, 971f);
+			_pointfs[3] = new PointF(62f, 971f);
+			_pointfs[4] = new PointF(62f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 171, 171, 171);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(70f, 918f);
+			_pointfs[1] = new PointF(181f, 918f);
+			_pointfs[2] = new PointF(181f, 971f);
+			_pointfs[3] = new PointF(70f, 971f);
+			_pointfs[4] = new PointF(70f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 207, 207, 207);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(78f, 918f);
+			_pointfs[1] = new PointF(143f, 918f);
+			_pointfs[2] = new PointF(143f, 971f);
+			_pointfs[3] = new PointF(78f, 971f);
+			_pointfs[4] = new PointF(78f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 240, 240, 240);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(86f, 918f);
+			_pointfs[1] = new PointF(102f, 918f);
+			_pointfs[2] = new PointF(102f, 971f);
+			_pointfs[3] = new PointF(86f, 971f);
+			_pointfs[4] = new PointF(86f, 918f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(0, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(27f, 918f);
+			_pointfs[1] = new PointF(378f, 918f);
+			_pointfs[2] = new PointF(378f, 971f);
+			_pointfs[3] = new PointF(27f, 971f);
+			_pointfs[4] = new PointF(27f, 918f);
+			g.DrawLines( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			// Middle cap, y 477 to 527 (50 tall), drawn last among the filled parts so it covers
+			// the rods and cylinder where they cross it.
+			_pointfs[0] = new PointF(27f, 477f);
+			_pointfs[1] = new PointF(378f, 477f);
+			_pointfs[2] = new PointF(378f, 527f);
+			_pointfs[3] = new PointF(27f, 527f);
+			_pointfs[4] = new PointF(27f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 33, 33, 33);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(36f, 477f);
+			_pointfs[1] = new PointF(339f, 477f);
+			_pointfs[2] = new PointF(339f, 527f);
+			_pointfs[3] = new PointF(36f, 527f);
+			_pointfs[4] = new PointF(36f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 69, 69, 69);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(44f, 477f);
+			_pointfs[1] = new PointF(300f, 477f);
+			_pointfs[2] = new PointF(300f, 527f);
+			_pointfs[3] = new PointF(44f, 527f);
+			_pointfs[4] = new PointF(44f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 102, 102, 102);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(54f, 477f);
+			_pointfs[1] = new PointF(260f, 477f);
+			_pointfs[2] = new PointF(260f, 527f);
+			_pointfs[3] = new PointF(54f, 527f);
+			_pointfs[4] = new PointF(54f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 138, 138, 138);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(62f, 477f);
+			_pointfs[1] = new PointF(222f, 477f);
+			_pointfs[2] = new PointF(222f, 527f);
+			_pointfs[3] = new PointF(62f, 527f);
+			_pointfs[4] = new PointF(62f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 171, 171, 171);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(70f, 477f);
+			_pointfs[1] = new PointF(181f, 477f);
+			_pointfs[2] = new PointF(181f, 527f);
+			_pointfs[3] = new PointF(70f, 527f);
+			_pointfs[4] = new PointF(70f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 207, 207, 207);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(78f, 477f);
+			_pointfs[1] = new PointF(143f, 477f);
+			_pointfs[2] = new PointF(143f, 527f);
+			_pointfs[3] = new PointF(78f, 527f);
+			_pointfs[4] = new PointF(78f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(255, 240, 240, 240);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(86f, 477f);
+			_pointfs[1] = new PointF(102f, 477f);
+			_pointfs[2] = new PointF(102f, 527f);
+			_pointfs[3] = new PointF(86f, 527f);
+			_pointfs[4] = new PointF(86f, 477f);
+			g.FillPolygon( _b, _pointfs, _fm );
+			g.DrawPolygon( _p, _pointfs );
+			_b.Color = Color.FromArgb(0, 255, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2f;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(27f, 477f);
+			_pointfs[1] = new PointF(378f, 477f);
+			_pointfs[2] = new PointF(378f, 527f);
+			_pointfs[3] = new PointF(27f, 527f);
+			_pointfs[4] = new PointF(27f, 477f);
+			g.DrawLines( _p, _pointfs );
+			// Clears whatever transform is set on the Graphics when painting ends, including any
+			// scaling applied before this call, so the next user of the same Graphics starts from
+			// identity. Any drawing added to this method must come before this line.
+			g.ResetTransform();
+		}
+		
+		/// <summary>
+		/// This variant draws nothing, so the Graphics is left untouched.
+		/// </summary>
+		public override void PaintAlter( Graphics g ) {
+		}
+		
+		/// <summary>
+		/// This variant draws nothing either.
+		/// </summary>
+		public override void PaintSpecial( Graphics g ) {
+		}
+		
+		
+		/// <summary>
+		/// Sets the native size the coordinates in Paint are laid out for; the widest part reaches
+		/// x 378 and the lowest y 971, so 406 x 999 leaves a margin for the two-pixel outlines.
+		/// </summary>
+		public svg_dualcylinderpump()  {
+			_originalsize.Width = 406f;
+			_originalsize.Height = 999f;
+
+			// The display size starts equal to the native size, which means no scaling until it is
+			// changed.
+			_displaysize.Width = _originalsize.Width;
+			_displaysize.Height = _originalsize.Height;
+		}
+	}
+}

@@ -1,0 +1,1008 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+
+namespace ZalnoDex
+{
+	/// <summary>
+	/// Fixed vector symbol of a plate-type heat exchanger, drawn in a native 999 x 528 coordinate
+	/// space. Every coordinate in Paint lies inside that box: x runs 28 to 970 and y runs 28 to
+	/// 500.
+	/// </summary>
+	public class svg_heatexchanger13:SVG
+	{
+		/// <summary>
+		/// Draws in painter's order, so each shape covers whatever was drawn before it where they
+		/// overlap. Reordering the blocks changes the picture, and the shading and final outlines
+		/// depend on this order. The brush, pen, fill mode and point array are shared fields. Every
+		/// block therefore sets all of them again rather than relying on the previous block's
+		/// values.
+		/// </summary>
+		public override void	Paint(Graphics g) 
+		{
+			// Dark backdrop behind the plate stack, spanning the gap between the two end frames (x
+			// 125 to 302, y 186 to 344). The plate bands are drawn on top of it, and the thin
+			// strips of this colour left between them read as gaps between plates.
+			_b.Color = System.Drawing.Color.FromArgb(255,51,51,51);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			// A pen width of 0 makes GDI+ draw a one-pixel line whatever transform is active. The
+			// thin outlines therefore stay hairlines when the symbol is scaled, unlike the width-2
+			// pen used for heavier edges.
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Each closed shape repeats its first point as its last. FillPolygon and DrawPolygon
+			// close the shape on their own, so the repeat has no visible effect there. The same
+			// arrays are reused with DrawLines further down, and that call only closes the outline
+			// because of the repeated point.
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,186f);
+			_pointfs[1] = new PointF(302f,186f);
+			_pointfs[2] = new PointF(302f,344f);
+			_pointfs[3] = new PointF(125f,344f);
+			_pointfs[4] = new PointF(125f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Six brown plate bands, drawn bottom to top, each about 18 to 21 units tall. For
+			// example, 314 to 332 gives a height of 18. The spacing between them is what shows the
+			// dark backdrop.
+			_b.Color = System.Drawing.Color.FromArgb(255,204,153,51);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,314f);
+			_pointfs[1] = new PointF(302f,314f);
+			_pointfs[2] = new PointF(302f,332f);
+			_pointfs[3] = new PointF(125f,332f);
+			_pointfs[4] = new PointF(125f,314f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,153,51);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,284f);
+			_pointfs[1] = new PointF(302f,284f);
+			_pointfs[2] = new PointF(302f,304f);
+			_pointfs[3] = new PointF(125f,304f);
+			_pointfs[4] = new PointF(125f,284f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,153,51);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,255f);
+			_pointfs[1] = new PointF(302f,255f);
+			_pointfs[2] = new PointF(302f,274f);
+			_pointfs[3] = new PointF(125f,274f);
+			_pointfs[4] = new PointF(125f,255f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,153,51);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,225f);
+			_pointfs[1] = new PointF(302f,225f);
+			_pointfs[2] = new PointF(302f,244f);
+			_pointfs[3] = new PointF(125f,244f);
+			_pointfs[4] = new PointF(125f,225f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,153,51);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,195f);
+			_pointfs[1] = new PointF(302f,195f);
+			_pointfs[2] = new PointF(302f,216f);
+			_pointfs[3] = new PointF(125f,216f);
+			_pointfs[4] = new PointF(125f,195f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Narrower yellow bands are drawn centred inside each brown band to give it a
+			// highlight. Each one must come after its brown band or it would be hidden. For
+			// example, 201 to 210 sits within 195 to 216.
+			_b.Color = System.Drawing.Color.FromArgb(255,255,204,0);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,201f);
+			_pointfs[1] = new PointF(302f,201f);
+			_pointfs[2] = new PointF(302f,210f);
+			_pointfs[3] = new PointF(125f,210f);
+			_pointfs[4] = new PointF(125f,201f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,255,204,0);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,229f);
+			_pointfs[1] = new PointF(302f,229f);
+			_pointfs[2] = new PointF(302f,240f);
+			_pointfs[3] = new PointF(125f,240f);
+			_pointfs[4] = new PointF(125f,229f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,255,204,0);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,259f);
+			_pointfs[1] = new PointF(302f,259f);
+			_pointfs[2] = new PointF(302f,268f);
+			_pointfs[3] = new PointF(125f,268f);
+			_pointfs[4] = new PointF(125f,259f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,255,204,0);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,289f);
+			_pointfs[1] = new PointF(302f,289f);
+			_pointfs[2] = new PointF(302f,299f);
+			_pointfs[3] = new PointF(125f,299f);
+			_pointfs[4] = new PointF(125f,289f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,255,204,0);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(125f,319f);
+			_pointfs[1] = new PointF(302f,319f);
+			_pointfs[2] = new PointF(302f,329f);
+			_pointfs[3] = new PointF(125f,329f);
+			_pointfs[4] = new PointF(125f,319f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Tie bar across the middle of the plate stack, drawn after the plates so it lies over
+			// them. It extends beyond the stack (y 167 to 363) so that it shows above and below.
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,167f);
+			_pointfs[1] = new PointF(223f,167f);
+			_pointfs[2] = new PointF(223f,363f);
+			_pointfs[3] = new PointF(205f,363f);
+			_pointfs[4] = new PointF(205f,167f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Right end frame as one 9-point outline: a tall post at x 302 to 342 (y 107 to 421)
+			// joined to a horizontal arm reaching x 970 (y 186 to 344). The left frame below is
+			// its mirror image, with the post at x 86 to 125 and the arm reaching x 28.
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,186f);
+			_pointfs[1] = new PointF(970f,186f);
+			_pointfs[2] = new PointF(970f,344f);
+			_pointfs[3] = new PointF(342f,344f);
+			_pointfs[4] = new PointF(342f,421f);
+			_pointfs[5] = new PointF(302f,421f);
+			_pointfs[6] = new PointF(302f,107f);
+			_pointfs[7] = new PointF(342f,107f);
+			_pointfs[8] = new PointF(342f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(86f,186f);
+			_pointfs[1] = new PointF(28f,186f);
+			_pointfs[2] = new PointF(28f,344f);
+			_pointfs[3] = new PointF(86f,344f);
+			_pointfs[4] = new PointF(86f,421f);
+			_pointfs[5] = new PointF(125f,421f);
+			_pointfs[6] = new PointF(125f,107f);
+			_pointfs[7] = new PointF(86f,107f);
+			_pointfs[8] = new PointF(86f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// From here on, each group of three shapes (bar, right frame, left frame) repeats the
+			// previous group slightly smaller and one shade lighter. The layers stack into a
+			// stepped gradient, so each lighter layer must stay inside the one before it and be
+			// drawn after it. For example, the right arm narrows from 186–344 to 193–334 and then
+			// 202–325.
+			_b.Color = System.Drawing.Color.FromArgb(255,138,161,209);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,176f);
+			_pointfs[1] = new PointF(225f,176f);
+			_pointfs[2] = new PointF(225f,351f);
+			_pointfs[3] = new PointF(205f,351f);
+			_pointfs[4] = new PointF(205f,176f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,138,161,209);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,193f);
+			_pointfs[1] = new PointF(970f,193f);
+			_pointfs[2] = new PointF(970f,334f);
+			_pointfs[3] = new PointF(342f,334f);
+			_pointfs[4] = new PointF(342f,404f);
+			_pointfs[5] = new PointF(302f,404f);
+			_pointfs[6] = new PointF(302f,124f);
+			_pointfs[7] = new PointF(342f,124f);
+			_pointfs[8] = new PointF(342f,193f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,138,161,209);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,193f);
+			_pointfs[1] = new PointF(28f,193f);
+			_pointfs[2] = new PointF(28f,334f);
+			_pointfs[3] = new PointF(88f,334f);
+			_pointfs[4] = new PointF(88f,404f);
+			_pointfs[5] = new PointF(125f,404f);
+			_pointfs[6] = new PointF(125f,124f);
+			_pointfs[7] = new PointF(88f,124f);
+			_pointfs[8] = new PointF(88f,193f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,188f);
+			_pointfs[1] = new PointF(225f,188f);
+			_pointfs[2] = new PointF(225f,342f);
+			_pointfs[3] = new PointF(205f,342f);
+			_pointfs[4] = new PointF(205f,188f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,202f);
+			_pointfs[1] = new PointF(970f,202f);
+			_pointfs[2] = new PointF(970f,325f);
+			_pointfs[3] = new PointF(342f,325f);
+			_pointfs[4] = new PointF(342f,387f);
+			_pointfs[5] = new PointF(302f,387f);
+			_pointfs[6] = new PointF(302f,140f);
+			_pointfs[7] = new PointF(342f,140f);
+			_pointfs[8] = new PointF(342f,202f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,202f);
+			_pointfs[1] = new PointF(28f,202f);
+			_pointfs[2] = new PointF(28f,325f);
+			_pointfs[3] = new PointF(88f,325f);
+			_pointfs[4] = new PointF(88f,387f);
+			_pointfs[5] = new PointF(125f,387f);
+			_pointfs[6] = new PointF(125f,140f);
+			_pointfs[7] = new PointF(88f,140f);
+			_pointfs[8] = new PointF(88f,202f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,161,181,222);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,199f);
+			_pointfs[1] = new PointF(225f,199f);
+			_pointfs[2] = new PointF(225f,330f);
+			_pointfs[3] = new PointF(205f,330f);
+			_pointfs[4] = new PointF(205f,199f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,161,181,222);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,212f);
+			_pointfs[1] = new PointF(970f,212f);
+			_pointfs[2] = new PointF(970f,317f);
+			_pointfs[3] = new PointF(342f,317f);
+			_pointfs[4] = new PointF(342f,370f);
+			_pointfs[5] = new PointF(302f,370f);
+			_pointfs[6] = new PointF(302f,159f);
+			_pointfs[7] = new PointF(342f,159f);
+			_pointfs[8] = new PointF(342f,212f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,161,181,222);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,212f);
+			_pointfs[1] = new PointF(28f,212f);
+			_pointfs[2] = new PointF(28f,317f);
+			_pointfs[3] = new PointF(88f,317f);
+			_pointfs[4] = new PointF(88f,370f);
+			_pointfs[5] = new PointF(125f,370f);
+			_pointfs[6] = new PointF(125f,159f);
+			_pointfs[7] = new PointF(88f,159f);
+			_pointfs[8] = new PointF(88f,212f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,208f);
+			_pointfs[1] = new PointF(225f,208f);
+			_pointfs[2] = new PointF(225f,319f);
+			_pointfs[3] = new PointF(205f,319f);
+			_pointfs[4] = new PointF(205f,208f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,219f);
+			_pointfs[1] = new PointF(970f,219f);
+			_pointfs[2] = new PointF(970f,308f);
+			_pointfs[3] = new PointF(342f,308f);
+			_pointfs[4] = new PointF(342f,353f);
+			_pointfs[5] = new PointF(302f,353f);
+			_pointfs[6] = new PointF(302f,176f);
+			_pointfs[7] = new PointF(342f,176f);
+			_pointfs[8] = new PointF(342f,219f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,219f);
+			_pointfs[1] = new PointF(28f,219f);
+			_pointfs[2] = new PointF(28f,308f);
+			_pointfs[3] = new PointF(88f,308f);
+			_pointfs[4] = new PointF(88f,353f);
+			_pointfs[5] = new PointF(125f,353f);
+			_pointfs[6] = new PointF(125f,176f);
+			_pointfs[7] = new PointF(88f,176f);
+			_pointfs[8] = new PointF(88f,219f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,181,199,235);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,219f);
+			_pointfs[1] = new PointF(225f,219f);
+			_pointfs[2] = new PointF(225f,308f);
+			_pointfs[3] = new PointF(205f,308f);
+			_pointfs[4] = new PointF(205f,219f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,181,199,235);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,229f);
+			_pointfs[1] = new PointF(970f,229f);
+			_pointfs[2] = new PointF(970f,301f);
+			_pointfs[3] = new PointF(342f,301f);
+			_pointfs[4] = new PointF(342f,336f);
+			_pointfs[5] = new PointF(302f,336f);
+			_pointfs[6] = new PointF(302f,193f);
+			_pointfs[7] = new PointF(342f,193f);
+			_pointfs[8] = new PointF(342f,229f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,181,199,235);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,229f);
+			_pointfs[1] = new PointF(28f,229f);
+			_pointfs[2] = new PointF(28f,301f);
+			_pointfs[3] = new PointF(88f,301f);
+			_pointfs[4] = new PointF(88f,336f);
+			_pointfs[5] = new PointF(125f,336f);
+			_pointfs[6] = new PointF(125f,193f);
+			_pointfs[7] = new PointF(88f,193f);
+			_pointfs[8] = new PointF(88f,229f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,231f);
+			_pointfs[1] = new PointF(225f,231f);
+			_pointfs[2] = new PointF(225f,299f);
+			_pointfs[3] = new PointF(205f,299f);
+			_pointfs[4] = new PointF(205f,231f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,236f);
+			_pointfs[1] = new PointF(970f,236f);
+			_pointfs[2] = new PointF(970f,291f);
+			_pointfs[3] = new PointF(342f,291f);
+			_pointfs[4] = new PointF(342f,317f);
+			_pointfs[5] = new PointF(302f,317f);
+			_pointfs[6] = new PointF(302f,210f);
+			_pointfs[7] = new PointF(342f,210f);
+			_pointfs[8] = new PointF(342f,236f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,236f);
+			_pointfs[1] = new PointF(28f,236f);
+			_pointfs[2] = new PointF(28f,291f);
+			_pointfs[3] = new PointF(88f,291f);
+			_pointfs[4] = new PointF(88f,317f);
+			_pointfs[5] = new PointF(125f,317f);
+			_pointfs[6] = new PointF(125f,210f);
+			_pointfs[7] = new PointF(88f,210f);
+			_pointfs[8] = new PointF(88f,236f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,219,247);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,240f);
+			_pointfs[1] = new PointF(225f,240f);
+			_pointfs[2] = new PointF(225f,287f);
+			_pointfs[3] = new PointF(205f,287f);
+			_pointfs[4] = new PointF(205f,240f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,219,247);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,246f);
+			_pointfs[1] = new PointF(970f,246f);
+			_pointfs[2] = new PointF(970f,282f);
+			_pointfs[3] = new PointF(342f,282f);
+			_pointfs[4] = new PointF(342f,301f);
+			_pointfs[5] = new PointF(302f,301f);
+			_pointfs[6] = new PointF(302f,227f);
+			_pointfs[7] = new PointF(342f,227f);
+			_pointfs[8] = new PointF(342f,246f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,204,219,247);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(88f,246f);
+			_pointfs[1] = new PointF(28f,246f);
+			_pointfs[2] = new PointF(28f,282f);
+			_pointfs[3] = new PointF(88f,282f);
+			_pointfs[4] = new PointF(88f,301f);
+			_pointfs[5] = new PointF(125f,301f);
+			_pointfs[6] = new PointF(125f,227f);
+			_pointfs[7] = new PointF(88f,227f);
+			_pointfs[8] = new PointF(88f,246f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// This is the lightest and innermost layer. Its left frame starts at x 86 instead of
+			// 88, matching the outermost left frame.
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(205f,252f);
+			_pointfs[1] = new PointF(223f,252f);
+			_pointfs[2] = new PointF(223f,276f);
+			_pointfs[3] = new PointF(205f,276f);
+			_pointfs[4] = new PointF(205f,252f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(342f,255f);
+			_pointfs[1] = new PointF(970f,255f);
+			_pointfs[2] = new PointF(970f,274f);
+			_pointfs[3] = new PointF(342f,274f);
+			_pointfs[4] = new PointF(342f,284f);
+			_pointfs[5] = new PointF(302f,284f);
+			_pointfs[6] = new PointF(302f,244f);
+			_pointfs[7] = new PointF(342f,244f);
+			_pointfs[8] = new PointF(342f,255f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(86f,255f);
+			_pointfs[1] = new PointF(28f,255f);
+			_pointfs[2] = new PointF(28f,274f);
+			_pointfs[3] = new PointF(86f,274f);
+			_pointfs[4] = new PointF(86f,284f);
+			_pointfs[5] = new PointF(125f,284f);
+			_pointfs[6] = new PointF(125f,244f);
+			_pointfs[7] = new PointF(86f,244f);
+			_pointfs[8] = new PointF(86f,255f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// These brush colours have alpha 0 and are never used by DrawLines. Only the pen
+			// matters for the line-only steps that follow.
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// The shaded layers were filled over the join between each post and its arm. These
+			// width-2 lines at x 86 and x 342 (y 186 to 344) redraw that boundary and must stay
+			// after the frame layers.
+			_pointfs = new PointF[2];
+			_pointfs[0] = new PointF(86f,344f);
+			_pointfs[1] = new PointF(86f,186f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[2];
+			_pointfs[0] = new PointF(342f,344f);
+			_pointfs[1] = new PointF(342f,186f);
+			g.DrawLines(_p,_pointfs);
+			// Lower nozzle: a stub from the frame arm down to a flange at y 479 to 500. The top
+			// edge bulges up to y 338 through the point (824, 338) so that it overlaps the arm's
+			// lower edge at y 344.
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[10];
+			_pointfs[0] = new PointF(852f,342f);
+			_pointfs[1] = new PointF(852f,479f);
+			_pointfs[2] = new PointF(891f,479f);
+			_pointfs[3] = new PointF(891f,500f);
+			_pointfs[4] = new PointF(754f,500f);
+			_pointfs[5] = new PointF(754f,479f);
+			_pointfs[6] = new PointF(793f,479f);
+			_pointfs[7] = new PointF(793f,342f);
+			_pointfs[8] = new PointF(824f,338f);
+			_pointfs[9] = new PointF(852f,342f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// The thin vertical pipe stub on the arm's top edge (x 812 to 833, y 127 to 186).
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(833f,127f);
+			_pointfs[1] = new PointF(833f,186f);
+			_pointfs[2] = new PointF(812f,186f);
+			_pointfs[3] = new PointF(812f,127f);
+			_pointfs[4] = new PointF(833f,127f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Upper nozzle, the mirror of the lower one: a flange at y 29 to 48 and a stub down to
+			// the arm. The point (449, 191) dips below the arm's top edge at 186 so that the two
+			// overlap with no gap.
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[10];
+			_pointfs[0] = new PointF(421f,186f);
+			_pointfs[1] = new PointF(421f,48f);
+			_pointfs[2] = new PointF(381f,48f);
+			_pointfs[3] = new PointF(381f,29f);
+			_pointfs[4] = new PointF(519f,29f);
+			_pointfs[5] = new PointF(519f,48f);
+			_pointfs[6] = new PointF(479f,48f);
+			_pointfs[7] = new PointF(479f,186f);
+			_pointfs[8] = new PointF(449f,191f);
+			_pointfs[9] = new PointF(421f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Small stub below the arm at x 440 to 460 (y 344 to 402), outlined with the width-2
+			// pen.
+			_b.Color = System.Drawing.Color.FromArgb(255,127,153,204);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(440f,402f);
+			_pointfs[1] = new PointF(440f,344f);
+			_pointfs[2] = new PointF(460f,344f);
+			_pointfs[3] = new PointF(460f,402f);
+			_pointfs[4] = new PointF(440f,402f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Each pipe and nozzle is shaded the same way as the frames. Successively narrower and
+			// lighter copies are drawn inside the outer shape, down to a width of 2 (for example x
+			// 449 to 451). Each copy must stay inside the one before it.
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(441f,402f);
+			_pointfs[1] = new PointF(441f,344f);
+			_pointfs[2] = new PointF(458f,344f);
+			_pointfs[3] = new PointF(458f,402f);
+			_pointfs[4] = new PointF(441f,402f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			// Unlike the outer nozzle shape, these inner layers have a flat bottom edge at y 186.
+			// Their fill therefore stops at the arm's top edge.
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(427f,186f);
+			_pointfs[1] = new PointF(427f,48f);
+			_pointfs[2] = new PointF(396f,48f);
+			_pointfs[3] = new PointF(396f,28f);
+			_pointfs[4] = new PointF(504f,28f);
+			_pointfs[5] = new PointF(504f,48f);
+			_pointfs[6] = new PointF(474f,48f);
+			_pointfs[7] = new PointF(474f,186f);
+			_pointfs[8] = new PointF(427f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(831f,127f);
+			_pointfs[1] = new PointF(831f,186f);
+			_pointfs[2] = new PointF(814f,186f);
+			_pointfs[3] = new PointF(814f,127f);
+			_pointfs[4] = new PointF(831f,127f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,151,171,217);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(846f,344f);
+			_pointfs[1] = new PointF(846f,481f);
+			_pointfs[2] = new PointF(876f,481f);
+			_pointfs[3] = new PointF(876f,500f);
+			_pointfs[4] = new PointF(769f,500f);
+			_pointfs[5] = new PointF(769f,481f);
+			_pointfs[6] = new PointF(799f,481f);
+			_pointfs[7] = new PointF(799f,344f);
+			_pointfs[8] = new PointF(846f,344f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(839f,344f);
+			_pointfs[1] = new PointF(839f,481f);
+			_pointfs[2] = new PointF(861f,481f);
+			_pointfs[3] = new PointF(861f,500f);
+			_pointfs[4] = new PointF(784f,500f);
+			_pointfs[5] = new PointF(784f,481f);
+			_pointfs[6] = new PointF(807f,481f);
+			_pointfs[7] = new PointF(807f,344f);
+			_pointfs[8] = new PointF(839f,344f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(827f,127f);
+			_pointfs[1] = new PointF(827f,186f);
+			_pointfs[2] = new PointF(816f,186f);
+			_pointfs[3] = new PointF(816f,127f);
+			_pointfs[4] = new PointF(827f,127f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(434f,186f);
+			_pointfs[1] = new PointF(434f,48f);
+			_pointfs[2] = new PointF(412f,48f);
+			_pointfs[3] = new PointF(412f,28f);
+			_pointfs[4] = new PointF(489f,28f);
+			_pointfs[5] = new PointF(489f,48f);
+			_pointfs[6] = new PointF(466f,48f);
+			_pointfs[7] = new PointF(466f,186f);
+			_pointfs[8] = new PointF(434f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,170,191,229);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(445f,402f);
+			_pointfs[1] = new PointF(445f,344f);
+			_pointfs[2] = new PointF(457f,344f);
+			_pointfs[3] = new PointF(457f,402f);
+			_pointfs[4] = new PointF(445f,402f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(447f,402f);
+			_pointfs[1] = new PointF(447f,344f);
+			_pointfs[2] = new PointF(453f,344f);
+			_pointfs[3] = new PointF(453f,402f);
+			_pointfs[4] = new PointF(447f,402f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(440f,186f);
+			_pointfs[1] = new PointF(440f,48f);
+			_pointfs[2] = new PointF(427f,48f);
+			_pointfs[3] = new PointF(427f,28f);
+			_pointfs[4] = new PointF(475f,28f);
+			_pointfs[5] = new PointF(475f,48f);
+			_pointfs[6] = new PointF(460f,48f);
+			_pointfs[7] = new PointF(460f,186f);
+			_pointfs[8] = new PointF(440f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(825f,127f);
+			_pointfs[1] = new PointF(825f,186f);
+			_pointfs[2] = new PointF(820f,186f);
+			_pointfs[3] = new PointF(820f,127f);
+			_pointfs[4] = new PointF(825f,127f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,194,209,242);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(833f,344f);
+			_pointfs[1] = new PointF(833f,481f);
+			_pointfs[2] = new PointF(846f,481f);
+			_pointfs[3] = new PointF(846f,500f);
+			_pointfs[4] = new PointF(797f,500f);
+			_pointfs[5] = new PointF(797f,481f);
+			_pointfs[6] = new PointF(812f,481f);
+			_pointfs[7] = new PointF(812f,344f);
+			_pointfs[8] = new PointF(833f,344f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(827f,342f);
+			_pointfs[1] = new PointF(827f,479f);
+			_pointfs[2] = new PointF(833f,479f);
+			_pointfs[3] = new PointF(833f,500f);
+			_pointfs[4] = new PointF(812f,500f);
+			_pointfs[5] = new PointF(812f,479f);
+			_pointfs[6] = new PointF(818f,479f);
+			_pointfs[7] = new PointF(818f,342f);
+			_pointfs[8] = new PointF(827f,342f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(824f,127f);
+			_pointfs[1] = new PointF(824f,186f);
+			_pointfs[2] = new PointF(822f,186f);
+			_pointfs[3] = new PointF(822f,127f);
+			_pointfs[4] = new PointF(824f,127f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[9];
+			_pointfs[0] = new PointF(445f,186f);
+			_pointfs[1] = new PointF(445f,48f);
+			_pointfs[2] = new PointF(440f,48f);
+			_pointfs[3] = new PointF(440f,29f);
+			_pointfs[4] = new PointF(460f,29f);
+			_pointfs[5] = new PointF(460f,48f);
+			_pointfs[6] = new PointF(455f,48f);
+			_pointfs[7] = new PointF(455f,186f);
+			_pointfs[8] = new PointF(445f,186f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255,217,229,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(449f,402f);
+			_pointfs[1] = new PointF(449f,344f);
+			_pointfs[2] = new PointF(451f,344f);
+			_pointfs[3] = new PointF(451f,402f);
+			_pointfs[4] = new PointF(449f,402f);
+			g.FillPolygon(_b,_pointfs,_fm);
+			g.DrawPolygon(_p,_pointfs);
+			// Final heavy outlines. The lighter fills above partly cover the first outlines of the
+			// nozzles and stubs. These DrawLines calls trace those edges again with the width-2
+			// pen, so they must remain the last drawing steps.
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[2];
+			_pointfs[0] = new PointF(440f,344f);
+			_pointfs[1] = new PointF(460f,344f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// This is the same 10-point outline as the upper nozzle. DrawLines closes it only
+			// because the last point repeats the first.
+			_pointfs = new PointF[10];
+			_pointfs[0] = new PointF(421f,186f);
+			_pointfs[1] = new PointF(421f,48f);
+			_pointfs[2] = new PointF(381f,48f);
+			_pointfs[3] = new PointF(381f,29f);
+			_pointfs[4] = new PointF(519f,29f);
+			_pointfs[5] = new PointF(519f,48f);
+			_pointfs[6] = new PointF(479f,48f);
+			_pointfs[7] = new PointF(479f,186f);
+			_pointfs[8] = new PointF(449f,191f);
+			_pointfs[9] = new PointF(421f,186f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Separates the upper flange from its neck at y 48, an edge the flange outline alone
+			// does not draw.
+			_pointfs = new PointF[2];
+			_pointfs[0] = new PointF(421f,48f);
+			_pointfs[1] = new PointF(479f,48f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[5];
+			_pointfs[0] = new PointF(833f,127f);
+			_pointfs[1] = new PointF(833f,186f);
+			_pointfs[2] = new PointF(812f,186f);
+			_pointfs[3] = new PointF(812f,127f);
+			_pointfs[4] = new PointF(833f,127f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[2];
+			_pointfs[0] = new PointF(833f,186f);
+			_pointfs[1] = new PointF(812f,186f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new PointF[10];
+			_pointfs[0] = new PointF(852f,342f);
+			_pointfs[1] = new PointF(852f,479f);
+			_pointfs[2] = new PointF(891f,479f);
+			_pointfs[3] = new PointF(891f,500f);
+			_pointfs[4] = new PointF(754f,500f);
+			_pointfs[5] = new PointF(754f,479f);
+			_pointfs[6] = new PointF(793f,479f);
+			_pointfs[7] = new PointF(793f,342f);
+			_pointfs[8] = new PointF(824f,338f);
+			_pointfs[9] = new PointF(852f,342f);
+			g.DrawLines(_p,_pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
+			_p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Separates the lower flange from its neck at y 479.
+			_pointfs = new PointF[2];
+			_pointfs[0] = new PointF(852f,479f);
+			_pointfs[1] = new PointF(793f,479f);
+			g.DrawLines(_p,_pointfs);
+			// Clears any transform on g, including one set by the caller for scaling or placement.
+			// A caller has to set its transform again before each Paint or any later drawing on
+			// the same Graphics.
+			g.ResetTransform();
+		}
+		/// <summary>
+		/// This symbol has no alternate appearance, so nothing is drawn.
+		/// </summary>
+		public override void	PaintAlter(Graphics g)
+		{
+		}
+		/// <summary>
+		/// This symbol has no special appearance, so nothing is drawn.
+		/// </summary>
+		public override void	PaintSpecial(Graphics g)
+		{
+		}
+		/// <summary>
+		/// The native size must enclose every coordinate used in Paint (max 970 x 500). The display
+		/// size starts equal to it, which means a scale of 1 until it is changed.
+		/// </summary>
+		public svg_heatexchanger13()
+		{
+			_originalsize.Width = 999;
+			_originalsize.Height = 528;
+			_displaysize.Width = _originalsize.Width;
+			_displaysize.Height = _originalsize.Height;
+		}
+	}
+}

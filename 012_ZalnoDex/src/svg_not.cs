@@ -1,0 +1,892 @@
+namespace ZalnoDex {
+	/// <summary>
+	/// A fixed "prohibited" sign drawn in a 999 by 999 unit box. The red ring and bar come from 29
+	/// filled polygons, then come a circle outline and two outlines around the hole. All
+	/// coordinates are absolute picture units, so the size set in the constructor must match them.
+	/// </summary>
+	public class svg_not : SVG {
+		/// <summary>
+		/// The drawing order is: red band polygons with thin black edges, then the outer circle
+		/// outline, then the two inner outlines. Each later step draws over the earlier ones.
+		/// </summary>
+		public override void Paint(System.Drawing.Graphics g) {
+			// Every band repeats this same set-up of brush, pen, width and fill mode, although
+			// nothing in between changes them. Each block can therefore be moved or removed
+			// without relying on state left by an earlier one.
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			// Width 0 makes GDI+ draw a one-pixel line whatever the scale. The black edges of the
+			// red bands therefore stay thin when the picture is enlarged, while the width-2
+			// outlines further down scale with it.
+			_p.Width = 0;
+			// Winding fill mode only matters for self-crossing polygons. Each band here is a
+			// simple closed outline, so Alternate would fill the same area.
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// The red ring is cut into horizontal bands that share their boundary rows: y = 87,
+			// 146, 205, 263, 322, 381, 440, 499, 558, 617, 676, 735, 793, 852 and 911, roughly 59
+			// units apart. Neighbouring pieces reuse the exact corner points of these rows, so no
+			// gap opens between them. Moving a point on a shared row means changing it in both
+			// pieces.
+			_pointfs = new System.Drawing.PointF[24];
+			// The first point is repeated as the last, so DrawPolygon's own closing edge has zero
+			// length.
+			_pointfs[0] = new System.Drawing.PointF(727, 87);
+			_pointfs[1] = new System.Drawing.PointF(271, 87);
+			_pointfs[2] = new System.Drawing.PointF(274, 85);
+			_pointfs[3] = new System.Drawing.PointF(295, 74);
+			_pointfs[4] = new System.Drawing.PointF(316, 65);
+			_pointfs[5] = new System.Drawing.PointF(337, 56);
+			_pointfs[6] = new System.Drawing.PointF(359, 49);
+			_pointfs[7] = new System.Drawing.PointF(381, 42);
+			_pointfs[8] = new System.Drawing.PointF(404, 37);
+			_pointfs[9] = new System.Drawing.PointF(427, 33);
+			_pointfs[10] = new System.Drawing.PointF(451, 30);
+			_pointfs[11] = new System.Drawing.PointF(475, 28);
+			_pointfs[12] = new System.Drawing.PointF(499, 28);
+			_pointfs[13] = new System.Drawing.PointF(523, 28);
+			_pointfs[14] = new System.Drawing.PointF(547, 30);
+			_pointfs[15] = new System.Drawing.PointF(571, 33);
+			_pointfs[16] = new System.Drawing.PointF(594, 37);
+			_pointfs[17] = new System.Drawing.PointF(617, 42);
+			_pointfs[18] = new System.Drawing.PointF(639, 49);
+			_pointfs[19] = new System.Drawing.PointF(661, 56);
+			_pointfs[20] = new System.Drawing.PointF(682, 65);
+			_pointfs[21] = new System.Drawing.PointF(703, 74);
+			_pointfs[22] = new System.Drawing.PointF(724, 85);
+			_pointfs[23] = new System.Drawing.PointF(727, 87);
+			// Fill comes before the outline so the black edge is not covered by red.
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// The band from y 87 to 146 is one piece across the top. The bar has not started yet,
+			// so the ring is not split into left and right parts here.
+			_pointfs = new System.Drawing.PointF[21];
+			_pointfs[0] = new System.Drawing.PointF(727, 87);
+			_pointfs[1] = new System.Drawing.PointF(763, 108);
+			_pointfs[2] = new System.Drawing.PointF(799, 135);
+			_pointfs[3] = new System.Drawing.PointF(810, 146);
+			_pointfs[4] = new System.Drawing.PointF(670, 146);
+			_pointfs[5] = new System.Drawing.PointF(634, 130);
+			_pointfs[6] = new System.Drawing.PointF(597, 119);
+			_pointfs[7] = new System.Drawing.PointF(559, 111);
+			_pointfs[8] = new System.Drawing.PointF(519, 107);
+			_pointfs[9] = new System.Drawing.PointF(489, 107);
+			_pointfs[10] = new System.Drawing.PointF(460, 109);
+			_pointfs[11] = new System.Drawing.PointF(433, 112);
+			_pointfs[12] = new System.Drawing.PointF(407, 118);
+			_pointfs[13] = new System.Drawing.PointF(375, 127);
+			_pointfs[14] = new System.Drawing.PointF(344, 138);
+			_pointfs[15] = new System.Drawing.PointF(328, 146);
+			_pointfs[16] = new System.Drawing.PointF(188, 146);
+			_pointfs[17] = new System.Drawing.PointF(217, 121);
+			_pointfs[18] = new System.Drawing.PointF(255, 96);
+			_pointfs[19] = new System.Drawing.PointF(271, 87);
+			_pointfs[20] = new System.Drawing.PointF(727, 87);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[14];
+			// From y 146 down, the ring is split into a right piece and a left piece for each band
+			// row. The left piece of each row also ends where the bar starts.
+			_pointfs[0] = new System.Drawing.PointF(810, 146);
+			_pointfs[1] = new System.Drawing.PointF(816, 150);
+			_pointfs[2] = new System.Drawing.PointF(832, 166);
+			_pointfs[3] = new System.Drawing.PointF(848, 182);
+			_pointfs[4] = new System.Drawing.PointF(863, 199);
+			_pointfs[5] = new System.Drawing.PointF(866, 205);
+			_pointfs[6] = new System.Drawing.PointF(759, 205);
+			_pointfs[7] = new System.Drawing.PointF(749, 196);
+			_pointfs[8] = new System.Drawing.PointF(734, 184);
+			_pointfs[9] = new System.Drawing.PointF(719, 173);
+			_pointfs[10] = new System.Drawing.PointF(703, 163);
+			_pointfs[11] = new System.Drawing.PointF(686, 154);
+			_pointfs[12] = new System.Drawing.PointF(670, 146);
+			_pointfs[13] = new System.Drawing.PointF(810, 146);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[21];
+			_pointfs[0] = new System.Drawing.PointF(328, 146);
+			_pointfs[1] = new System.Drawing.PointF(323, 148);
+			_pointfs[2] = new System.Drawing.PointF(316, 152);
+			_pointfs[3] = new System.Drawing.PointF(309, 156);
+			_pointfs[4] = new System.Drawing.PointF(302, 160);
+			_pointfs[5] = new System.Drawing.PointF(295, 164);
+			_pointfs[6] = new System.Drawing.PointF(288, 168);
+			_pointfs[7] = new System.Drawing.PointF(282, 172);
+			_pointfs[8] = new System.Drawing.PointF(275, 177);
+			_pointfs[9] = new System.Drawing.PointF(269, 181);
+			_pointfs[10] = new System.Drawing.PointF(262, 186);
+			_pointfs[11] = new System.Drawing.PointF(256, 191);
+			_pointfs[12] = new System.Drawing.PointF(249, 196);
+			// (249,196) to (258,205) is where the left ring piece meets the top end of the
+			// diagonal bar. The same points start the upper-right DrawLines outline.
+			_pointfs[13] = new System.Drawing.PointF(258, 205);
+			_pointfs[14] = new System.Drawing.PointF(132, 205);
+			_pointfs[15] = new System.Drawing.PointF(135, 199);
+			_pointfs[16] = new System.Drawing.PointF(150, 182);
+			_pointfs[17] = new System.Drawing.PointF(166, 166);
+			_pointfs[18] = new System.Drawing.PointF(182, 150);
+			_pointfs[19] = new System.Drawing.PointF(188, 146);
+			_pointfs[20] = new System.Drawing.PointF(328, 146);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[12];
+			_pointfs[0] = new System.Drawing.PointF(866, 205);
+			_pointfs[1] = new System.Drawing.PointF(877, 217);
+			_pointfs[2] = new System.Drawing.PointF(890, 235);
+			_pointfs[3] = new System.Drawing.PointF(902, 255);
+			_pointfs[4] = new System.Drawing.PointF(907, 263);
+			_pointfs[5] = new System.Drawing.PointF(813, 263);
+			_pointfs[6] = new System.Drawing.PointF(802, 249);
+			_pointfs[7] = new System.Drawing.PointF(790, 235);
+			_pointfs[8] = new System.Drawing.PointF(777, 221);
+			_pointfs[9] = new System.Drawing.PointF(763, 208);
+			_pointfs[10] = new System.Drawing.PointF(759, 205);
+			_pointfs[11] = new System.Drawing.PointF(866, 205);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[11];
+			_pointfs[0] = new System.Drawing.PointF(258, 205);
+			// (258,205) to (317,263) moves 59 in x over 58 in y. This follows the 45° upper edge
+			// of the bar, which the bar parallelograms below continue.
+			_pointfs[1] = new System.Drawing.PointF(317, 263);
+			_pointfs[2] = new System.Drawing.PointF(203, 263);
+			// The notch at (197,257) marks the bar's lower edge meeting the inner ring. The
+			// lower-left DrawLines outline ends on the same point.
+			_pointfs[3] = new System.Drawing.PointF(197, 257);
+			_pointfs[4] = new System.Drawing.PointF(192, 263);
+			_pointfs[5] = new System.Drawing.PointF(91, 263);
+			_pointfs[6] = new System.Drawing.PointF(96, 255);
+			_pointfs[7] = new System.Drawing.PointF(108, 235);
+			_pointfs[8] = new System.Drawing.PointF(121, 217);
+			_pointfs[9] = new System.Drawing.PointF(132, 205);
+			_pointfs[10] = new System.Drawing.PointF(258, 205);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[12];
+			_pointfs[0] = new System.Drawing.PointF(907, 263);
+			_pointfs[1] = new System.Drawing.PointF(913, 274);
+			_pointfs[2] = new System.Drawing.PointF(924, 295);
+			_pointfs[3] = new System.Drawing.PointF(933, 316);
+			_pointfs[4] = new System.Drawing.PointF(936, 322);
+			_pointfs[5] = new System.Drawing.PointF(850, 322);
+			_pointfs[6] = new System.Drawing.PointF(844, 312);
+			_pointfs[7] = new System.Drawing.PointF(835, 295);
+			_pointfs[8] = new System.Drawing.PointF(825, 279);
+			_pointfs[9] = new System.Drawing.PointF(814, 264);
+			_pointfs[10] = new System.Drawing.PointF(813, 263);
+			_pointfs[11] = new System.Drawing.PointF(907, 263);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Bar segment for rows 263–322: a parallelogram with both slanted sides shifted 59
+			// right over 59 down. The next bar segments repeat this. Each one starts where the
+			// previous one's bottom edge ends: (317,263) to (376,322), then (376,322) to
+			// (435,381), and so on down to (729,676) to (788,735).
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(317, 263);
+			_pointfs[1] = new System.Drawing.PointF(376, 322);
+			_pointfs[2] = new System.Drawing.PointF(263, 322);
+			_pointfs[3] = new System.Drawing.PointF(203, 263);
+			_pointfs[4] = new System.Drawing.PointF(317, 263);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[16];
+			_pointfs[0] = new System.Drawing.PointF(192, 263);
+			_pointfs[1] = new System.Drawing.PointF(191, 265);
+			_pointfs[2] = new System.Drawing.PointF(186, 273);
+			_pointfs[3] = new System.Drawing.PointF(180, 280);
+			_pointfs[4] = new System.Drawing.PointF(174, 288);
+			_pointfs[5] = new System.Drawing.PointF(170, 295);
+			_pointfs[6] = new System.Drawing.PointF(165, 303);
+			_pointfs[7] = new System.Drawing.PointF(160, 310);
+			_pointfs[8] = new System.Drawing.PointF(156, 318);
+			_pointfs[9] = new System.Drawing.PointF(153, 322);
+			_pointfs[10] = new System.Drawing.PointF(62, 322);
+			_pointfs[11] = new System.Drawing.PointF(65, 316);
+			_pointfs[12] = new System.Drawing.PointF(74, 295);
+			_pointfs[13] = new System.Drawing.PointF(85, 274);
+			_pointfs[14] = new System.Drawing.PointF(91, 263);
+			_pointfs[15] = new System.Drawing.PointF(192, 263);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[10];
+			_pointfs[0] = new System.Drawing.PointF(936, 322);
+			_pointfs[1] = new System.Drawing.PointF(942, 337);
+			_pointfs[2] = new System.Drawing.PointF(949, 359);
+			_pointfs[3] = new System.Drawing.PointF(956, 381);
+			_pointfs[4] = new System.Drawing.PointF(874, 381);
+			_pointfs[5] = new System.Drawing.PointF(868, 364);
+			_pointfs[6] = new System.Drawing.PointF(861, 346);
+			_pointfs[7] = new System.Drawing.PointF(853, 329);
+			_pointfs[8] = new System.Drawing.PointF(850, 322);
+			_pointfs[9] = new System.Drawing.PointF(936, 322);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(376, 322);
+			_pointfs[1] = new System.Drawing.PointF(435, 381);
+			_pointfs[2] = new System.Drawing.PointF(324, 381);
+			_pointfs[3] = new System.Drawing.PointF(263, 322);
+			_pointfs[4] = new System.Drawing.PointF(376, 322);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[15];
+			_pointfs[0] = new System.Drawing.PointF(153, 322);
+			_pointfs[1] = new System.Drawing.PointF(152, 325);
+			_pointfs[2] = new System.Drawing.PointF(148, 332);
+			_pointfs[3] = new System.Drawing.PointF(144, 339);
+			_pointfs[4] = new System.Drawing.PointF(141, 347);
+			_pointfs[5] = new System.Drawing.PointF(138, 354);
+			_pointfs[6] = new System.Drawing.PointF(135, 361);
+			_pointfs[7] = new System.Drawing.PointF(132, 369);
+			_pointfs[8] = new System.Drawing.PointF(129, 376);
+			_pointfs[9] = new System.Drawing.PointF(127, 381);
+			_pointfs[10] = new System.Drawing.PointF(42, 381);
+			_pointfs[11] = new System.Drawing.PointF(49, 359);
+			_pointfs[12] = new System.Drawing.PointF(56, 337);
+			_pointfs[13] = new System.Drawing.PointF(62, 322);
+			_pointfs[14] = new System.Drawing.PointF(153, 322);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[11];
+			_pointfs[0] = new System.Drawing.PointF(956, 381);
+			_pointfs[1] = new System.Drawing.PointF(961, 404);
+			_pointfs[2] = new System.Drawing.PointF(965, 427);
+			_pointfs[3] = new System.Drawing.PointF(966, 440);
+			_pointfs[4] = new System.Drawing.PointF(887, 440);
+			_pointfs[5] = new System.Drawing.PointF(887, 439);
+			_pointfs[6] = new System.Drawing.PointF(884, 420);
+			_pointfs[7] = new System.Drawing.PointF(879, 401);
+			_pointfs[8] = new System.Drawing.PointF(874, 382);
+			_pointfs[9] = new System.Drawing.PointF(874, 381);
+			_pointfs[10] = new System.Drawing.PointF(956, 381);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(435, 381);
+			_pointfs[1] = new System.Drawing.PointF(493, 440);
+			_pointfs[2] = new System.Drawing.PointF(383, 440);
+			_pointfs[3] = new System.Drawing.PointF(324, 381);
+			_pointfs[4] = new System.Drawing.PointF(435, 381);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[15];
+			_pointfs[0] = new System.Drawing.PointF(127, 381);
+			_pointfs[1] = new System.Drawing.PointF(127, 383);
+			_pointfs[2] = new System.Drawing.PointF(124, 390);
+			_pointfs[3] = new System.Drawing.PointF(122, 398);
+			_pointfs[4] = new System.Drawing.PointF(120, 405);
+			_pointfs[5] = new System.Drawing.PointF(118, 412);
+			_pointfs[6] = new System.Drawing.PointF(116, 420);
+			_pointfs[7] = new System.Drawing.PointF(115, 428);
+			_pointfs[8] = new System.Drawing.PointF(113, 435);
+			_pointfs[9] = new System.Drawing.PointF(112, 440);
+			_pointfs[10] = new System.Drawing.PointF(32, 440);
+			_pointfs[11] = new System.Drawing.PointF(33, 427);
+			_pointfs[12] = new System.Drawing.PointF(37, 404);
+			_pointfs[13] = new System.Drawing.PointF(42, 381);
+			_pointfs[14] = new System.Drawing.PointF(127, 381);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[9];
+			_pointfs[0] = new System.Drawing.PointF(966, 440);
+			_pointfs[1] = new System.Drawing.PointF(968, 451);
+			_pointfs[2] = new System.Drawing.PointF(970, 475);
+			_pointfs[3] = new System.Drawing.PointF(970, 499);
+			_pointfs[4] = new System.Drawing.PointF(892, 499);
+			_pointfs[5] = new System.Drawing.PointF(891, 479);
+			_pointfs[6] = new System.Drawing.PointF(890, 459);
+			_pointfs[7] = new System.Drawing.PointF(887, 440);
+			_pointfs[8] = new System.Drawing.PointF(966, 440);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(493, 440);
+			_pointfs[1] = new System.Drawing.PointF(552, 499);
+			_pointfs[2] = new System.Drawing.PointF(444, 499);
+			_pointfs[3] = new System.Drawing.PointF(383, 440);
+			_pointfs[4] = new System.Drawing.PointF(493, 440);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[14];
+			_pointfs[0] = new System.Drawing.PointF(112, 440);
+			_pointfs[1] = new System.Drawing.PointF(112, 443);
+			_pointfs[2] = new System.Drawing.PointF(111, 450);
+			_pointfs[3] = new System.Drawing.PointF(110, 458);
+			_pointfs[4] = new System.Drawing.PointF(109, 466);
+			_pointfs[5] = new System.Drawing.PointF(108, 474);
+			_pointfs[6] = new System.Drawing.PointF(108, 482);
+			_pointfs[7] = new System.Drawing.PointF(107, 491);
+			_pointfs[8] = new System.Drawing.PointF(106, 499);
+			_pointfs[9] = new System.Drawing.PointF(28, 499);
+			_pointfs[10] = new System.Drawing.PointF(28, 475);
+			_pointfs[11] = new System.Drawing.PointF(30, 451);
+			_pointfs[12] = new System.Drawing.PointF(32, 440);
+			_pointfs[13] = new System.Drawing.PointF(112, 440);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[13];
+			_pointfs[0] = new System.Drawing.PointF(970, 499);
+			_pointfs[1] = new System.Drawing.PointF(970, 523);
+			_pointfs[2] = new System.Drawing.PointF(968, 547);
+			_pointfs[3] = new System.Drawing.PointF(966, 558);
+			_pointfs[4] = new System.Drawing.PointF(887, 558);
+			_pointfs[5] = new System.Drawing.PointF(888, 551);
+			_pointfs[6] = new System.Drawing.PointF(889, 542);
+			_pointfs[7] = new System.Drawing.PointF(890, 534);
+			_pointfs[8] = new System.Drawing.PointF(890, 525);
+			_pointfs[9] = new System.Drawing.PointF(891, 516);
+			_pointfs[10] = new System.Drawing.PointF(891, 508);
+			_pointfs[11] = new System.Drawing.PointF(892, 499);
+			_pointfs[12] = new System.Drawing.PointF(970, 499);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(552, 499);
+			_pointfs[1] = new System.Drawing.PointF(611, 558);
+			_pointfs[2] = new System.Drawing.PointF(504, 558);
+			_pointfs[3] = new System.Drawing.PointF(444, 499);
+			_pointfs[4] = new System.Drawing.PointF(552, 499);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[9];
+			_pointfs[0] = new System.Drawing.PointF(106, 499);
+			_pointfs[1] = new System.Drawing.PointF(107, 519);
+			_pointfs[2] = new System.Drawing.PointF(108, 539);
+			_pointfs[3] = new System.Drawing.PointF(111, 558);
+			_pointfs[4] = new System.Drawing.PointF(32, 558);
+			_pointfs[5] = new System.Drawing.PointF(30, 547);
+			_pointfs[6] = new System.Drawing.PointF(28, 523);
+			_pointfs[7] = new System.Drawing.PointF(28, 499);
+			_pointfs[8] = new System.Drawing.PointF(106, 499);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[15];
+			_pointfs[0] = new System.Drawing.PointF(966, 558);
+			_pointfs[1] = new System.Drawing.PointF(965, 571);
+			_pointfs[2] = new System.Drawing.PointF(961, 594);
+			_pointfs[3] = new System.Drawing.PointF(956, 617);
+			_pointfs[4] = new System.Drawing.PointF(875, 617);
+			_pointfs[5] = new System.Drawing.PointF(875, 615);
+			_pointfs[6] = new System.Drawing.PointF(877, 607);
+			_pointfs[7] = new System.Drawing.PointF(879, 599);
+			_pointfs[8] = new System.Drawing.PointF(881, 591);
+			_pointfs[9] = new System.Drawing.PointF(883, 583);
+			_pointfs[10] = new System.Drawing.PointF(884, 575);
+			_pointfs[11] = new System.Drawing.PointF(886, 567);
+			_pointfs[12] = new System.Drawing.PointF(887, 559);
+			_pointfs[13] = new System.Drawing.PointF(887, 558);
+			_pointfs[14] = new System.Drawing.PointF(966, 558);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(611, 558);
+			_pointfs[1] = new System.Drawing.PointF(670, 617);
+			_pointfs[2] = new System.Drawing.PointF(564, 617);
+			_pointfs[3] = new System.Drawing.PointF(504, 558);
+			_pointfs[4] = new System.Drawing.PointF(611, 558);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[11];
+			_pointfs[0] = new System.Drawing.PointF(111, 558);
+			_pointfs[1] = new System.Drawing.PointF(111, 559);
+			_pointfs[2] = new System.Drawing.PointF(114, 578);
+			_pointfs[3] = new System.Drawing.PointF(119, 597);
+			_pointfs[4] = new System.Drawing.PointF(124, 616);
+			_pointfs[5] = new System.Drawing.PointF(124, 617);
+			_pointfs[6] = new System.Drawing.PointF(42, 617);
+			_pointfs[7] = new System.Drawing.PointF(37, 594);
+			_pointfs[8] = new System.Drawing.PointF(33, 571);
+			_pointfs[9] = new System.Drawing.PointF(32, 558);
+			_pointfs[10] = new System.Drawing.PointF(111, 558);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[14];
+			_pointfs[0] = new System.Drawing.PointF(956, 617);
+			_pointfs[1] = new System.Drawing.PointF(949, 639);
+			_pointfs[2] = new System.Drawing.PointF(942, 661);
+			_pointfs[3] = new System.Drawing.PointF(936, 676);
+			_pointfs[4] = new System.Drawing.PointF(852, 676);
+			_pointfs[5] = new System.Drawing.PointF(855, 669);
+			_pointfs[6] = new System.Drawing.PointF(858, 662);
+			_pointfs[7] = new System.Drawing.PointF(862, 654);
+			_pointfs[8] = new System.Drawing.PointF(865, 646);
+			_pointfs[9] = new System.Drawing.PointF(868, 639);
+			_pointfs[10] = new System.Drawing.PointF(871, 631);
+			_pointfs[11] = new System.Drawing.PointF(873, 623);
+			_pointfs[12] = new System.Drawing.PointF(875, 617);
+			_pointfs[13] = new System.Drawing.PointF(956, 617);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(670, 617);
+			_pointfs[1] = new System.Drawing.PointF(729, 676);
+			_pointfs[2] = new System.Drawing.PointF(624, 676);
+			_pointfs[3] = new System.Drawing.PointF(564, 617);
+			_pointfs[4] = new System.Drawing.PointF(670, 617);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[10];
+			_pointfs[0] = new System.Drawing.PointF(124, 617);
+			_pointfs[1] = new System.Drawing.PointF(130, 634);
+			_pointfs[2] = new System.Drawing.PointF(137, 652);
+			_pointfs[3] = new System.Drawing.PointF(145, 669);
+			_pointfs[4] = new System.Drawing.PointF(148, 676);
+			_pointfs[5] = new System.Drawing.PointF(62, 676);
+			_pointfs[6] = new System.Drawing.PointF(56, 661);
+			_pointfs[7] = new System.Drawing.PointF(49, 639);
+			_pointfs[8] = new System.Drawing.PointF(42, 617);
+			_pointfs[9] = new System.Drawing.PointF(124, 617);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[16];
+			_pointfs[0] = new System.Drawing.PointF(936, 676);
+			_pointfs[1] = new System.Drawing.PointF(933, 682);
+			_pointfs[2] = new System.Drawing.PointF(924, 703);
+			_pointfs[3] = new System.Drawing.PointF(913, 724);
+			_pointfs[4] = new System.Drawing.PointF(907, 735);
+			_pointfs[5] = new System.Drawing.PointF(817, 735);
+			_pointfs[6] = new System.Drawing.PointF(821, 729);
+			_pointfs[7] = new System.Drawing.PointF(826, 721);
+			_pointfs[8] = new System.Drawing.PointF(831, 714);
+			_pointfs[9] = new System.Drawing.PointF(835, 706);
+			_pointfs[10] = new System.Drawing.PointF(840, 699);
+			_pointfs[11] = new System.Drawing.PointF(844, 692);
+			_pointfs[12] = new System.Drawing.PointF(848, 684);
+			_pointfs[13] = new System.Drawing.PointF(852, 677);
+			_pointfs[14] = new System.Drawing.PointF(852, 676);
+			_pointfs[15] = new System.Drawing.PointF(936, 676);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[5];
+			_pointfs[0] = new System.Drawing.PointF(729, 676);
+			_pointfs[1] = new System.Drawing.PointF(788, 735);
+			_pointfs[2] = new System.Drawing.PointF(684, 735);
+			_pointfs[3] = new System.Drawing.PointF(624, 676);
+			_pointfs[4] = new System.Drawing.PointF(729, 676);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[12];
+			_pointfs[0] = new System.Drawing.PointF(148, 676);
+			_pointfs[1] = new System.Drawing.PointF(154, 686);
+			_pointfs[2] = new System.Drawing.PointF(163, 703);
+			_pointfs[3] = new System.Drawing.PointF(173, 719);
+			_pointfs[4] = new System.Drawing.PointF(184, 734);
+			_pointfs[5] = new System.Drawing.PointF(185, 735);
+			_pointfs[6] = new System.Drawing.PointF(91, 735);
+			_pointfs[7] = new System.Drawing.PointF(85, 724);
+			_pointfs[8] = new System.Drawing.PointF(74, 703);
+			_pointfs[9] = new System.Drawing.PointF(65, 682);
+			_pointfs[10] = new System.Drawing.PointF(62, 676);
+			_pointfs[11] = new System.Drawing.PointF(148, 676);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// At rows 735–793 the bar's lower end joins the right ring piece. This one polygon
+			// holds both the ring band and the last bar step, (684,735) to (744,793), so there is
+			// no separate bar parallelogram for this row.
+			_pointfs = new System.Drawing.PointF[13];
+			_pointfs[0] = new System.Drawing.PointF(907, 735);
+			_pointfs[1] = new System.Drawing.PointF(902, 743);
+			_pointfs[2] = new System.Drawing.PointF(890, 763);
+			_pointfs[3] = new System.Drawing.PointF(877, 781);
+			_pointfs[4] = new System.Drawing.PointF(866, 793);
+			_pointfs[5] = new System.Drawing.PointF(744, 793);
+			_pointfs[6] = new System.Drawing.PointF(684, 735);
+			_pointfs[7] = new System.Drawing.PointF(788, 735);
+			_pointfs[8] = new System.Drawing.PointF(804, 751);
+			_pointfs[9] = new System.Drawing.PointF(810, 744);
+			_pointfs[10] = new System.Drawing.PointF(816, 736);
+			_pointfs[11] = new System.Drawing.PointF(817, 735);
+			_pointfs[12] = new System.Drawing.PointF(907, 735);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[12];
+			_pointfs[0] = new System.Drawing.PointF(185, 735);
+			_pointfs[1] = new System.Drawing.PointF(196, 749);
+			_pointfs[2] = new System.Drawing.PointF(208, 763);
+			_pointfs[3] = new System.Drawing.PointF(221, 777);
+			_pointfs[4] = new System.Drawing.PointF(235, 790);
+			_pointfs[5] = new System.Drawing.PointF(239, 793);
+			_pointfs[6] = new System.Drawing.PointF(132, 793);
+			_pointfs[7] = new System.Drawing.PointF(121, 781);
+			_pointfs[8] = new System.Drawing.PointF(108, 763);
+			_pointfs[9] = new System.Drawing.PointF(96, 743);
+			_pointfs[10] = new System.Drawing.PointF(91, 735);
+			_pointfs[11] = new System.Drawing.PointF(185, 735);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Right ring piece for rows 793–852. Its inner points from (751,800) onward follow the
+			// ring's inner edge. (751,800) is also the start of the lower-left DrawLines outline.
+			_pointfs = new System.Drawing.PointF[21];
+			_pointfs[0] = new System.Drawing.PointF(866, 793);
+			_pointfs[1] = new System.Drawing.PointF(863, 799);
+			_pointfs[2] = new System.Drawing.PointF(848, 816);
+			_pointfs[3] = new System.Drawing.PointF(832, 832);
+			_pointfs[4] = new System.Drawing.PointF(816, 848);
+			_pointfs[5] = new System.Drawing.PointF(810, 852);
+			_pointfs[6] = new System.Drawing.PointF(671, 852);
+			_pointfs[7] = new System.Drawing.PointF(678, 849);
+			_pointfs[8] = new System.Drawing.PointF(685, 845);
+			_pointfs[9] = new System.Drawing.PointF(692, 842);
+			_pointfs[10] = new System.Drawing.PointF(698, 838);
+			_pointfs[11] = new System.Drawing.PointF(705, 833);
+			_pointfs[12] = new System.Drawing.PointF(712, 829);
+			_pointfs[13] = new System.Drawing.PointF(719, 825);
+			_pointfs[14] = new System.Drawing.PointF(725, 820);
+			_pointfs[15] = new System.Drawing.PointF(732, 815);
+			_pointfs[16] = new System.Drawing.PointF(738, 810);
+			_pointfs[17] = new System.Drawing.PointF(744, 806);
+			_pointfs[18] = new System.Drawing.PointF(751, 800);
+			_pointfs[19] = new System.Drawing.PointF(744, 793);
+			_pointfs[20] = new System.Drawing.PointF(866, 793);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			_pointfs = new System.Drawing.PointF[14];
+			_pointfs[0] = new System.Drawing.PointF(239, 793);
+			_pointfs[1] = new System.Drawing.PointF(249, 802);
+			_pointfs[2] = new System.Drawing.PointF(264, 814);
+			_pointfs[3] = new System.Drawing.PointF(279, 825);
+			_pointfs[4] = new System.Drawing.PointF(295, 835);
+			_pointfs[5] = new System.Drawing.PointF(312, 844);
+			_pointfs[6] = new System.Drawing.PointF(328, 852);
+			_pointfs[7] = new System.Drawing.PointF(188, 852);
+			_pointfs[8] = new System.Drawing.PointF(182, 848);
+			_pointfs[9] = new System.Drawing.PointF(166, 832);
+			_pointfs[10] = new System.Drawing.PointF(150, 816);
+			_pointfs[11] = new System.Drawing.PointF(135, 799);
+			_pointfs[12] = new System.Drawing.PointF(132, 793);
+			_pointfs[13] = new System.Drawing.PointF(239, 793);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// The band from y 852 to 911 is again one piece across the bottom, mirroring the top
+			// band, because the bar ended above it.
+			_pointfs = new System.Drawing.PointF[21];
+			_pointfs[0] = new System.Drawing.PointF(810, 852);
+			_pointfs[1] = new System.Drawing.PointF(781, 877);
+			_pointfs[2] = new System.Drawing.PointF(743, 902);
+			_pointfs[3] = new System.Drawing.PointF(727, 911);
+			_pointfs[4] = new System.Drawing.PointF(271, 911);
+			_pointfs[5] = new System.Drawing.PointF(235, 890);
+			_pointfs[6] = new System.Drawing.PointF(199, 863);
+			_pointfs[7] = new System.Drawing.PointF(188, 852);
+			_pointfs[8] = new System.Drawing.PointF(328, 852);
+			_pointfs[9] = new System.Drawing.PointF(364, 868);
+			_pointfs[10] = new System.Drawing.PointF(401, 879);
+			_pointfs[11] = new System.Drawing.PointF(439, 887);
+			_pointfs[12] = new System.Drawing.PointF(479, 891);
+			_pointfs[13] = new System.Drawing.PointF(509, 891);
+			_pointfs[14] = new System.Drawing.PointF(538, 889);
+			_pointfs[15] = new System.Drawing.PointF(566, 885);
+			_pointfs[16] = new System.Drawing.PointF(592, 879);
+			_pointfs[17] = new System.Drawing.PointF(625, 871);
+			_pointfs[18] = new System.Drawing.PointF(655, 859);
+			_pointfs[19] = new System.Drawing.PointF(671, 852);
+			_pointfs[20] = new System.Drawing.PointF(810, 852);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 0;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Bottom cap of the ring, closed by a straight chord along y 911. It mirrors the top
+			// cap's chord along y 87.
+			_pointfs = new System.Drawing.PointF[24];
+			_pointfs[0] = new System.Drawing.PointF(727, 911);
+			_pointfs[1] = new System.Drawing.PointF(724, 913);
+			_pointfs[2] = new System.Drawing.PointF(703, 924);
+			_pointfs[3] = new System.Drawing.PointF(682, 933);
+			_pointfs[4] = new System.Drawing.PointF(661, 942);
+			_pointfs[5] = new System.Drawing.PointF(639, 949);
+			_pointfs[6] = new System.Drawing.PointF(617, 956);
+			_pointfs[7] = new System.Drawing.PointF(594, 961);
+			_pointfs[8] = new System.Drawing.PointF(571, 965);
+			_pointfs[9] = new System.Drawing.PointF(547, 968);
+			_pointfs[10] = new System.Drawing.PointF(523, 970);
+			_pointfs[11] = new System.Drawing.PointF(499, 970);
+			_pointfs[12] = new System.Drawing.PointF(475, 970);
+			_pointfs[13] = new System.Drawing.PointF(451, 968);
+			_pointfs[14] = new System.Drawing.PointF(427, 965);
+			_pointfs[15] = new System.Drawing.PointF(404, 961);
+			_pointfs[16] = new System.Drawing.PointF(381, 956);
+			_pointfs[17] = new System.Drawing.PointF(359, 949);
+			_pointfs[18] = new System.Drawing.PointF(337, 942);
+			_pointfs[19] = new System.Drawing.PointF(316, 933);
+			_pointfs[20] = new System.Drawing.PointF(295, 924);
+			_pointfs[21] = new System.Drawing.PointF(274, 913);
+			_pointfs[22] = new System.Drawing.PointF(271, 911);
+			_pointfs[23] = new System.Drawing.PointF(727, 911);
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			// Alpha 0 makes this brush invisible, so FillEllipse below paints nothing. Only the
+			// 2-unit black outline shows. It is drawn after the red bands so the outline lies on
+			// top of their edges.
+			_b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Bounds 28..970 on both axes give a circle of diameter 942 centred on (499,499). The
+			// band polygons reach the same extremes (x 28 and 970 at y 499, y 28 and 970 at x
+			// 499), so this outline sits on the ring's outer edge.
+			g.FillEllipse(_b, 28, 28, 942, 942);
+			g.DrawEllipse(_p, 28, 28, 942, 942);
+			_b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Outline of the inner edge of the ring on the upper right, ending on the bar's edge.
+			// It runs round from (249,196) to (804,751), and the last point returns to (249,196)
+			// along the 45° bar edge. DrawLines does not close a figure by itself, so that
+			// repeated point is what closes it.
+			_pointfs = new System.Drawing.PointF[40];
+			_pointfs[0] = new System.Drawing.PointF(249, 196);
+			_pointfs[1] = new System.Drawing.PointF(275, 177);
+			_pointfs[2] = new System.Drawing.PointF(302, 160);
+			_pointfs[3] = new System.Drawing.PointF(330, 145);
+			_pointfs[4] = new System.Drawing.PointF(359, 132);
+			_pointfs[5] = new System.Drawing.PointF(391, 122);
+			_pointfs[6] = new System.Drawing.PointF(424, 114);
+			_pointfs[7] = new System.Drawing.PointF(451, 110);
+			_pointfs[8] = new System.Drawing.PointF(479, 107);
+			_pointfs[9] = new System.Drawing.PointF(489, 107);
+			_pointfs[10] = new System.Drawing.PointF(499, 106);
+			_pointfs[11] = new System.Drawing.PointF(519, 107);
+			_pointfs[12] = new System.Drawing.PointF(559, 111);
+			_pointfs[13] = new System.Drawing.PointF(597, 119);
+			_pointfs[14] = new System.Drawing.PointF(634, 130);
+			_pointfs[15] = new System.Drawing.PointF(669, 145);
+			_pointfs[16] = new System.Drawing.PointF(703, 163);
+			_pointfs[17] = new System.Drawing.PointF(734, 184);
+			_pointfs[18] = new System.Drawing.PointF(763, 208);
+			_pointfs[19] = new System.Drawing.PointF(790, 235);
+			_pointfs[20] = new System.Drawing.PointF(814, 264);
+			_pointfs[21] = new System.Drawing.PointF(835, 295);
+			_pointfs[22] = new System.Drawing.PointF(853, 329);
+			_pointfs[23] = new System.Drawing.PointF(868, 364);
+			_pointfs[24] = new System.Drawing.PointF(879, 401);
+			_pointfs[25] = new System.Drawing.PointF(887, 439);
+			_pointfs[26] = new System.Drawing.PointF(891, 479);
+			_pointfs[27] = new System.Drawing.PointF(892, 499);
+			_pointfs[28] = new System.Drawing.PointF(891, 508);
+			_pointfs[29] = new System.Drawing.PointF(889, 542);
+			_pointfs[30] = new System.Drawing.PointF(884, 575);
+			_pointfs[31] = new System.Drawing.PointF(877, 607);
+			_pointfs[32] = new System.Drawing.PointF(868, 639);
+			_pointfs[33] = new System.Drawing.PointF(855, 669);
+			_pointfs[34] = new System.Drawing.PointF(844, 692);
+			_pointfs[35] = new System.Drawing.PointF(831, 714);
+			_pointfs[36] = new System.Drawing.PointF(816, 736);
+			_pointfs[37] = new System.Drawing.PointF(810, 744);
+			_pointfs[38] = new System.Drawing.PointF(804, 751);
+			_pointfs[39] = new System.Drawing.PointF(249, 196);
+			// The lines are drawn with the width-2 pen only. The transparent brush and the fill
+			// mode set just above are not used by DrawLines.
+			g.DrawLines(_p, _pointfs);
+			_b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
+			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2;
+			_fm = System.Drawing.Drawing2D.FillMode.Winding;
+			// Matching outline for the lower left. It runs from (751,800) round to (197,257), then
+			// back to (751,800) along the bar's other edge. The two open paths together trace the
+			// whole hole between ring and bar.
+			_pointfs = new System.Drawing.PointF[39];
+			_pointfs[0] = new System.Drawing.PointF(751, 800);
+			_pointfs[1] = new System.Drawing.PointF(725, 820);
+			_pointfs[2] = new System.Drawing.PointF(698, 838);
+			_pointfs[3] = new System.Drawing.PointF(670, 853);
+			_pointfs[4] = new System.Drawing.PointF(640, 865);
+			_pointfs[5] = new System.Drawing.PointF(608, 875);
+			_pointfs[6] = new System.Drawing.PointF(575, 883);
+			_pointfs[7] = new System.Drawing.PointF(548, 887);
+			_pointfs[8] = new System.Drawing.PointF(519, 890);
+			_pointfs[9] = new System.Drawing.PointF(509, 891);
+			_pointfs[10] = new System.Drawing.PointF(499, 892);
+			_pointfs[11] = new System.Drawing.PointF(479, 891);
+			_pointfs[12] = new System.Drawing.PointF(439, 887);
+			_pointfs[13] = new System.Drawing.PointF(401, 879);
+			_pointfs[14] = new System.Drawing.PointF(364, 868);
+			_pointfs[15] = new System.Drawing.PointF(329, 853);
+			_pointfs[16] = new System.Drawing.PointF(295, 835);
+			_pointfs[17] = new System.Drawing.PointF(264, 814);
+			_pointfs[18] = new System.Drawing.PointF(235, 790);
+			_pointfs[19] = new System.Drawing.PointF(208, 763);
+			_pointfs[20] = new System.Drawing.PointF(184, 734);
+			_pointfs[21] = new System.Drawing.PointF(163, 703);
+			_pointfs[22] = new System.Drawing.PointF(145, 669);
+			_pointfs[23] = new System.Drawing.PointF(130, 634);
+			_pointfs[24] = new System.Drawing.PointF(119, 597);
+			_pointfs[25] = new System.Drawing.PointF(111, 559);
+			_pointfs[26] = new System.Drawing.PointF(107, 519);
+			_pointfs[27] = new System.Drawing.PointF(106, 499);
+			_pointfs[28] = new System.Drawing.PointF(107, 491);
+			_pointfs[29] = new System.Drawing.PointF(110, 458);
+			_pointfs[30] = new System.Drawing.PointF(115, 428);
+			_pointfs[31] = new System.Drawing.PointF(122, 398);
+			_pointfs[32] = new System.Drawing.PointF(132, 369);
+			_pointfs[33] = new System.Drawing.PointF(144, 339);
+			_pointfs[34] = new System.Drawing.PointF(160, 310);
+			_pointfs[35] = new System.Drawing.PointF(174, 288);
+			_pointfs[36] = new System.Drawing.PointF(191, 265);
+			_pointfs[37] = new System.Drawing.PointF(197, 257);
+			_pointfs[38] = new System.Drawing.PointF(751, 800);
+			g.DrawLines(_p, _pointfs);
+			// Clears whatever transform is set on g when this method returns, so drawing done on
+			// the same Graphics afterwards is not scaled or moved by it. It must stay the last
+			// call; anything drawn after it here would land in untransformed device units instead
+			// of picture units.
+			g.ResetTransform();
+		}
+		/// <summary>
+		/// Left empty, so this picture has no other drawing variant. A call only leaves g
+		/// unchanged.
+		/// </summary>
+		public override void PaintAlter(System.Drawing.Graphics g) { }
+		/// <summary>
+		/// Also empty. Callers get no output from this variant.
+		/// </summary>
+		public override void PaintSpecial(System.Drawing.Graphics g) { }
+		/// <summary>
+		/// The 999 by 999 size must cover the largest coordinate used in Paint, which is 970. The
+		/// display size starts equal to the original size, so an unscaled picture is drawn at 1:1.
+		/// </summary>
+		public svg_not() {
+			_originalsize.Width = 999;
+			_originalsize.Height = 999;
+			_displaysize.Width = _originalsize.Width;
+			_displaysize.Height = _originalsize.Height;
+		}
+	}
+}
