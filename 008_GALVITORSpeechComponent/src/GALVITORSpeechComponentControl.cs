@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.IO; // 用于序列化

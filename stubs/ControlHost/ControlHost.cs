@@ -1,0 +1,229 @@
+// Stand-in for the HMI runtime that loads the plug-in controls; the runtime itself is not in the source.
+// It creates a control, answers its events from a small tag table, sets isRuning and shows it in a window.
+// Start: mono ControlHost.exe <plug-in.dll> <Namespace.Type> [tags.txt]
+// tags.txt: "T1=5" sets a value, "T1,2026-12-13 10:00:00,4.5" adds a history row. A line typed into the
+// window is read the same way, or, when it starts with '.', calls the control as the runtime's scripts do.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CommonSnappableTypes;
+
+namespace ControlHost
+{
+    /// <summary>The host's tag table: values, history rows (a value set is recorded at the current time),
+    /// and the calls the controls make on system items.</summary>
+    public class Tags
+    {
+        public readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+        public readonly List<KeyValuePair<string, KeyValuePair<DateTime, double>>> History = new List<KeyValuePair<string, KeyValuePair<DateTime, double>>>();
+        public readonly List<string> Calls = new List<string>();
+
+        public static Tags Load(string file)
+        {
+            Tags tags = new Tags();
+            foreach (string line in File.ReadAllLines(file))
+                tags.Parse(line);
+            return tags;
+        }
+
+        /// <summary>One line of a tag file, or what is typed into the host window.</summary>
+        public void Parse(string line)
+        {
+            string[] row = line.Split(',');
+            int eq = line.IndexOf('=');
+            if (row.Length == 3)
+                AddHistory(row[0].Trim(), DateTime.Parse(row[1].Trim(), CultureInfo.InvariantCulture), double.Parse(row[2].Trim(), CultureInfo.InvariantCulture));
+            else if (eq > 0)
+            {
+                string text = line.Substring(eq + 1).Trim();
+                double d;
+                SetValue(line.Substring(0, eq), double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? (object)d : text);
+            }
+        }
+
+        static string Key(string name)
+        {
+            return name.Trim().TrimStart('[').TrimEnd(']');
+        }
+
+        void AddHistory(string tag, DateTime time, double value)
+        {
+            lock (History)
+                History.Add(new KeyValuePair<string, KeyValuePair<DateTime, double>>(Key(tag), new KeyValuePair<DateTime, double>(time, value)));
+        }
+
+        public object GetValue(string name)
+        {
+            object value;
+            lock (Values)
+                return Values.TryGetValue(Key(name), out value) ? value : null;
+        }
+
+        public void SetValue(string name, object value)
+        {
+            lock (Values)
+                Values[Key(name)] = value;
+            double d;
+            if (value != null && double.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out d))
+                AddHistory(name, DateTime.Now, d);
+        }
+
+        public string GetVarTable(string controlname)
+        {
+            lock (Values)
+                return string.Join("|", Values.Keys);
+        }
+
+        public DataTable GetDataBase(DateTime begin, DateTime end, string name)
+        {
+            DataTable table = new DataTable(Key(name));
+            table.Columns.Add("DateTime", typeof(DateTime));
+            table.Columns.Add("Var", typeof(double));
+            lock (History)
+                foreach (var row in History)
+                    if (row.Key == Key(name) && row.Value.Key >= begin && row.Value.Key <= end)
+                        table.Rows.Add(row.Value.Key, row.Value.Value);
+            return table;
+        }
+
+        public object GetSystemItem(string name)
+        {
+            return new SystemItem(name, this);
+        }
+
+        /// <summary>Answers the control's events from this table, as the runtime does when it loads a control.</summary>
+        public void Attach(IDCCEControl control)
+        {
+            control.GetValueEvent += GetValue;
+            control.SetValueEvent += SetValue;
+            control.GetDataBaseEvent += GetDataBase;
+            control.GetVarTableEvent += GetVarTable;
+            control.GetSystemItemEvent += GetSystemItem;
+        }
+
+        internal void Log(string call)
+        {
+            lock (Calls)
+                Calls.Add(call);
+            Console.WriteLine(call);
+        }
+    }
+
+    /// <summary>A system item of the runtime (the script engine, the main window): it logs the calls made on it.</summary>
+    public class SystemItem
+    {
+        readonly string name;
+        readonly Tags tags;
+
+        public SystemItem(string name, Tags tags)
+        {
+            this.name = name;
+            this.tags = tags;
+        }
+
+        public void ExecuteStatement(string statement)
+        {
+            tags.Log(name + ".ExecuteStatement " + statement);
+        }
+
+        public void SetPageVisible(string page, bool visible)
+        {
+            tags.Log(name + ".SetPageVisible " + page + " " + visible);
+        }
+    }
+
+    public static class Program
+    {
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            if (args.Length < 2)
+            {
+                Console.Error.WriteLine("usage: ControlHost.exe <plug-in.dll> <Namespace.Type> [tags.txt]");
+                Environment.Exit(2);
+            }
+            Application.EnableVisualStyles();
+            Tags tags = args.Length > 2 ? Tags.Load(args[2]) : new Tags();
+            string folder = Path.GetDirectoryName(Path.GetFullPath(args[0]));
+            // the plug-in's own libraries lie beside it, as the runtime keeps them beside each control
+            AppDomain.CurrentDomain.AssemblyResolve += delegate(object sender, ResolveEventArgs e)
+            {
+                string file = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
+            object instance = Activator.CreateInstance(Assembly.LoadFrom(Path.GetFullPath(args[0])).GetType(args[1], true));
+            string state = args[1] + ".state";
+            Form form = new Form { Text = args[1], Width = 640, Height = 480 };
+            CheckBox run = new CheckBox { Text = "Running", Dock = DockStyle.Top };
+            TextBox input = new TextBox { Dock = DockStyle.Bottom };
+            IDCCEControl control = (IDCCEControl)instance;
+            tags.Attach(control);
+            if (File.Exists(state))
+                control.DeSerialize(File.ReadAllBytes(state));
+            Control view = (Control)instance;
+            view.Dock = DockStyle.Fill;
+            form.Controls.Add(view);
+            form.Controls.Add(run);
+            form.Controls.Add(input);
+            run.CheckedChanged += delegate
+            {
+                control.isRuning = run.Checked;
+                if (!run.Checked)
+                    control.Stop();
+            };
+            input.KeyDown += delegate(object sender, KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Enter)
+                {
+                    Call(instance, input.Text, tags);
+                    input.Clear();
+                }
+            };
+            form.FormClosing += delegate
+            {
+                byte[] bytes = control.Serialize();
+                if (bytes != null)
+                    File.WriteAllBytes(state, bytes);
+                control.Stop();
+            };
+            run.Checked = true;
+            Application.Run(form);
+        }
+
+        /// <summary>".Member value" sets a public property of the control; ".Member a,b" calls a public method
+        /// (a method of one parameter takes the whole text) and prints what it returns; other lines are tags.</summary>
+        static void Call(object control, string line, Tags tags)
+        {
+            if (!line.StartsWith("."))
+            {
+                tags.Parse(line);
+                return;
+            }
+            int space = line.IndexOf(' ');
+            string name = space < 0 ? line.Substring(1) : line.Substring(1, space - 1);
+            string text = space < 0 ? "" : line.Substring(space + 1);
+            PropertyInfo property = control.GetType().GetProperty(name);
+            if (property != null)
+            {
+                property.SetValue(control, Convert.ChangeType(text, property.PropertyType, CultureInfo.InvariantCulture), null);
+                return;
+            }
+            string[] args = text.Length == 0 ? new string[0] : text.Split(',');
+            MethodInfo method = null;
+            foreach (MethodInfo m in control.GetType().GetMethods())
+                if (m.Name == name && (m.GetParameters().Length == args.Length || method == null && m.GetParameters().Length == 1))
+                    method = m;
+            ParameterInfo[] parameters = method.GetParameters();
+            if (parameters.Length != args.Length)
+                args = new string[] { text };
+            object[] values = new object[args.Length];
+            for (int i = 0; i < args.Length; i++)
+                values[i] = Convert.ChangeType(args[i], parameters[i].ParameterType, CultureInfo.InvariantCulture);
+            Console.WriteLine(name + " -> " + method.Invoke(control, values));
+        }
+    }
+}
