@@ -1,16 +1,20 @@
 // Stand-in for the HMI runtime that loads the plug-in controls; the runtime itself is not in the source.
 // It creates a control, answers its events from a small tag table, sets isRuning and shows it in a window.
+// A shape control (ShapeRuntime.CPixieControl) gets values, variable names and repaints from it instead: it is
+// refreshed every half second while running, shows each bitmap it finishes, and opens its dialog on a double-click.
 // Start: mono ControlHost.exe <plug-in.dll> <Namespace.Type> [tags.txt]
 // tags.txt: "T1=5" sets a value, "T1,2026-12-13 10:00:00,4.5" adds a history row. A line typed into the
 // window is read the same way, or, when it starts with '.', calls the control as the runtime's scripts do.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonSnappableTypes;
+using ShapeRuntime;
 
 namespace ControlHost
 {
@@ -136,6 +140,75 @@ namespace ControlHost
         }
     }
 
+    /// <summary>Shows a shape control as the runtime does: its variables come from the tag table, its
+    /// variable picker lists the tags, and each bitmap it hands to FinishRefresh is painted.</summary>
+    public class PixieView : Control
+    {
+        readonly CPixieControl pixie;
+        readonly Tags tags;
+        readonly Timer timer = new Timer { Interval = 500 };
+
+        /// <summary>The last bitmap the control finished.</summary>
+        public Bitmap Picture { get; private set; }
+
+        public PixieView(CPixieControl pixie, Tags tags)
+        {
+            this.pixie = pixie;
+            this.tags = tags;
+            pixie.GetValueEvent += tags.GetValue;
+            pixie.GetVarNamesEvent += PickVariable;
+            pixie.ValidateVarNameEvent += name => tags.GetValue(name) != null;
+            pixie.FinishRefreshEvent += TakePicture;
+            timer.Tick += delegate { pixie.RefreshControl(); };
+            DoubleBuffered = true;
+        }
+
+        /// <summary>While running, the control is refreshed every half second.</summary>
+        public bool Running
+        {
+            get { return timer.Enabled; }
+            set { timer.Enabled = value; }
+        }
+
+        void TakePicture(Bitmap bitmap)
+        {
+            if (Picture != null)
+                Picture.Dispose();
+            Picture = bitmap;
+            Invalidate();
+        }
+
+        string PickVariable()
+        {
+            using (Form form = new Form { Text = "Variables", Width = 240, Height = 300, StartPosition = FormStartPosition.CenterParent })
+            {
+                ListBox list = new ListBox { Dock = DockStyle.Fill };
+                list.Items.AddRange(tags.GetVarTable(pixie.ShapeName).Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
+                list.DoubleClick += delegate { if (list.SelectedItem != null) form.DialogResult = DialogResult.OK; };
+                form.Controls.Add(list);
+                return form.ShowDialog() == DialogResult.OK ? (string)list.SelectedItem : "";
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Picture != null)
+                e.Graphics.DrawImage(Picture, 0, 0);
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            pixie.Width = ClientSize.Width;
+            pixie.Height = ClientSize.Height;
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            pixie.ShowDialog();
+        }
+    }
+
     public static class Program
     {
         [STAThread]
@@ -160,17 +233,26 @@ namespace ControlHost
             Form form = new Form { Text = args[1], Width = 640, Height = 480 };
             CheckBox run = new CheckBox { Text = "Running", Dock = DockStyle.Top };
             TextBox input = new TextBox { Dock = DockStyle.Bottom };
-            IDCCEControl control = (IDCCEControl)instance;
-            tags.Attach(control);
-            if (File.Exists(state))
+            IDCCEControl control = instance as IDCCEControl;
+            CPixieControl pixie = instance as CPixieControl;
+            Control view = pixie != null ? new PixieView(pixie, tags) : (Control)instance;
+            if (pixie == null)
+                tags.Attach(control);
+            if (File.Exists(state) && pixie != null)
+                pixie.Deserialize(File.ReadAllBytes(state));
+            else if (File.Exists(state))
                 control.DeSerialize(File.ReadAllBytes(state));
-            Control view = (Control)instance;
             view.Dock = DockStyle.Fill;
             form.Controls.Add(view);
             form.Controls.Add(run);
             form.Controls.Add(input);
             run.CheckedChanged += delegate
             {
+                if (pixie != null)
+                {
+                    ((PixieView)view).Running = run.Checked;
+                    return;
+                }
                 control.isRuning = run.Checked;
                 if (!run.Checked)
                     control.Stop();
@@ -179,16 +261,24 @@ namespace ControlHost
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    Call(instance, input.Text, tags);
+                    try
+                    {
+                        Call(instance, input.Text, tags);
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine(input.Text + ": " + (ex.InnerException ?? ex).Message);
+                    }
                     input.Clear();
                 }
             };
             form.FormClosing += delegate
             {
-                byte[] bytes = control.Serialize();
+                byte[] bytes = pixie != null ? pixie.Serialize() : control.Serialize();
                 if (bytes != null)
                     File.WriteAllBytes(state, bytes);
-                control.Stop();
+                if (control != null)
+                    control.Stop();
             };
             run.Checked = true;
             Application.Run(form);
