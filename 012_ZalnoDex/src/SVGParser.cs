@@ -57,8 +57,8 @@ namespace ZalnoDex
                                     if (vw.Length == 4)
                                     {
                                         _sbsvg.Append(string.Format(@"            
-            _originalsize.Width = {0};
-            _originalsize.Height = {1};         
+            _originalsize.Width = {0}f;
+            _originalsize.Height = {1}f;         
             _displaysize.Width = _originalsize.Width;
             _displaysize.Height = _originalsize.Height;
 ", float.Parse(vw[2]), float.Parse(vw[3])));
@@ -86,7 +86,7 @@ namespace ZalnoDex
                                     s.Append("\r\n            _pointfs = new PointF[" + pointf.Length + "];");
                                     for (int i = 0; i < pointf.Length; i++)
                                     {
-                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "," + pointf[i].Y + ");");
+                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "f," + pointf[i].Y + "f);");
                                     }
                                     s.Append(Environment.NewLine);
                                     // A z or Z anywhere after the first character marks the path
@@ -116,8 +116,8 @@ namespace ZalnoDex
             _p.Color=Color.FromArgb({4},{5},{6},{7});
             _p.Width={8};
             _fm=FillMode.{9};
-            g.FillEllipse(_b, {10},{11},{12},{13});
-            g.DrawEllipse(_p, {14},{15},{16},{17});
+            g.FillEllipse(_b, {10}f,{11}f,{12}f,{13}f);
+            g.DrawEllipse(_p, {14}f,{15}f,{16}f,{17}f);
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
    Convert.ToString(cx - r), Convert.ToString(cy - r), r * 2, r * 2, Convert.ToString(cx - r), Convert.ToString(cy - r), r * 2, r * 2));
                                     break;
@@ -136,8 +136,8 @@ namespace ZalnoDex
             _p.Color=Color.FromArgb({4},{5},{6},{7});
             _p.Width={8};
             _fm=FillMode.{9};
-            g.FillEllipse(_b, {10},{11},{12},{13});
-            g.DrawEllipse(_p, {14},{15},{16},{17});
+            g.FillEllipse(_b, {10}f,{11}f,{12}f,{13}f);
+            g.DrawEllipse(_p, {14}f,{15}f,{16}f,{17}f);
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
    Convert.ToString(cx - rx), Convert.ToString(cy - ry), rx * 2, ry * 2, Convert.ToString(cx - rx), Convert.ToString(cy - ry), rx * 2, ry * 2));
                                     break;
@@ -145,13 +145,13 @@ namespace ZalnoDex
 
                             case "polyline":
                                 {
-                                    pointf = GetPointsFromData(xr["d"]);
+                                    pointf = GetPointsFromData(xr["points"]);
                                     if (pointf.Length <= 1)
                                         break;
                                     s.Append("\r\n            _pointfs = new PointF[" + pointf.Length + "];");
                                     for (int i = 0; i < pointf.Length; i++)
                                     {
-                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "," + pointf[i].Y + ");");
+                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "f," + pointf[i].Y + "f);");
                                     }
                                     // Styles are read after the points have been written, but they
                                     // go into the output before the draw call, so the order of the
@@ -168,13 +168,13 @@ namespace ZalnoDex
                                 }
                             case "polygon":
                                 {
-                                    pointf = GetPointsFromData(xr["d"]);
+                                    pointf = GetPointsFromData(xr["points"]);
                                     if (pointf.Length <= 1)
                                         break;
                                     s.Append("\r\n            _pointfs = new PointF[" + pointf.Length + "];");
                                     for (int i = 0; i < pointf.Length; i++)
                                     {
-                                        s.Append("\r\n            _pointfs[i] = new PointF(" + pointf[i].X + "," + pointf[i].Y + ");");
+                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "f," + pointf[i].Y + "f);");
                                     }
                                     GetStyles(xr["style"]);
                                     s.Append(string.Format(@"
@@ -182,7 +182,7 @@ namespace ZalnoDex
             _p.Color=Color.FromArgb({4},{5},{6},{7});
             _p.Width={8};
             _fm=FillMode.{9};
-            g.FillPolygon(_b, pts, _fm);
+            g.FillPolygon(_b, _pointfs, _fm);
             g.DrawPolygon(_p, _pointfs);
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString()));
                                     break;
@@ -194,7 +194,7 @@ namespace ZalnoDex
             _p.Color=Color.FromArgb({0},{1},{2},{3});
             _p.Width={4};
             _fm=FillMode.{5};
-            g.DrawLine(_p, {6},{7},{8},{9});
+            g.DrawLine(_p, {6}f,{7}f,{8}f,{9}f);
 ", _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
    float.Parse(xr["x1"]), float.Parse(xr["y1"]), float.Parse(xr["x2"]), float.Parse(xr["y2"])));
                                     break;
@@ -211,8 +211,8 @@ namespace ZalnoDex
             _p.Color=Color.FromArgb({4},{5},{6},{7});
             _p.Width={8};
             _fm=FillMode.{9};
-            g.FillRectangle(_b, {10},{11},{12},{13});
-            g.DrawRectangle(_p, {14},{15},{16},{17});
+            g.FillRectangle(_b, {10}f,{11}f,{12}f,{13}f);
+            g.DrawRectangle(_p, {14}f,{15}f,{16}f,{17}f);
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
    x, y, width, height, x, y, width, height));
                                     break;
@@ -413,8 +413,8 @@ namespace ZalnoDex
             {
                 for (int i = 0; i < mc.Count; i++)
                 {
-                    // A pair with no command letter in front of it matches none of these cases,
-                    // and its slot stays at (0,0).
+                    // A pair with no command letter in front of it (as in a polygon's points) is
+                    // taken as an absolute point, like L.
                     switch (mc[i].Groups["Command"].Value.Trim())
                     {
                         case "M":
@@ -431,6 +431,7 @@ namespace ZalnoDex
                                 _points[i].Y = _points[i - 1].Y + _points[i].Y;
                                 break;
                             }
+                        case "":
                         case "L":
                             {
                                 _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));

@@ -1,4 +1,3 @@
-using VectorGraph;
 namespace ZalnoDex{
 /// <summary>
 /// Three shapes drawn in a 530 by 150 coordinate space: two small grey polygons near the right and

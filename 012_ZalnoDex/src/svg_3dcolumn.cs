@@ -1,4 +1,3 @@
-using VectorGraph;
 namespace ZalnoDex{
 /// <summary>
 /// The drawing space is 206 by 519. A darker back outline is drawn, then a lighter front body, then

@@ -1,4 +1,3 @@
-using VectorGraph;
 namespace ZalnoDex{
 /// <summary>
 /// The drawing space is 530 by 530. A grey back face is drawn, then a lighter front face, then one

@@ -1,7 +1,6 @@
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Drawing.Text;
-using Svg;
 
 namespace ZalnoDex
 {

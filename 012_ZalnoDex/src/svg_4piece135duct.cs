@@ -1,4 +1,3 @@
-using SK;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
-using VectorObjects;
 namespace ZalnoDex
 {
 	/// <summary>

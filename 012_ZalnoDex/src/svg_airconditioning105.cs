@@ -1,7 +1,6 @@
 namespace ZalnoDex
 {
     using System.Drawing;
-    using System.Drawing.Art;
     
     /// <summary>
     /// Symbol drawn in a 259 x 151 native box. All coordinates below are absolute within that box,

@@ -1,7 +1,6 @@
 namespace ZalnoDex
 {
     using System.Drawing;
-    using System.Drawing.Art;
     
     /// <summary>
     /// Symbol drawn in a 196 x 196 box. Its coordinates run from 5 to 191 on both axes.

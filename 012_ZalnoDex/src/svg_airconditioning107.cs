@@ -1,7 +1,6 @@
 namespace ZalnoDex
 {
     using System.Drawing;
-    using System.Drawing.Art;
     
     public class svg_airconditioning107 : SVG
     {

@@ -1,4 +1,3 @@
-using Common;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 namespace ZalnoDex

@@ -6,7 +6,7 @@ namespace ZalnoDex
     /// <summary>
     /// Paints an anode graphic onto a Graphics instance.
     /// </summary>
-    public class svg_anode2 : SVG
+    public partial class svg_anode2 : SVG
     {
         /// <summary>
         /// Draws the picture in a fixed coordinate space, about 28 to 248 wide and 28 to 970 tall,

@@ -1,6 +1,5 @@
 using System.Drawing;
 
-using StructuralObjects.Nodes;
 
 namespace ZalnoDex
 {

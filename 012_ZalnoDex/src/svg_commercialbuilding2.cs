@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using VectorGraphicsSVGHelper;
 namespace ZalnoDex
 {
 /// <summary>
@@ -8,7 +7,7 @@ namespace ZalnoDex
 /// with a 3 by 8 grid of windows, a roof, and a narrower side wall with its own 3 by 8 grid of
 /// sloped windows. Every coordinate is a literal, and nothing is computed from the size fields.
 /// </summary>
-public class svg_commercialbuilding2 : VectorGraphicsSVGHelper.SVG
+public class svg_commercialbuilding2 : SVG
 {
 /// <summary>
 /// Paints 171 paths strictly in order. Every fill is opaque, so each one covers whatever was

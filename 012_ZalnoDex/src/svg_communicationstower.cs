@@ -10,7 +10,7 @@ namespace ZalnoDex {
     /// pen, brush and point fields, two calls running at once on the same instance would change
     /// them under each other.
     /// </summary>
-    public class svg_communicationstower : SVG {
+    public partial class svg_communicationstower : SVG {
         /// <summary>
         /// Draws the whole icon in g's own coordinates and does no scaling. The shapes span x 28 to
         /// 141 and y 28 to 970, so a caller that wants the icon in a smaller box must set a

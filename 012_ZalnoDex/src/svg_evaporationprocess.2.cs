@@ -1,7 +1,5 @@
 using System.Drawing;
 
-using GGL.IO.XML;
-using GGL.MathSys;
 
 namespace ZalnoDex
 {

@@ -9,7 +9,7 @@ namespace ZalnoDex
 	/// so the picture spans roughly x 28..508 and y 28..970 in whatever transform the caller has
 	/// set on the surface.
 	/// </summary>
-	public class svg_evaporationprocess : SVG
+	public partial class svg_evaporationprocess : SVG
 	{
 
 		/// <summary>

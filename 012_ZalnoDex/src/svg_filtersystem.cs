@@ -7,7 +7,7 @@ namespace ZalnoDex
 	/// space of about 28..931 horizontally and 28..970 vertically. Scaling or placement has to come
 	/// from a transform on the Graphics, because no coordinate here depends on an input.
 	/// </summary>
-	public class svg_filtersystem : SVG
+	public partial class svg_filtersystem : SVG
 	{
 		/// <summary>
 		/// Every shape reuses the shared _b brush, _p pen, _fm fill mode and _pointfs array. That

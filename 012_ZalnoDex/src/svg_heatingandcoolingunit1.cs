@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using VGCore;
 
 namespace ZalnoDex
 {

@@ -3,7 +3,6 @@ using System.Drawing.Text;
 using System.IO;
 using System.Drawing.Drawing2D;
 
-using EIDSS.VectorGraphLib;
 
 namespace ZalnoDex
 {

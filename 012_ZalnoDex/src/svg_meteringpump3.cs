@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using SvgBase;
 
 using VectorGraphImageRef = System.Drawing.Brush;
 using VectorGraphPen = System.Drawing.Pen;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Resources;
-using SER03Common;
 namespace ZalnoDex
 {
     /// <summary>

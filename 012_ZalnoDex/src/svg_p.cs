@@ -1,5 +1,4 @@
 using System.Drawing;
-using ZalnoDex.Helper;
 namespace ZalnoDex{
     public class svg_p: SVG{
         public override void Paint(Graphics g) {

@@ -1,4 +1,3 @@
-using SDKUtility;
 using System.Drawing;
 
 namespace ZalnoDex

@@ -10,7 +10,7 @@ namespace ZalnoDex
     /// 354 and y 28 to 970, with y growing downward as usual in GDI+. Size and position on screen
     /// come entirely from the transform already set on the Graphics passed in.
     /// </summary>
-    public class svg_recloser : SVG {
+    public partial class svg_recloser : SVG {
       /// <summary>
       /// Shapes are painted in sequence and each one covers what lies under it, so the order of the
       /// blocks is the layering. The order is terminal caps, then both insulators, then heavy

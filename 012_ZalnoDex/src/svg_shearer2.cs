@@ -1,4 +1,3 @@
-using VectorGraph;
 
 namespace ZalnoDex
 {

@@ -1,5 +1,4 @@
 using System.Drawing;
-using VectorGraph;
 
 
 namespace ZalnoDex

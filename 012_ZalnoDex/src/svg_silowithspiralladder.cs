@@ -1,13 +1,12 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Cydetor.VisualLabeling.SVGCtl;
 
 namespace ZalnoDex
 {
 	/// <summary>
 	/// 宣告類別 svg_silowithspiralladder。
 	/// </summary>
-    public class svg_silowithspiralladder : Cydetor.VisualLabeling.SVGCtl.SVG
+    public class svg_silowithspiralladder : SVG
     {
         #region 原生 Methods
         /// <summary>

@@ -1,6 +1,5 @@
 using System.Drawing.Drawing2D;
 using System.Drawing;
-using DiagramDesigner.DiagramControl;
 namespace ZalnoDex
 {
 	/// <summary>

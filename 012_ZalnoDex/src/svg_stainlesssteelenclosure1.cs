@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using SharpVectors;
-using SharpVectors.Dom;
-using SharpVectors.Styles;
 namespace ZalnoDex
 {
     /// <summary>

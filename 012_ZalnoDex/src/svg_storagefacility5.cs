@@ -9,7 +9,7 @@ namespace ZalnoDex
     /// 15..343. Nothing is scaled to fit the target, so the caller's transform decides where and
     /// how large it appears.
     /// </summary>
-    public class svg_storagefacility5:SVG
+    public partial class svg_storagefacility5:SVG
     {
         /// <summary>
         /// Everything is painted in order onto one Graphics, and later fills cover earlier ones.

@@ -1,4 +1,3 @@
-using evvevik.common.graph;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
