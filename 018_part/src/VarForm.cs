@@ -9,15 +9,6 @@ using System.Xml;
 
 namespace 公式编辑器
 {
-    /// <summary>
-    /// Asks the host for a variable name; an empty string means none was chosen.
-    /// </summary>
-    public delegate string viewhandler();
-    /// <summary>
-    /// Asks the host for a verdict on a string; it is passed through to EditForm unchanged.
-    /// </summary>
-    public delegate bool checkhandler(string str1);
-
     public partial class VarForm : Form
     {
         /// <summary>
@@ -54,10 +45,10 @@ namespace 公式编辑器
             string aSysDir = Environment.SystemDirectory;
             // If the list file is missing, it is created in the system directory with an empty
             // XMLRoot.
-            FileInfo fi = new FileInfo(aSysDir + "\\hmi_save.xml");
+            FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
             if (!fi.Exists)
             {
-                FileStream bFs = new FileStream(aSysDir + "\\hmi_save.xml", FileMode.OpenOrCreate);
+                FileStream bFs = new FileStream(Path.Combine(aSysDir, "hmi_save.xml"), FileMode.OpenOrCreate);
                 StreamWriter sw = new StreamWriter(bFs);
                 sw.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                 sw.WriteLine("<XMLRoot>");
@@ -66,7 +57,7 @@ namespace 公式编辑器
             }
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
-            document.Load(aSysDir + "\\hmi_save.xml");
+            document.Load(Path.Combine(aSysDir, "hmi_save.xml"));
             XmlNode node = document.SelectSingleNode("XMLRoot");
             // "//" matches the first element with this name anywhere in the file. Each child
             // element is one variable, and a missing attribute reads as an empty string. A child
@@ -86,7 +77,7 @@ namespace 公式编辑器
                 }
             }
             // The file is saved even when nothing was read or changed.
-            document.Save(aSysDir + "\\hmi_save.xml");
+            document.Save(Path.Combine(aSysDir, "hmi_save.xml"));
             dg_1.DataSource = dt_tobind;
             // This roughly centres the form; on a 1920x1080 screen it lands at (740, 320).
             this.Location = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Width / 2 - 220,
@@ -122,10 +113,10 @@ namespace 公式编辑器
 
                     dt_tobind.Rows.Add(aNewRow);
                     string aSysDir = Environment.SystemDirectory;
-                    FileInfo fi = new FileInfo(aSysDir + "\\hmi_save.xml");
+                    FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                     if (!fi.Exists)
                     {
-                        FileStream bFs = new FileStream(aSysDir + "\\hmi_save.xml", FileMode.OpenOrCreate);
+                        FileStream bFs = new FileStream(Path.Combine(aSysDir, "hmi_save.xml"), FileMode.OpenOrCreate);
                         StreamWriter sw = new StreamWriter(bFs);
                         sw.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                         sw.WriteLine("<XMLRoot>");
@@ -134,7 +125,7 @@ namespace 公式编辑器
                     }
                     XmlDocument document = new XmlDocument();
                     document.XmlResolver = null;
-                    document.Load(aSysDir + "\\hmi_save.xml");
+                    document.Load(Path.Combine(aSysDir, "hmi_save.xml"));
                     XmlNode node = document.SelectSingleNode("XMLRoot");
                     XmlNode nodefind = document.SelectSingleNode("//" + ctrlid);
                     // The control's element is created under XMLRoot the first time a variable is
@@ -151,13 +142,13 @@ namespace 公式编辑器
                     ((XmlElement)node3).SetAttribute("refreshtime", "100");
                     ((XmlElement)node3).SetAttribute("str_gs", variableName);
                     root.AppendChild(node3);
-                    document.Save(aSysDir + "\\hmi_save.xml");
+                    document.Save(Path.Combine(aSysDir, "hmi_save.xml"));
 
                     // The file is reloaded from disk so the editor opens only after the new
                     // element can be found there.
                     XmlDocument document2 = new XmlDocument();
                     document2.XmlResolver = null;
-                    document2.Load(aSysDir + "\\hmi_save.xml");
+                    document2.Load(Path.Combine(aSysDir, "hmi_save.xml"));
                     XmlNode nodef = document2.SelectSingleNode("//" + ctrlid + "_" + VariableName);
                     if (nodef != null)
                     {
@@ -214,10 +205,10 @@ namespace 公式编辑器
                 string _gs = drc1[0].Cells["公式"].Value.ToString();
 
                 string aSysDir = Environment.SystemDirectory;
-                FileInfo fi = new FileInfo(aSysDir + "\\hmi_save.xml");
+                FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                 if (!fi.Exists)
                 {
-                    FileStream bFs = new FileStream(aSysDir + "\\hmi_save.xml", FileMode.OpenOrCreate);
+                    FileStream bFs = new FileStream(Path.Combine(aSysDir, "hmi_save.xml"), FileMode.OpenOrCreate);
                     StreamWriter sw = new StreamWriter(bFs);
                     sw.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                     sw.WriteLine("<XMLRoot>");
@@ -226,7 +217,7 @@ namespace 公式编辑器
                 }
                 XmlDocument document = new XmlDocument();
                 document.XmlResolver = null;
-                document.Load(aSysDir + "\\hmi_save.xml");
+                document.Load(Path.Combine(aSysDir, "hmi_save.xml"));
                 // Substring strips the brackets: "[Temp]" gives "Temp". A value shorter than two
                 // characters throws.
                 XmlNode nodef = document.SelectSingleNode("//" + ctrlid + "_" + variableName.Substring(1,variableName.Length-2));
@@ -284,10 +275,10 @@ namespace 公式编辑器
                     DataGridViewSelectedRowCollection drc1 = this.dg_1.SelectedRows;
                     string variableName = drc1[0].Cells["变量"].Value.ToString();
                     string aSysDir = Environment.SystemDirectory;
-                    FileInfo fi = new FileInfo(aSysDir + "\\hmi_save.xml");
+                    FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                     if (!fi.Exists)
                     {
-                        FileStream bFs = new FileStream(aSysDir + "\\hmi_save.xml", FileMode.OpenOrCreate);
+                        FileStream bFs = new FileStream(Path.Combine(aSysDir, "hmi_save.xml"), FileMode.OpenOrCreate);
                         StreamWriter sw = new StreamWriter(bFs);
                         sw.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                         sw.WriteLine("<XMLRoot>");
@@ -296,13 +287,13 @@ namespace 公式编辑器
                     }
                     XmlDocument document = new XmlDocument();
                     document.XmlResolver = null;
-                    document.Load(aSysDir + "\\hmi_save.xml");
+                    document.Load(Path.Combine(aSysDir, "hmi_save.xml"));
                     XmlNode root = document.SelectSingleNode("//" + ctrlid);
                     // Both the control element and the variable element must exist, or RemoveChild
                     // fails. The file is changed before the grid row is removed.
                     XmlNode top = document.SelectSingleNode("//" + ctrlid + "_" + variableName.Substring(1, variableName.Length - 2));
                     root.RemoveChild(top);
-                    document.Save(aSysDir + "\\hmi_save.xml");
+                    document.Save(Path.Combine(aSysDir, "hmi_save.xml"));
                     foreach (DataRow drone in dt_tobind.Rows)
                     {
                         if (drone["变量"].ToString() == variableName)
@@ -332,7 +323,7 @@ namespace 公式编辑器
                 XmlDocument document = new XmlDocument();
                 document.XmlResolver = null;
                 // This relies on the file that Load has already created.
-                document.Load(aSysDir + "\\hmi_save.xml");
+                document.Load(Path.Combine(aSysDir, "hmi_save.xml"));
                 XmlNode nodef = document.SelectSingleNode("//" + ctrlid + "_" + variableName.Substring(1, variableName.Length - 2));
                 if (nodef != null)
                 {
