@@ -835,7 +835,7 @@ namespace MyExcel
         public void EnableTimer()
         {
             timer2.Interval = 500;
-            timer2.Enabled = false;
+            timer2.Enabled = true;
         }
        
         /// <summary>
@@ -1554,7 +1554,7 @@ namespace MyExcel
                 {
                     if (s9 != "")
                     {
-                        string thekey = top;
+                        string thekey = s9;
                         AddItemList(thekey);
                         for (int i = 0; i < s1.Length; i += 2)
                         {
@@ -2186,8 +2186,8 @@ namespace MyExcel
             if (Ischartfill)
             {
                 axChartSpace1.Location = p1;
-                axChartSpace1.Height = cswidth;
-                axChartSpace1.Width = csheight;
+                axChartSpace1.Height = csheight;
+                axChartSpace1.Width = cswidth;
             }
         }
 

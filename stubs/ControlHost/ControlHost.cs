@@ -274,11 +274,11 @@ namespace ControlHost
             };
             form.FormClosing += delegate
             {
+                // the runtime saves a control as the editor does: stopped first
+                run.Checked = false;
                 byte[] bytes = pixie != null ? pixie.Serialize() : control.Serialize();
                 if (bytes != null)
                     File.WriteAllBytes(state, bytes);
-                if (control != null)
-                    control.Stop();
             };
             run.Checked = true;
             Application.Run(form);
