@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using ShapeRuntime;
+using CommonSnappableTypes;
 using Microsoft.Win32;
 using System.Text.RegularExpressions;
 
@@ -15,6 +16,8 @@ namespace HMICompile
     public class HTMLMaker: Operation
     {
         private List<VarTableItem> vartableitem = new List<VarTableItem>();
+        /// <summary>The folder the pages are written to, ending with a separator; the Compiler sets its output folder.</summary>
+        public string WebRoot = @"C:\inetpub\wwwroot\";
         public HTMLMaker()
         {
         }
@@ -50,9 +53,9 @@ namespace HMICompile
             sb.AppendLine("</body>");
             sb.AppendLine("</html>");
 
-            if (File.Exists(@"C:\inetpub\wwwroot\index.htm"))
-                File.Delete(@"C:\inetpub\wwwroot\index.htm");
-            System.IO.File.WriteAllText(@"C:\inetpub\wwwroot\index.htm", sb.ToString(), Encoding.UTF8);
+            if (File.Exists(WebRoot + "index.htm"))
+                File.Delete(WebRoot + "index.htm");
+            System.IO.File.WriteAllText(WebRoot + "index.htm", sb.ToString(), Encoding.UTF8);
             return;
         }
         public void MakeMain(string project, ShapeRuntime.HMIProjectFile hpf, List<ShapeRuntime.DataFile> dfs)
@@ -191,9 +194,9 @@ namespace HMICompile
             //产生的文件js代码生成结束
             sb.AppendLine("</script>");
             sb.AppendLine("</html>");
-            if (File.Exists(@"C:\inetpub\wwwroot\main.htm"))
-                File.Delete(@"C:\inetpub\wwwroot\main.htm");
-            System.IO.File.WriteAllText(@"C:\inetpub\wwwroot\main.htm", sb.ToString(), Encoding.UTF8);
+            if (File.Exists(WebRoot + "main.htm"))
+                File.Delete(WebRoot + "main.htm");
+            System.IO.File.WriteAllText(WebRoot + "main.htm", sb.ToString(), Encoding.UTF8);
 
             //生成子页面
             foreach (ShapeRuntime.DataFile df in dfs)
@@ -208,7 +211,7 @@ namespace HMICompile
 
             // FileMode.Create replaces any earlier file. The ids stored here come from the page
             // scripts written in this same run.
-            using (FileStream fs = new FileStream(@"C:\inetpub\wwwroot\ServerLogic.data", FileMode.Create))
+            using (FileStream fs = new FileStream(WebRoot + "ServerLogic.data", FileMode.Create))
             {
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Serialize(fs, Operation.ServerLogicDict);
@@ -358,10 +361,10 @@ namespace HMICompile
             /***************************************************************************************************/
             sb.AppendLine("</html>");
 
-            if (File.Exists(@"C:\inetpub\wwwroot\" + df.name + ".htm"))
-                File.Delete(@"C:\inetpub\wwwroot\" + df.name + ".htm");
+            if (File.Exists(WebRoot + df.name + ".htm"))
+                File.Delete(WebRoot + df.name + ".htm");
 
-            System.IO.File.WriteAllText(@"C:\inetpub\wwwroot\" + df.name + ".htm", sb.ToString(), Encoding.UTF8);
+            System.IO.File.WriteAllText(WebRoot + df.name + ".htm", sb.ToString(), Encoding.UTF8);
         }
 
         /// <summary>
