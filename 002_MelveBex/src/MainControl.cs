@@ -1196,7 +1196,7 @@ namespace MelveBex
             {
                 if (Visible)
                 {
-                    LoadMap(mapFile);
+                    LoadMap(value);
                 }
             }
         }
@@ -1311,7 +1311,7 @@ namespace MelveBex
 
         public bool MoveFeature(string FeatureID, double X, double Y)
         {
-            DataRow[] rows = featureTable.Select("_FeatureKey = '" + EscapeFilterValue(FeatureID) + "'");
+            DataRow[] rows = featureTable.Select("FeatureID = '" + EscapeFilterValue(FeatureID) + "'");
             if (rows.Length == 0) return false;
             foreach (DataRow row in rows)
             {
@@ -1716,7 +1716,7 @@ namespace MelveBex
                         if ((string) dr["_FeatureKey"] == featureLayer.Selection[1].FeatureKey)
                         {
                             moveFeature = true;
-                            moveFeatureID = (string) dr["_FeatureKey"];
+                            moveFeatureID = (string) dr["FeatureID"];
                         }
                     }
                 }

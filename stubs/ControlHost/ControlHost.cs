@@ -78,6 +78,9 @@ namespace ControlHost
 
         public string GetVarTable(string controlname)
         {
+            // the runtime answers "ProjectPath" with the project's folder: here the folder the host runs in
+            if (controlname == "ProjectPath")
+                return Directory.GetCurrentDirectory();
             lock (Values)
                 return string.Join("|", Values.Keys);
         }
