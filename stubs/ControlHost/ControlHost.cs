@@ -283,7 +283,8 @@ namespace ControlHost
                 if (bytes != null)
                     File.WriteAllBytes(state, bytes);
             };
-            run.Checked = true;
+            // the control is shown (and loads) first, as the editor shows it; then the runtime starts it
+            form.Shown += delegate { run.Checked = true; };
             Application.Run(form);
         }
 

@@ -78,7 +78,8 @@ namespace Treeview_Main
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            // The image is added from the resources (Mono cannot read an ImageListStreamer).
+            this.imageList1.Images.Add((System.Drawing.Image)resources.GetObject("icon_0.JPG"));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "icon_0.JPG");
             // 

@@ -901,9 +901,9 @@ namespace Treeview_Main
         private void CreatImagelist()
         {
             imageList1.Images.Clear();
-            foreach (Bitmap bm1 in m_Imglst.Values)
+            foreach (KeyValuePair<int, Bitmap> bm1 in m_Imglst)
             {
-                imageList1.Images.Add((Image)bm1);
+                imageList1.Images.Add(bm1.Key.ToString(), (Image)bm1.Value);
             }
         }
 
@@ -1263,7 +1263,7 @@ namespace Treeview_Main
                 {
                     if (tn1.Name == nodekey)
                     {
-                        treeView1.Nodes.Remove(tn1);
+                        tn1.Remove();
                         return true;
                     }
                     else if (tn1.Nodes.Count != 0)
@@ -1378,7 +1378,8 @@ namespace Treeview_Main
 
         private void EndEditTreeNode(TreeNode tn1)
         {
-            tn1.EndEdit(true);
+            // Mono's EndEdit throws for a node that is not being edited; Windows ignores the call.
+            if (tn1.IsEditing) tn1.EndEdit(true);
             if (tn1.Nodes.Count > 0)
             {
                 EndEditTreeNode(tn1.Nodes[0]);

@@ -164,19 +164,19 @@ namespace Treeview_Setting
                     PageInfor.Add(strOne.Split(':')[0], strOne.Split(':')[1]);
                 }
             }
-            // The page name is the text before the first ':', or the whole entry if there is none.
-            // It leaves the full list and is added even if PageNames lacks it.
+            // The page name is the text before the first ',' (OK writes "name,info"), or the whole
+            // entry if there is none. It leaves the full list and is added even if PageNames lacks it.
             foreach (String strOne in Showlst)
             {
-                if (this.lstbox_all.Items.Contains(strOne.Split(':')[0]))
-                    this.lstbox_all.Items.Remove(strOne.Split(':')[0]);
-                this.lstbox_show.Items.Add(strOne.Split(':')[0]);
+                if (this.lstbox_all.Items.Contains(strOne.Split(',')[0]))
+                    this.lstbox_all.Items.Remove(strOne.Split(',')[0]);
+                this.lstbox_show.Items.Add(strOne.Split(',')[0]);
             }
             foreach (String strOne in Hidelst)
             {
-                if (this.lstbox_all.Items.Contains(strOne.Split(':')[0]))
-                    this.lstbox_all.Items.Remove(strOne.Split(':')[0]);
-                this.lstbox_hide.Items.Add(strOne.Split(':')[0]);
+                if (this.lstbox_all.Items.Contains(strOne.Split(',')[0]))
+                    this.lstbox_all.Items.Remove(strOne.Split(',')[0]);
+                this.lstbox_hide.Items.Add(strOne.Split(',')[0]);
             }
         }
 
