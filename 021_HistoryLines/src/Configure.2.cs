@@ -8,34 +8,6 @@ namespace HistoryLines
 {
     public partial class Configure : Form
     {
-        private const int VK_DOWN = 0x28;
-
-        HistoryLine _father;
-
-
-        private DataGridView dataGridView1;
-        private DataGridViewCheckBoxColumn c_select; // 选择
-        private DataGridViewTextBoxColumn c_varname; // 变量名
-        private DataGridViewTextBoxColumn c_style;  // 样式
-        private DataGridViewComboBoxColumn c_linewidth; // 线宽
-        private DataGridViewComboBoxColumn c_xsw; // 小数位
-        private DataGridViewTextBoxColumn c_color; // 颜色
-        private DataGridViewCheckBoxColumn c_hide; // 隐藏
-        private DataGridViewTextBoxColumn c_max;  // 显示最大
-        private DataGridViewTextBoxColumn c_min;  //显示最小
-        private DataGridViewTextBoxColumn c_start; // 开始日期
-        private DataGridViewComboBoxColumn c_starthour; // 开始时刻
-        private DataGridViewTextBoxColumn c_end; // 结束日期
-        private DataGridViewComboBoxColumn c_endhour; // 结束时刻
-        private DataGridViewCheckBoxColumn c_adjustbyself; // 自动调整
-        private DataGridViewTextBoxColumn c_timelength; // 时间长度
-        private DataGridViewTextBoxColumn c_samplingperiod; // 采样周期
-        private DataGridViewTextBoxColumn c_realtimestart; // 开始时间
-        private DataGridViewComboBoxColumn c_timelengthunit; // 单位
-        private DataGridViewComboBoxColumn c_samplingperiodunit; // 单位
-
-        private bool addordeleteflag = false;
-
 
         /// <summary>
         /// Builds the grid for live mode. Call this or InitHistoryDatagridview, and only once per
@@ -89,7 +61,7 @@ namespace HistoryLines
             c_select.HeaderText = "";
             c_select.Name = "c_select";
             c_select.Resizable = DataGridViewTriState.False;
-            c_select.Width = 0;
+            c_select.Visible = false;
             c_select.SortMode = DataGridViewColumnSortMode.NotSortable;
             //c_varname
             c_varname.HeaderText = "变量名";
@@ -269,7 +241,7 @@ namespace HistoryLines
             c_select.HeaderText = "";
             c_select.Name = "c_select";
             c_select.Resizable = DataGridViewTriState.False;
-            c_select.Width = 0;
+            c_select.Visible = false;
             c_select.SortMode = DataGridViewColumnSortMode.NotSortable;
             //c_varname
             c_varname.HeaderText = "变量名";
@@ -544,11 +516,6 @@ namespace HistoryLines
         private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        /// <summary>
-        /// While this is true, value changes made by code skip UpDateData, so filling cells does
-        /// not write back into the items.
-        /// </summary>
-        private bool cellvaluechangedflag = false;
         private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (!cellvaluechangedflag)
@@ -556,7 +523,6 @@ namespace HistoryLines
                 UpDateData(e);
             }
         }
-        public List<item> Lis;
 
         /// <summary>
         /// Draws a 15 by 15 plus sign from two light green bars.

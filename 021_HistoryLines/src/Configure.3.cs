@@ -3,17 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ZedGraph;
 using System.Drawing;
-using sun.dbio;
 using System.Runtime.InteropServices;
 using System.Drawing.Drawing2D;
-using sun.funlib;
-using sun.guiutils;
-using sun.plotutils;
-using sun.util;
 using Microsoft.Win32;
-using MSScriptControl;
 using System.Data.OleDb;
-using Mission;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -698,7 +691,8 @@ namespace HistoryLines
                     this.dateTimePicker3.Value = Convert.ToDateTime(dataGridView1.Rows[e.RowIndex].Cells[10].Value);
                     // 0x202 is the Win32 left-button-up message. It is sent so the grid ends the
                     // mouse press before focus moves to the picker.
-                    SendMessage(this.dataGridView1.Handle, 0x202, 0, 0);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                        SendMessage(this.dataGridView1.Handle, 0x202, 0, 0);
                     timer1.Interval = 200;
                     timer1.Enabled = true;
                     dateTimePicker3.Focus();
@@ -715,7 +709,8 @@ namespace HistoryLines
                     this.dateTimePicker3.Visible = true;
                     this.dateTimePicker3.Location = new Point(baseX + baseX1, baseY + baseY1);
                     this.dateTimePicker3.Value = Convert.ToDateTime(dataGridView1.Rows[e.RowIndex].Cells[12].Value);
-                    SendMessage(this.dataGridView1.Handle, 0x202, 0, 0);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                        SendMessage(this.dataGridView1.Handle, 0x202, 0, 0);
                     timer1.Interval = 200;
                     timer1.Enabled = true;
                     dateTimePicker3.Focus();

@@ -122,7 +122,13 @@ namespace HistoryLines
         private DataGridViewTextBoxColumn c_realtimestart;
         private DataGridViewComboBoxColumn c_timelengthunit;
         private DataGridViewComboBoxColumn c_samplingperiodunit;
-        public List<item> Lis = new List<item>();
+        /// <summary>
+        /// The chart's own lines: what the dialog adds, edits and deletes is what the chart draws.
+        /// </summary>
+        public List<item> Lis
+        {
+            get { return _father.Lis; }
+        }
         private item theitem = new item();
         private DateTimePicker dateTimePicker3;
         private string temptag = "";
@@ -221,7 +227,7 @@ namespace HistoryLines
                         REF = it.T;
                     if (it.Timespan >= time)
                         time = it.Timespan;
-                    if (it.numOfDot >= DEC)
+                    if ((int)it.numOfDot >= DEC)
                         DEC = (int)it.numOfDot;
                     if (it.beginDateTime <= start)
                         start = it.beginDateTime;
@@ -329,7 +335,7 @@ namespace HistoryLines
                 if ((this._father.isRuning && this._father.IsHistory))
                 {
                     for (int i = 0; i < this.Lis.Count; i++)
-                        this._father.GetDataBase(this.Lis[i].beginDateTime, (this.Lis[i].beginDateTime + this.Lis[theitemindex].Timespan), this.Lis[i].ioName, this.Lis[i].id);
+                        this._father.GetDataBase(this.Lis[i].beginDateTime, (this.Lis[i].beginDateTime + this.Lis[i].Timespan), this.Lis[i].ioName, this.Lis[i].id);
                 }
             }
             catch

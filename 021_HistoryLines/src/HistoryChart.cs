@@ -5,9 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using ZedGraph;
-using MSScriptControl;
-using WinUtility;
-using ExportHisData;
 using System.Drawing.Imaging;
 
 namespace HistoryLines

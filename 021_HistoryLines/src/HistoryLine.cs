@@ -9,6 +9,7 @@ using System.Drawing.Printing;
 using System.Timers;
 using System.Windows.Forms;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Threading;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.CompilerServices;
@@ -2095,7 +2096,7 @@ namespace HistoryLines
 						if (t.Timespan >= playlength)
 							playlength = t.Timespan;
 
-						if (t.numOfDot >= des)
+						if ((int)t.numOfDot >= des)
 							des = (int)t.numOfDot;
 
 						if (t.beginDateTime <= starttime)

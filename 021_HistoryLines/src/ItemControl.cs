@@ -18,7 +18,7 @@ namespace HistoryLines
         /// A new field separate from Control.Text; painting and sizing read only this one.
         /// </summary>
         public string Text = "当前值：40";
-        public HistoryItem Line;
+        public item Line;
 
         public HistoryLine _father;
 

@@ -8,12 +8,12 @@ namespace HistoryLines
     /// 历史曲线数据结构
     /// </summary>
     [Serializable]
-    public struct TimedValue
+    public struct TP
     {
         /// <summary>
         /// 时间
         /// </summary>
-        public DateTime Timestamp;
+        public DateTime dt;
         /// <summary>
         /// 数值
         /// </summary>
