@@ -239,7 +239,8 @@ namespace AltaBex
         {
             set
             {
-                axFramerControl1.ShowDialog(dsoShowDialogType.dsoDialogOpen);
+                if (value)
+                    axFramerControl1.ShowDialog(dsoShowDialogType.dsoDialogOpen);
             }
             get
             {
@@ -290,7 +291,7 @@ namespace AltaBex
         {
             set
             {
-                axFramerControl1.Toolbars = this.IsReadOnly;
+                axFramerControl1.IsReadOnly = value;
             }
 
             get
@@ -484,7 +485,7 @@ namespace AltaBex
             string file = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\DView\\" + filename + ".off";
            
             if (item.m_bIsExcel)
-                file = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\DView\\" + filename + ".xlsx";
+                file = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\DView\\" + filename + ".xls";
 
             try
             {

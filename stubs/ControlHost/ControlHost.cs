@@ -277,11 +277,16 @@ namespace ControlHost
             };
             form.FormClosing += delegate
             {
-                // the runtime saves a control as the editor does: stopped first
-                run.Checked = false;
+                // a control is saved as the editor saves it, out of run mode; then it is stopped
+                if (pixie != null)
+                    ((PixieView)view).Running = false;
+                else
+                    control.isRuning = false;
                 byte[] bytes = pixie != null ? pixie.Serialize() : control.Serialize();
                 if (bytes != null)
                     File.WriteAllBytes(state, bytes);
+                if (control != null)
+                    control.Stop();
             };
             // the control is shown (and loads) first, as the editor shows it; then the runtime starts it
             form.Shown += delegate { run.Checked = true; };
