@@ -625,7 +625,9 @@ namespace DBDesigner
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            // The images are added one by one from the resources (Mono cannot read an ImageListStreamer).
+            foreach (string key in new string[] { "False.png", "True.png", "loading.gif" })
+                this.imageList1.Images.Add((Image)resources.GetObject(key));
             this.imageList1.TransparentColor = Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "False.png");
             this.imageList1.Images.SetKeyName(1, "True.png");

@@ -98,9 +98,8 @@ namespace DBDesigner
                 MessageBox.Show("请选择要导入的数据表！");
                 return;
             }
-            DBSQL oDb = DBSQL.GetInstance(ServiceType.MsSql);
-            string connection_str = "Data Source=192.168.1.86;User Id=sa;Password=<password>;";
-            oDb.UseDynamicConnection("TestNW", connection_str, "TestNW");
+            DBSQL oDb = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+            oDb.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
             // Only the first ticked table is imported, even if more are ticked. Doubling "]" keeps
             // the name inside the brackets, so a table named a]b becomes [a]]b].
             string tablename = clstTableInfo.CheckedItems[0].ToString().Replace("]", "]]");
@@ -135,9 +134,8 @@ namespace DBDesigner
 
         private void LoadTables()
         {
-            DBSQL oDb = DBSQL.GetInstance(ServiceType.MsSql);
-            string connection_str = "Data Source=192.168.1.86;User Id=sa;Password=<password>;";
-            oDb.UseDynamicConnection("TestNW", connection_str, "TestNW");
+            DBSQL oDb = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+            oDb.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
             // Type 'U' limits the list to user tables.
             _sql = "\r\nselect name from sysobjects where type='U'";
             DataSet ds = oDb.GetDataSetBySQL(_sql);

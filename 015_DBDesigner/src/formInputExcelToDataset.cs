@@ -25,6 +25,8 @@ namespace DBDesigner
               btnBrowse.Click += new EventHandler(btnBrowse_Click);
               dgvPreview.CellContentClick += new DataGridViewCellEventHandler(dgvPreview_CellContentClick);
               odlgInputDataRoute.Filter = "Excel Files (*.xls)|*.xls";
+              if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                  odlgInputDataRoute.Filter = "Excel Files (*.xls;*.xlsx)|*.xls;*.xlsx";
           }
 
           private void btnBrowse_Click(object sender, EventArgs e)
@@ -64,7 +66,7 @@ namespace DBDesigner
                               }
                               for (int i2 = 0; i2 < tableField.Length; i2++)
                               {
-                                  if (tableField[i2].IsIdentity && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.SqlServer)
+                                  if (tableField[i2].IsIdentity && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MSSQL)
                                       II = true;
                               }
                               foreach (DataRow row in ds.Tables[dataTable].Rows)
@@ -72,13 +74,13 @@ namespace DBDesigner
                                   string value = "'" + EscapeSqlValue(row.ItemArray[0]) + "'";
                                   for (int i2 = 1; i2 < ds.Tables[dataTable].Columns.Count; i2++)
                                   {
-                                      if (tableField[i2].FieldType.ToLower().Equals("bit") && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySql)
+                                      if (tableField[i2].FieldType.ToLower().Equals("bit") && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
                                           value = value + "," + FormatBitValue(row.ItemArray[i2]);
                                       else
                                           value = value + ",'" + EscapeSqlValue(row.ItemArray[i2]) + "'";
                                   }
                                   string values = value;
-                                  if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySql)
+                                  if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
                                   {
                                       values = values.Replace('[', '`');
                                       values = values.Replace(']', '`');
@@ -87,7 +89,7 @@ namespace DBDesigner
                                   this._sql = @"
             insert into " + QuoteIdentifier(Convert.ToString(dgvPreview.Rows[dataTable].Cells[2].Value)) + "(" + colum + @")
             values (" + values + ");";
-                                  if (II && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.SqlServer)
+                                  if (II && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MSSQL)
                                   {
                                       this._sql = "set IDENTITY_INSERT " + QuoteIdentifier(tableName) + " on"
                                          + this._sql
@@ -111,7 +113,7 @@ namespace DBDesigner
 
           private string QuoteIdentifier(string name)
           {
-              if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySql)
+              if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
                   return "`" + name.Replace("`", "``") + "`";
               return "[" + name.Replace("]", "]]") + "]";
           }
@@ -131,7 +133,7 @@ namespace DBDesigner
           private string EscapeSqlValue(object cellValue)
           {
               string text = cellValue.ToString().Replace("'", "''");
-              if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySql)
+              if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
                   text = text.Replace("\\", "\\\\").Replace("\"", "\"\"");
               return text;
           }
@@ -179,11 +181,11 @@ namespace DBDesigner
               dbSQLExec.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
               switch (__Global.CurrentSource.ServiceType)
               {
-                  case DBProvider.ServiceType.SqlServer:
+                  case DBProvider.ServiceType.MSSQL:
                       _sql = @"
 select name from sysobjects where type='U'";
                       break;
-                  case DBProvider.ServiceType.MySql:
+                  case DBProvider.ServiceType.MySQL:
                       _sql = "use `" + __Global.CurrentDataBase.Name + "`; show tables; ";
                       break;
               }
@@ -251,6 +253,9 @@ select name from sysobjects where type='U'";
 
           private DataSet ReadExcelToDataset(string strExcelFileName)
           {
+              // OLE DB (Jet) exists only on Windows; elsewhere the sheets are read with ExcelDataReader.
+              if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                  return ReadExcelWithReader(strExcelFileName);
               String connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;"
                           + "Extended Properties=Excel 8.0;"
                           + "Data Source=" + strExcelFileName;
@@ -289,6 +294,47 @@ select name from sysobjects where type='U'";
               {
                   oleConn.Close();
 
+              }
+              return ds;
+          }
+
+          /// <summary>
+          /// 读取Excel（.xls/.xlsx）：每个工作表一张表，表名与Jet相同（工作表名加"$"），首行为列名
+          /// </summary>
+          private DataSet ReadExcelWithReader(string strExcelFileName)
+          {
+              DataSet ds = new DataSet();
+              try
+              {
+                  using (System.IO.FileStream stream = System.IO.File.OpenRead(strExcelFileName))
+                  using (ExcelDataReader.IExcelDataReader reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+                  {
+                      do
+                      {
+                          DataTable dt = ds.Tables.Add(reader.Name + "$");
+                          bool header = true;
+                          while (reader.Read())
+                          {
+                              if (header)
+                              {
+                                  for (int i = 0; i < reader.FieldCount; i++)
+                                      dt.Columns.Add(Convert.ToString(reader.GetValue(i)));
+                                  header = false;
+                              }
+                              else
+                              {
+                                  object[] values = new object[reader.FieldCount];
+                                  for (int i = 0; i < values.Length; i++)
+                                      values[i] = reader.GetValue(i);
+                                  dt.Rows.Add(values);
+                              }
+                          }
+                      } while (reader.NextResult());
+                  }
+              }
+              catch
+              {
+                  MessageBox.Show("打开文件失败");
               }
               return ds;
           }

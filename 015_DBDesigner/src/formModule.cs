@@ -16,7 +16,7 @@ namespace DBDesigner
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.ListView listView1;
         /// <summary>
-        /// Prepended as "use  [tt]" before every template's SQL, whatever the current database is.
+        /// Prepended as "use" before every template's SQL: the current database, quoted for its server.
         /// </summary>
         private string _databaseName=" [tt]"; 
         private DataSet _ds=new DataSet();
@@ -69,12 +69,9 @@ namespace DBDesigner
             foreach (DataRow row in rows)
             {
                 ListViewItem lisitem = new ListViewItem();
-                // Overwrites the shared ProgramPath with each row's info value. Later path
-                // building, including the next read of modules.xml, uses the last row's value.
-                FileProvider.ProgramPath = row["info"].ToString();
                 // The icon file is opened with Image.FromFile and stays locked while the image is
-                // held.
-                imageList1.Images.Add(row["imgpath"].ToString(), Image.FromFile(FileProvider.ProgramPath + _imgfname + row["imgpath"].ToString()));
+                // held. imgpath is a name under image\ or, as the new-template form writes it, a full path.
+                imageList1.Images.Add(row["imgpath"].ToString(), Image.FromFile(Path.Combine(FileProvider.ProgramPath + _imgfname, row["imgpath"].ToString())));
                 listView1.LargeImageList = imageList1;
                 lisitem.Name = row["modulename"].ToString();
                 lisitem.Text = row["showname"].ToString();
@@ -95,8 +92,8 @@ namespace DBDesigner
         #region 操作模板
         public void OperateModule(string filename)
         {
-            // filename is the item's Tag, the modpath column, taken as a path under module\.
-            string path = FileProvider.ProgramPath + _modfname + filename;
+            // filename is the item's Tag, the modpath column: a path under module\, or a full path.
+            string path = Path.Combine(FileProvider.ProgramPath + _modfname, filename);
             string modulesql = "";//创建字符串保存sql语句
             DBSQL db = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
             db.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
@@ -107,6 +104,9 @@ namespace DBDesigner
             fsReader.Close();//关闭流
             sr.Close();//关闭读取
             // The use line goes first so the template runs against that database.
+            _databaseName = __Global.CurrentSource.ServiceType == ServiceType.MySQL
+                ? "`" + __Global.CurrentDataBase.Name.Replace("`", "``") + "`;"
+                : "[" + __Global.CurrentDataBase.Name.Replace("]", "]]") + "]";
             modulesql = "use " + _databaseName + "\n" + modulesql;//在sql语句加上数据库名称
             db.OperateBySQL(modulesql);//执行无返回值的语句
         }

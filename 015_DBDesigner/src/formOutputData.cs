@@ -43,7 +43,7 @@ namespace DBDesigner
             DataTable dt = new DataTable();
             for (int i = 0; i < this.clstTableInfo.CheckedItems.Count; i++)
             {
-                DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(DBProvider.ServiceType.SqlServer);
+                DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
                 _sql = "select  * from " + clstTableInfo.CheckedItems[i].ToString() + " ";
                 DataSet dsTable = dbSQLExec.GetDataSetBySQL(_sql);
                 dsTable.Tables[0].TableName = clstTableInfo.CheckedItems[i].ToString();
@@ -137,9 +137,8 @@ namespace DBDesigner
         {
             if (clstTableInfo.SelectedItems.Count == 1)
             {
-                DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(DBProvider.ServiceType.SqlServer);
-                String connectionString = "Data Source=192.168.1.86;User Id=sa;Password=PASSWORD_PLACEHOLDER;";
-                dbSQLExec.UseDynamicConnection("TestNW", connectionString, "TestNW");
+                DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+                dbSQLExec.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
                 _sql = "select  * from " + this._previewtable + " ";
                 DataSet dsContent = dbSQLExec.GetDataSetBySQL(_sql);
                 this.dgvPreview.DataSource = dsContent.Tables[0];
@@ -154,11 +153,12 @@ namespace DBDesigner
         }
         private void LoadTables()
         {
-            DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(DBProvider.ServiceType.SqlServer);
-            String connectionString = "Data Source=192.168.1.86;User Id=sa;Password=PASSWORD_PLACEHOLDER;";
-            dbSQLExec.UseDynamicConnection("TestNW", connectionString, "TestNW");
+            DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+            dbSQLExec.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
             _sql = @"
 select name from sysobjects where type='U'";
+            if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
+                _sql = "show tables;";
             DataSet dsContent = dbSQLExec.GetDataSetBySQL(_sql);
             for (int r = 0; r < dsContent.Tables[0].Rows.Count; r++)
             {

@@ -381,8 +381,8 @@ namespace DBDesigner
             btnRemoveAll.Visible = false;
             btnSelectAll.Visible = false;
 
+            // Choosing the first database in LoadDataSource already lists its tables.
             LoadDataSource();
-            LoadTables(cbbDataSource.Text);
 
             //顶部预览路径的初始化
             sdlgSaveModule.FileName = _savepara.ModPath;
@@ -391,7 +391,7 @@ namespace DBDesigner
             {
                 // The root keeps its trailing backslash. If ModPath has no backslash, the root is
                 // empty and the name is relative.
-                string rootpath = sdlgSaveModule.FileName.Substring(0, sdlgSaveModule.FileName.LastIndexOf("\\")+1);
+                string rootpath = sdlgSaveModule.FileName.Substring(0, sdlgSaveModule.FileName.LastIndexOf(Path.DirectorySeparatorChar)+1);
                 sdlgSaveModule.FileName = rootpath + "新建模板.sql";
                 // Numbering starts at (2). For example, if 新建模板.sql exists, the next try is
                 // 新建模板(2).sql, then 新建模板(3).sql, until a free name is found.
@@ -518,7 +518,7 @@ namespace DBDesigner
             dbSql.UseDynamicConnection(database, __Global.CurrentSource.Connection,database);
             switch (__Global.CurrentSource.ServiceType)
             {
-                 case ServiceType.SQLServer:
+                 case ServiceType.MSSQL:
                     _sql = @"
 select name from sysobjects where type='U'";
 
@@ -547,11 +547,11 @@ select name from sysobjects where type='U'";
         private void btnOK_Click(object sender, System.EventArgs e)
         {
             #region 判断
-            string txtBoxName = txtOutputDataRoute.Text.Substring(txtOutputDataRoute.Text.LastIndexOf("\\")+1);
-            string moduleBaseName = _savepara.ModPath.Substring(_savepara.ModPath.LastIndexOf("\\")+1);
+            string txtBoxName = txtOutputDataRoute.Text.Substring(txtOutputDataRoute.Text.LastIndexOf(Path.DirectorySeparatorChar)+1);
+            string moduleBaseName = _savepara.ModPath.Substring(_savepara.ModPath.LastIndexOf(Path.DirectorySeparatorChar)+1);
             // Both roots are cut the same way, so comparing them is consistent.
-            string txtBoxRoot = _savepara.ModPath.Substring(0, _savepara.ModPath.LastIndexOf("\\")-1);
-            string moduleRoot = txtOutputDataRoute.Text.Substring(0, txtOutputDataRoute.Text.LastIndexOf("\\")-1);
+            string txtBoxRoot = _savepara.ModPath.Substring(0, _savepara.ModPath.LastIndexOf(Path.DirectorySeparatorChar)-1);
+            string moduleRoot = txtOutputDataRoute.Text.Substring(0, txtOutputDataRoute.Text.LastIndexOf(Path.DirectorySeparatorChar)-1);
             if (clstSelectedTables.Items.Count == 0)
             {
                 MessageBox.Show("请选择要导出的表");
@@ -577,7 +577,7 @@ select name from sysobjects where type='U'";
                 _databasename = cbbDataSource.Text;
                 _filename = txtOutputDataRoute.Text;
 
-                if (__Global.CurrentSource.ServiceType == ServiceType.SQLServer)
+                if (__Global.CurrentSource.ServiceType == ServiceType.MSSQL)
                 {
                     OutputModuleMSSQL();
                 }
@@ -591,7 +591,7 @@ select name from sysobjects where type='U'";
                 ds.ReadXml(_savepara.XmlPath);
                 // The display name is the file name without its extension. For example,
                 // C:\m\abc.sql gives abc.
-                int first = sdlgSaveModule.FileName.LastIndexOf("\\")+1;
+                int first = sdlgSaveModule.FileName.LastIndexOf(Path.DirectorySeparatorChar)+1;
                 int last = sdlgSaveModule.FileName.LastIndexOf(".");
                 string showname = sdlgSaveModule.FileName.Substring(first, last-first);
 

@@ -28,11 +28,11 @@ namespace DBDesigner
             _formheight = Height;
             picWinSize.Name = "小窗口";
             this.Height = picLocation.Location.Y + 41;
-            if (__Global.CurrentSource.ServiceType == ServiceType.Sqlserver)
+            if (__Global.CurrentSource.ServiceType == ServiceType.MSSQL)
             {
                 odlgRestoreDLG.Filter = "Backup Files (*.bak)|*.bak";
             }
-            else if (__Global.CurrentSource.ServiceType == ServiceType.MySql)
+            else if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
             {
                 odlgRestoreDLG.Filter = "Backup Files (*.sql)|*.sql";
             }
@@ -87,7 +87,7 @@ namespace DBDesigner
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            if (__Global.CurrentSource.ServiceType == ServiceType.Sqlserver)
+            if (__Global.CurrentSource.ServiceType == ServiceType.MSSQL)
             {
                 formSelectFile fselect = new formSelectFile();
                 if (fselect.ShowDialog() == DialogResult.OK)
@@ -109,7 +109,7 @@ namespace DBDesigner
                     
                 }
             }
-            else if (__Global.CurrentSource.ServiceType == ServiceType.MySql)
+            else if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
             {
                 if (odlgRestoreDLG.ShowDialog() == DialogResult.OK)
                 {
@@ -170,11 +170,11 @@ namespace DBDesigner
                 string checkfile = "";
                 switch (__Global.CurrentSource.ServiceType)
                 {
-                    case ServiceType.Sqlserver:
+                    case ServiceType.MSSQL:
                         checkfile = "EXEC sp_configure 'show advanced options', 1\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'xp_cmdshell', 1\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'show advanced options', 0\r\n\r\ndeclare   @path   nvarchar(1000),   \r\n              @result int \r\n  set   @path='"+currentPath+"'--要判断的文件夹   \r\n  exec master..xp_fileexist @path,@result output\r\n  if (@result=0)      \r\n  exec xp_cmdshell 'mkdir "+currentPath+"'\r\nEXEC sp_configure 'xp_cmdshell', 0";
                         break;
 
-                    case ServiceType.MySql:
+                    case ServiceType.MySQL:
                         break;
                 }
                 data.OperateBySQL(checkfile);
@@ -191,11 +191,11 @@ namespace DBDesigner
             #region 原方法
             try
             {
-                if (__Global.CurrentSource.ServiceType == ServiceType.Sqlserver)
+                if (__Global.CurrentSource.ServiceType == ServiceType.MSSQL)
                 {
                     RestoreMSSQL();
                 }
-                else if (__Global.CurrentSource.ServiceType == ServiceType.MySql)
+                else if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
                 {
                     RestoreMySQL();
                 }
@@ -265,7 +265,8 @@ namespace DBDesigner
         private void RestoreMySQL()
         {
             Process p = new Process();
-            p.StartInfo.FileName = "cmd.exe";
+            // The same line goes to /bin/sh where there is no cmd.exe.
+            p.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Win32NT ? "cmd.exe" : "/bin/sh";
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.RedirectStandardInput = true;
             p.StartInfo.RedirectStandardOutput = true;

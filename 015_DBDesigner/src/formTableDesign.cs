@@ -211,7 +211,7 @@ namespace DBDesigner
             if (e.RowIndex < 0)    return;
 
             //判断是否主键复选框变化
-            if (Convert.ToBoolean(dgv.Rows[e.RowIndex].Cells[3].EditedFormattedValue))
+            if (IsChecked(dgv.Rows[e.RowIndex].Cells[3]))
             {
                 //添加主键
                 if (dgv.Rows[e.RowIndex].Cells[0].Value != null)
@@ -240,14 +240,14 @@ namespace DBDesigner
 
                 // The null box stays locked while the row is still auto-increment; it unlocks only
                 // once the row is neither key nor auto-increment.
-                if (!Convert.ToBoolean(dgv.Rows[e.RowIndex].Cells[4].EditedFormattedValue))
+                if (!IsChecked(dgv.Rows[e.RowIndex].Cells[4]))
                 {
                     dgv.Rows[e.RowIndex].Cells[2].ReadOnly = false;
                 }
             }
 
             //判断是否自增单选框变化
-            if (Convert.ToBoolean(dgv.Rows[e.RowIndex].Cells[4].EditedFormattedValue))
+            if (IsChecked(dgv.Rows[e.RowIndex].Cells[4]))
             {
                 //添加自增
                 for (int i = 0; i < number - 1; i++)
@@ -266,7 +266,7 @@ namespace DBDesigner
             {
                 //删除自增
                 dgv.Rows[e.RowIndex].Cells[4].Value = false;
-                if (!Convert.ToBoolean(dgv.Rows[e.RowIndex].Cells[3].EditedFormattedValue))
+                if (!IsChecked(dgv.Rows[e.RowIndex].Cells[3]))
                 {
                     dgv.Rows[e.RowIndex].Cells[2].ReadOnly = false;
                 }
@@ -274,12 +274,12 @@ namespace DBDesigner
             
 
             //处理空值复选框
-            if (Convert.ToBoolean(dgv.Rows[e.RowIndex].Cells[2].EditedFormattedValue))
+            if (IsChecked(dgv.Rows[e.RowIndex].Cells[2]))
             {
                 dgv.Rows[e.RowIndex].Cells[2].Value = "NULL";
             }
 
-            if (!Convert.ToBoolean(dgv.Rows[e.RowIndex].Cells[2].EditedFormattedValue))
+            if (!IsChecked(dgv.Rows[e.RowIndex].Cells[2]))
             {
                 dgv.Rows[e.RowIndex].Cells[2].Value = "NOT NULL";
             }
@@ -663,7 +663,7 @@ namespace DBDesigner
                         }
                         else
                         {
-                            if (df.num_precision != "" && df.FieldType == "numric")
+                            if (df.num_precision != "" && df.FieldType == "numeric")
                             {
                                 dataLength = "(" + df.num_precision + "," + df.num_precision_radix + ")";
                             }
@@ -813,7 +813,13 @@ namespace DBDesigner
                 // A fresh ComboBox is laid over the type cell on each edit. dgv_CellEndEdit_1
                 // copies its text back and disposes of it, so free-typed text is accepted as the
                 // type.
+                // Mono ends the cell's edit without CellEndEdit once the ComboBox has the focus, so
+                // the ComboBox also writes its text to the cell as it changes, and the one left over is
+                // removed here.
+                if (cb_dataType != null) cb_dataType.Dispose();
                 cb_dataType = new ComboBox();
+                DataGridViewCell typeCell = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                cb_dataType.TextChanged += delegate(object o, EventArgs a) { typeCell.Value = ((ComboBox)o).Text; };
                 foreach (string str in _datatypesreversed)
                 {
                     cb_dataType.Items.Add(str);
@@ -872,6 +878,23 @@ namespace DBDesigner
         private void dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             Isedit = true;
+            // Mono stores a ticked check box as true, not as its TrueValue keyword.
+            DataGridViewCheckBoxColumn column = dgv.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+            if (column != null && e.RowIndex >= 0 && true.Equals(dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
+                dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = column.TrueValue;
+        }
+
+        // A check box cell is ticked when its shown value is true. While it is edited that is its own
+        // editing value (Mono's EditedFormattedValue may answer with another cell's editor), and Mono
+        // shows the stored value itself (the TrueValue keyword) instead of true.
+        private static bool IsChecked(DataGridViewCell cell)
+        {
+            object value = cell.IsInEditMode
+                ? ((IDataGridViewEditingCell)cell).GetEditingCellFormattedValue(DataGridViewDataErrorContexts.Formatting)
+                : cell.FormattedValue;
+            if (value is bool)
+                return (bool)value;
+            return value != null && value.Equals(((DataGridViewCheckBoxColumn)cell.OwningColumn).TrueValue);
         }
 
         private void formTableDesign_FormClosing(object sender, FormClosingEventArgs e)

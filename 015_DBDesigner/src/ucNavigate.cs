@@ -112,7 +112,9 @@ namespace DBDesigner
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            // The images are added one by one from the resources (Mono cannot read an ImageListStreamer).
+            foreach (string key in new string[] { "16checkcircle.gif", "123.PNG", "table.gif", "16fold.gif", "column.gif" })
+                this.imageList1.Images.Add((System.Drawing.Image)resources.GetObject(key));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "16checkcircle.gif");
             this.imageList1.Images.SetKeyName(1, "123.PNG");
@@ -629,7 +631,7 @@ namespace DBDesigner
             }
             else
             {
-                formOutputToExcel formout = new formOutputToExcel();
+                formOutputData formout = new formOutputData();
                 formout.ShowDialog();
             }
         }
@@ -659,7 +661,7 @@ namespace DBDesigner
             }
             else
             {
-                if (__Global.CurrentSource.ServiceType == ServiceType.MYSQL)
+                if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
                 {
                     formBackup formbackup = new formBackup();
                     formbackup.ShowDialog();
@@ -683,17 +685,17 @@ namespace DBDesigner
             DBSQL tempDBSQL = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
             switch (__Global.CurrentSource.ServiceType)
             {
-                case ServiceType.SQLSERVER:
+                case ServiceType.MSSQL:
                     // A SQL Server database cannot be dropped while the connection is using it.
                     // Both the statement and the connection switch to master first. Closing
                     // brackets are doubled so a name like a]b stays one identifier.
                     sql = "use [master] drop database [" + dataBaseName.Replace("]", "]]") + "]";
                     tempDBSQL.UseDynamicConnection(__Global.CurrentSource.Name, __Global.CurrentSource.Connection, "master");
                     break;
-                case ServiceType.MYSQL:
+                case ServiceType.MySQL:
                     // Same reason for MySQL: the connection and the USE both move to the mysql
                     // schema. Backticks inside the name are doubled.
-                    sql = "USE `MYSQL`; DROP DATABASE `" + dataBaseName.Replace("`", "``") + "`;";
+                    sql = "USE `mysql`; DROP DATABASE `" + dataBaseName.Replace("`", "``") + "`;";
                     tempDBSQL.UseDynamicConnection(__Global.CurrentSource.Name, __Global.CurrentSource.Connection, "mysql");
                     break;
                 default:
@@ -864,10 +866,10 @@ namespace DBDesigner
             string sql = "drop table [" + tableName.Replace("]", "]]") + "]";
             switch (__Global.CurrentSource.ServiceType)
             {
-                case ServiceType.SQLSERVER:
+                case ServiceType.MSSQL:
                     sql = "drop table [" + tableName.Replace("]", "]]") + "]";
                     break;
-                case ServiceType.MYSQL:
+                case ServiceType.MySQL:
                     sql = "drop table `" + tableName.Replace("`", "``") + "`;";
                     break;
                 default:
@@ -945,10 +947,10 @@ namespace DBDesigner
                 string sql = "alter table [" + tableName.Replace("]", "]]") + "] drop column [" + columnName.Replace("]", "]]") + "]";
                 switch (__Global.CurrentSource.ServiceType)
                 {
-                    case ServiceType.SQLSERVER:
+                    case ServiceType.MSSQL:
                         sql = "alter table [" + tableName.Replace("]", "]]") + "] drop column [" + columnName.Replace("]", "]]") + "];";
                         break;
-                    case ServiceType.MYSQL:
+                    case ServiceType.MySQL:
                         sql = "alter table `" + tableName.Replace("`", "``") + "` drop column `" + columnName.Replace("`", "``") + "`;";
                         break;
                     default:
@@ -1388,12 +1390,12 @@ namespace DBDesigner
                 string sql = "";
                 switch (__Global.CurrentSource.ServiceType)
                 {
-                    case ServiceType.SQLSERVER:
+                    case ServiceType.MSSQL:
                         // sp_rename takes the names as string literals, so single quotes are
                         // doubled, not brackets. Example: O'Hara becomes 'O''Hara'.
                         sql = "exec sp_rename '" + CurrenttableName.Replace("'", "''") + "' , '" + Newname.Replace("'", "''") + "'";
                         break;
-                    case ServiceType.MYSQL:
+                    case ServiceType.MySQL:
                         sql = "alter table `" + CurrenttableName.Replace("`", "``") + "` rename to `" + Newname.Replace("`", "``") + "`";
                         break;
                     default:

@@ -445,10 +445,10 @@ namespace DBDesigner
                 dbsq.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
                 switch (__Global.CurrentSource.ServiceType)
                 {
-                    case ServiceType.MSSqlSerevr:
+                    case ServiceType.MSSQL:
                         _sql = "select  * from " + QuoteMssql(_currenttable) + " ";
                         break;
-                    case ServiceType.MySqlServer:
+                    case ServiceType.MySQL:
                         _sql = "select  * from " + QuoteMysql(_currenttable) + "; ";
                         break;
                 }
@@ -510,10 +510,10 @@ namespace DBDesigner
                 {
                     switch (__Global.CurrentSource.ServiceType)
                     {
-                        case ServiceType.MSSqlSerevr:
+                        case ServiceType.MSSQL:
                             _sql = "select top " + _rowNumber + " * from " + QuoteMssql(Currenttable) + " ";
                             break;
-                        case ServiceType.MySqlServer:
+                        case ServiceType.MySQL:
                             _sql = "select * from " + QuoteMysql(Currenttable) + " limit " + _rowNumber + ";";
                             break;
                     }
@@ -522,10 +522,10 @@ namespace DBDesigner
                 {
                     switch (__Global.CurrentSource.ServiceType)
                     {
-                        case ServiceType.MSSqlSerevr:
+                        case ServiceType.MSSQL:
                             _sql = "select  * from " + QuoteMssql(Currenttable) + "; ";
                             break;
-                        case ServiceType.MySqlServer:
+                        case ServiceType.MySQL:
                             _sql = "select  * from " + QuoteMysql(Currenttable) + "; ";
                             break;
                     }
@@ -566,26 +566,26 @@ namespace DBDesigner
             string sql = "";
             switch (__Global.CurrentSource.ServiceType)
             {
-                case ServiceType.MSSqlSerevr:
+                case ServiceType.MSSQL:
                     // object_id gets the bracketed name inside a string literal, so single quotes
                     // are doubled after bracketing. Only the first identity column returned is
                     // used.
                     sql = "select a.name fname from syscolumns a inner join sysobjects b\r\non a.id=b.id\r\nand a.id=object_id('" + QuoteMssql(currenttable).Replace("'", "''") + "')\r\nwhere columnproperty(a.id,a.name,'IsIdentity')=1";
                     break;
-                case ServiceType.MySqlServer:
+                case ServiceType.MySQL:
                     sql = "describe " + QuoteMysql(currenttable) + ";";
                     break;
             }
             DataSet ds = dbsq.GetDataSetBySQL(sql);
             string rowname = "";
-            if (__Global.CurrentSource.ServiceType == ServiceType.MSSqlSerevr)
+            if (__Global.CurrentSource.ServiceType == ServiceType.MSSQL)
             {
                 if (ds.Tables[0].Rows.Count != 0)
                 {
                     rowname = ds.Tables[0].Rows[0].ItemArray[0].ToString();
                 }
             }
-            else if (__Global.CurrentSource.ServiceType == ServiceType.MySqlServer)
+            else if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
             {
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
@@ -631,10 +631,10 @@ namespace DBDesigner
                 {
                     switch (__Global.CurrentSource.ServiceType)
                     {
-                        case ServiceType.MSSqlSerevr:
+                        case ServiceType.MSSQL:
                             DeleteRow(_currenttable, _isKey, _autoIncname,DelRows);
                             break;
-                        case ServiceType.MySqlServer:
+                        case ServiceType.MySQL:
                             DeleteRowMysql(_currenttable, _isKey,DelRows);
                             break;
                     }
@@ -726,10 +726,10 @@ namespace DBDesigner
                                 string _autoIncname = SelectAntoincColumn(_currenttable);
                                 switch (__Global.CurrentSource.ServiceType)
                                 {
-                                    case ServiceType.MSSqlSerevr:
+                                    case ServiceType.MSSQL:
                                         AddRow(_currenttable, _autoIncname,e.RowIndex);
                                         break;
-                                    case ServiceType.MySqlServer:
+                                    case ServiceType.MySQL:
                                         AddRowMysql(_currenttable, _autoIncname,e.RowIndex);
                                         break;
                                 }
@@ -746,10 +746,10 @@ namespace DBDesigner
                                 {
                                     switch (__Global.CurrentSource.ServiceType)
                                     {
-                                        case ServiceType.MSSqlSerevr:
+                                        case ServiceType.MSSQL:
                                             UpdateRow(_currenttable, _isKey, _rowname,e.RowIndex);
                                             break;
-                                        case ServiceType.MySqlServer:
+                                        case ServiceType.MySQL:
                                             UpdateRowMysql(_currenttable, _isKey, _rowname,e.RowIndex);
                                             break;
                                     }

@@ -1,0 +1,337 @@
+// The designer's jobs against MariaDB, each started where a user starts it: the tree's menus and buttons, the
+// forms they open, and the template menu of the main window.
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DBDesigner;
+using DBProvider;
+using Xunit;
+
+public class DesignerTests
+{
+    static string[] Names(TreeNode node) { return node.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray(); }
+
+    [Fact]
+    public void ConnectListsTheDatabasesRemembersTheSourceAndOpensTheChosenOne()
+    {
+        string db = Db.Fresh("dbd_connect");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            Assert.Contains(db, Names(App.Tree(main).Nodes["127.0.0.1"]));
+            Assert.Equal(new[] { "goods" }, Names(App.DbNode(main, db).Nodes[0]));
+            var config = new DataSet();
+            config.ReadXml(__Global.ProjectPath + "System.config");
+            Assert.Contains(config.Tables["DMSource"].Rows.Cast<DataRow>(),
+                r => r["Name"].ToString() == "127.0.0.1" && r["UserID"].ToString() == "root" && r["Password"].ToString() == Db.Password);
+        }
+    }
+
+    [Fact]
+    public void WrongPasswordShowsTheFailureAndListsNothing()
+    {
+        using (var ui = new Ui())
+        using (formMain main = App.Main())
+        {
+            bool connected = true;
+            int listed = -1;
+            object icon = null;
+            ui.On(App.Connect("not-the-password", null, f =>
+            {
+                connected = Priv.Get<bool>(f, "_isconnected");
+                listed = Priv.Get<ComboBox>(f, "cbbSelectDB").Items.Count;
+                icon = Priv.Get<PictureBox>(f, "picTest").Image;
+            }));
+            Priv.Click(App.Nav(main), "newConnection");
+            Assert.False(connected);
+            Assert.Equal(0, listed);
+            Assert.NotNull(icon);
+            Assert.Empty(App.Tree(main).Nodes);
+        }
+    }
+
+    [Fact]
+    public void NewDatabaseFromTheConnectFormAndFromTheTreeThenDeleteIt()
+    {
+        Db.Run("DROP DATABASE IF EXISTS dbd_made1; DROP DATABASE IF EXISTS dbd_made2");
+        using (var ui = new Ui())
+        using (formMain main = App.Main())
+        {
+            ui.On<formConnect>(f =>
+            {
+                Priv.Get<ComboBox>(f, "cbbDBType").SelectedIndex = 1;
+                Priv.Get<TextBox>(f, "txtPassword").Text = Db.Password;
+                Priv.Click(f, "btnCreate");
+                return true;
+            });
+            ui.On<formCreateDB>(f => { f.Controls["txtName"].Text = "dbd_made1"; Priv.Click(f, "btnOK"); return true; });
+            Priv.Click(App.Nav(main), "newConnection");
+            Assert.Contains("dbd_made1", Db.Column("SHOW DATABASES"));
+            Assert.Contains("dbd_made1", Names(App.Tree(main).Nodes["127.0.0.1"]));
+
+            ui.On<formDataBaseDesign>(f => { f.Controls["txtName"].Text = "dbd_made2"; Priv.Click(f, "btnOK"); return true; });
+            App.Menu(main, App.DbNode(main, "dbd_made1"), "createDataBase_Click");
+            Assert.Contains("dbd_made2", Db.Column("SHOW DATABASES"));
+            Assert.Contains("dbd_made2", Names(App.Tree(main).Nodes["127.0.0.1"]));
+
+            App.Menu(main, App.DbNode(main, "dbd_made2"), "deleteDataBase_Click");
+            Assert.Equal(new[] { "确定要删除吗？" }, ui.Messages);
+            Assert.DoesNotContain("dbd_made2", Db.Column("SHOW DATABASES"));
+            Assert.DoesNotContain("dbd_made2", Names(App.Tree(main).Nodes["127.0.0.1"]));
+        }
+    }
+
+    [Fact]
+    public void NewTableIsCreatedFromTheDesignGrid()
+    {
+        string db = Db.Fresh("dbd_newtable");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ui.On<formTableName>(f => { f.Controls["txtName"].Text = "parts"; Priv.Click(f, "btnOK"); return true; });
+            ui.On<formTableDesign>(f =>
+            {
+                Priv.Get<DataGridView>(f, "dgv").Rows.Add("label", "varchar(20)", "NULL", false, false);
+                Priv.Click(f, "tsbSave");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.DbNode(main, db), "newTable_Click");
+            DataTable columns = Db.Query("DESCRIBE parts", db);
+            Assert.Equal("id|bigint(20)|NO|PRI|auto_increment", string.Join("|", columns.Rows[0].ItemArray.Where((v, i) => i != 4)));
+            Assert.Equal("label|varchar(20)|YES", string.Join("|", columns.Rows[1].ItemArray.Take(3)));
+            Assert.Contains("parts", Names(App.DbNode(main, db).Nodes[0]));
+            Assert.Empty(ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void DesignAddsAColumnAndKeepsTheRows()
+    {
+        string db = Db.Fresh("dbd_design");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            string[] loaded = null;
+            ui.On<formTableDesign>(f =>
+            {
+                DataGridView grid = Priv.Get<DataGridView>(f, "dgv");
+                loaded = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+                grid.Rows.Add("price", "decimal(18,9)", "NULL", false, false);
+                Priv.Click(f, "tsbSave");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.TableNode(main, db, "goods"), "updateTable_Click");
+            Assert.Equal(new[] { "id bigint(20) NOT NULL PRIMARY KEY IDENTITY(1,1)", "name varchar(50) NULL False False", "qty int(11) NULL False False" }, loaded);
+            Assert.Equal(new[] { "id", "name", "qty", "price" }, Db.Column("SELECT COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA='dbd_design' AND TABLE_NAME='goods' ORDER BY ORDINAL_POSITION"));
+            Assert.Equal(new[] { "bolt", "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
+            Assert.Equal("auto_increment", Db.Query("DESCRIBE goods", db).Rows[0]["Extra"]);
+            Assert.Empty(ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void RenameTableRefusesTheKeyColumnDropsAnotherAndDeletesTheTable()
+    {
+        string db = Db.Fresh("dbd_rename");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucNavigate nav = App.Nav(main);
+            TreeNode table = App.TableNode(main, db, "goods");
+            App.Menu(main, table, "renameTable_Click");
+            Priv.Call(nav, "dbTreeView_AfterLabelEdit", App.Tree(main), new NodeLabelEditEventArgs(table, "stock"));
+            Assert.Equal(new[] { "stock" }, Db.Column("SHOW TABLES", db));
+            Ui.Until(() => App.DbNode(main, db).Nodes[0].Nodes.ContainsKey("stock"));
+
+            table = App.TableNode(main, db, "stock");
+            table.Expand();
+            table.Nodes[0].Expand();
+            Assert.Equal(new[] { "id (主键)", "name", "qty" }, Names(table.Nodes[0]));
+            App.Menu(main, table.Nodes[0].Nodes["id (主键)"], "deleteColumn_Click");
+            App.Menu(main, table.Nodes[0].Nodes["qty"], "deleteColumn_Click");
+            Assert.Equal(new[] { "删除对于列\"id\"失败", "确定要删除吗？" }, ui.Messages);
+            Assert.Equal(new[] { "id", "name" }, Db.Column("SELECT COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA='dbd_rename' AND TABLE_NAME='stock' ORDER BY ORDINAL_POSITION"));
+
+            App.Menu(main, App.TableNode(main, db, "stock"), "deleteTable_Click");
+            Assert.Empty(Db.Column("SHOW TABLES", db));
+            Assert.Empty(App.DbNode(main, db).Nodes[0].Nodes);
+        }
+    }
+
+    [Fact]
+    public void QueryShowsTheRowsAndGridEditsReachTheTable()
+    {
+        string db = Db.Fresh("dbd_grid");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            Priv.Get<ToolStripTextBox>(rows, "CheckRow").Text = "1";
+            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
+            Assert.Equal(new object[] { 1L, "bolt", 10 }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.True(grid.Columns["id"].ReadOnly);
+            Priv.Get<ToolStripTextBox>(rows, "CheckRow").Text = "";
+            Priv.Click(rows, "CheckoutShow");
+            Assert.Equal(3, grid.Rows.Count);
+
+            main.Activate();
+            grid.Focus();
+            Edit(grid, 1, "qty", 25);
+            Leave(grid, 1, 0);
+            Assert.Equal(new[] { "10", "25" }, Db.Column("SELECT qty FROM goods ORDER BY id", db));
+
+            Ui.Until(() => grid.Rows.Count == 3 && "25".Equals(Convert.ToString(grid.Rows[1].Cells["qty"].Value)));
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            Priv.Click(rows, "Delete");
+            Assert.Equal(new[] { "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
+            Assert.Equal(new[] { "您将要删除1行，确定？" }, ui.Messages);
+        }
+    }
+
+    static void Edit(DataGridView grid, int row, string column, object value)
+    {
+        grid.CurrentCell = grid.Rows[row].Cells[column];
+        grid.BeginEdit(true);
+        grid.EditingControl.Text = value.ToString();
+        grid.EndEdit();
+    }
+
+    static void Leave(DataGridView grid, int row, int to)
+    {
+        grid.ClearSelection();
+        grid.Rows[row].Selected = true;
+        Priv.Call(grid.Parent, "dgv_RowLeave", grid, new DataGridViewCellEventArgs(0, row));
+        grid.CurrentCell = grid.Rows[to].Cells[1];
+    }
+
+    [Fact]
+    public void BackupThenRestoreBringsTheTableBack()
+    {
+        string db = Db.Fresh("dbd_backup");
+        string file = Ui.TempDir("backup") + "dbd_backup.sql";
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ui.On<formBackup>(f => { f.Controls["txtBackupRoute"].Text = file; Priv.Click(f, "btnBackupOK"); return true; });
+            App.Menu(main, App.DbNode(main, db), "backupDataBase_Click");
+            Assert.Contains("CREATE TABLE `goods`", File.ReadAllText(file));
+
+            Db.Run("DROP TABLE goods", db);
+            ui.File(file);
+            ui.On<formRestore>(f => { Priv.Click(f, "btnBrowse"); Priv.Click(f, "btnRestoreOK"); return true; });
+            App.Menu(main, App.DbNode(main, db), "restoreDataBase_Click");
+            Assert.Equal(new[] { "bolt", "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
+            Assert.Equal(new[] { "完成", "完成" }, ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void ImportReadsTheSheetIntoTheChosenTable()
+    {
+        string db = Db.Fresh("dbd_import");
+        string xlsx = Ui.TempDir("import") + "stock.xlsx";
+        Xlsx.Write(xlsx, "goods", new[] { new[] { "id", "name", "qty" }, new[] { "7", "washer", "5" }, new[] { "8", "spring", "6" } });
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ui.File(xlsx);
+            ui.On<formInputExcelToDataset>(f =>
+            {
+                Priv.Click(f, "btnBrowse");
+                DataGridView sheets = Priv.Get<DataGridView>(f, "dgvPreview");
+                Assert.Equal("goods$", sheets.Rows[0].Cells[1].Value);
+                sheets.Rows[0].Cells[0].Value = true;
+                sheets.Rows[0].Cells[2].Value = "goods";
+                Priv.Click(f, "btnOK");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.DbNode(main, db), "inputTable_Click");
+            Assert.Equal(new[] { "成功1条，失败0条" }, ui.Messages);
+            Assert.Equal(new[] { "bolt 10", "nut 20", "washer 5", "spring 6" }, Db.Column("SELECT CONCAT(name, ' ', qty) FROM goods ORDER BY id", db));
+        }
+    }
+
+    [Fact]
+    public void ExportWritesEachTickedTableBesideTheOthers()
+    {
+        string db = Db.Fresh("dbd_export");
+        Db.Run("CREATE TABLE empty_one (id int)", db);
+        string dir = Ui.TempDir("export");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ui.On<formOutputData>(f =>
+            {
+                CheckedListBox tables = Priv.Get<CheckedListBox>(f, "clstTableInfo");
+                Assert.Equal(new[] { "empty_one", "goods" }, tables.Items.Cast<string>().OrderBy(x => x));
+                tables.SetItemChecked(tables.Items.IndexOf("goods"), true);
+                f.Controls.Find("txtOutputDataRoute", true)[0].Text = dir.TrimEnd(Path.DirectorySeparatorChar);
+                Priv.Click(f, "btnOK");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.DbNode(main, db), "outputTable_Click");
+            var exported = new DataSet();
+            exported.ReadXml(dir + "goods.xls");
+            Assert.Equal(new[] { "bolt", "nut" }, exported.Tables["goods"].Rows.Cast<DataRow>().Select(r => r["name"]));
+            Assert.False(File.Exists(dir + "empty_one.xls"));
+        }
+    }
+
+    [Fact]
+    public void TemplateSavedFromATableIsAppliedToAnotherDatabase()
+    {
+        string db = Db.Fresh("dbd_tplsrc");
+        Db.Run("DROP DATABASE IF EXISTS dbd_tpldst; CREATE DATABASE dbd_tpldst");
+        string root = Ui.TempDir("templates");
+        File.Copy(AppDomain.CurrentDomain.BaseDirectory + "modules.xml", root + "modules.xml");
+        Directory.CreateDirectory(root + "image");
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image", "module.png"), Path.Combine(root, "image", "module.png"));
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            FileProvider.ProgramPath = root;
+            ui.On<formOutputModule>(f =>
+            {
+                CheckedListBox listed = Priv.Get<CheckedListBox>(f, "clstTableInfo");
+                Assert.Equal(listed.Items.Count, listed.Items.Cast<object>().Distinct().Count());
+                ComboBox databases = Priv.Get<ComboBox>(f, "cbbDataSource");
+                databases.SelectedItem = databases.Items.Cast<object>().First(x => x.ToString() == db);
+                CheckedListBox tables = Priv.Get<CheckedListBox>(f, "clstTableInfo");
+                tables.SetItemChecked(tables.Items.IndexOf("goods"), true);
+                Priv.Click(f, "btnSelectTable");
+                Priv.Click(f, "btnOK");
+                return true;
+            });
+            Priv.Call(main, "moduleCreate_Click", null, EventArgs.Empty);
+            string script = Path.Combine(root, "module", "新建模板.sql");
+            Assert.Contains("CREATE TABLE `goods`", File.ReadAllText(script));
+            var catalogue = new DataSet();
+            catalogue.ReadXml(root + "modules.xml");
+            Assert.Equal("新建模板|module1|" + script, string.Join("|", catalogue.Tables[0].Rows[0]["showname"], catalogue.Tables[0].Rows[0]["modulename"], catalogue.Tables[0].Rows[0]["modpath"]));
+
+            App.Menu(main, App.DbNode(main, "dbd_tpldst"), "freshNode_Click");
+            ui.On<formModule>(f =>
+            {
+                ListView list = Priv.Get<ListView>(f, "listView1");
+                Assert.Equal(new[] { "新建模板" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                list.Items[0].Selected = true;
+                Priv.Click(f, "btnApply");
+                f.Close();
+                return true;
+            });
+            Priv.Call(main, "moduleManage_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "goods" }, Db.Column("SHOW TABLES", "dbd_tpldst"));
+            Assert.Equal(new[] { "完成" }, ui.Messages);
+        }
+    }
+}

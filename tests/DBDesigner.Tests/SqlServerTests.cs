@@ -1,0 +1,93 @@
+// The SQL Server branch, checked through the T-SQL it sends: DBSQL's SQL Server instance is put on a
+// recording provider (no SQL Server runs here), and the forms run as the tree opens them.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using DBDesigner;
+using DBProvider;
+using Xunit;
+
+public class SqlServerTests : IDisposable
+{
+    readonly RecordingFactory server = new RecordingFactory();
+    readonly Ui ui = new Ui();
+    readonly formMain main = App.Main();
+
+    public SqlServerTests()
+    {
+        DBSQL.GetInstance(ServiceType.MSSQL).Factory = server;
+        __Global.CurrentSource = new DMSource { ServiceType = ServiceType.MSSQL, Name = "sqlhost", UserID = "sa", Password = "pw" };
+        __Global.CurrentDataBase = new DMDataBase { Name = "plant" };
+    }
+
+    public void Dispose()
+    {
+        DBSQL.GetInstance(ServiceType.MSSQL).Factory = SqlClientFactory.Instance;
+        main.Dispose();
+        ui.Dispose();
+    }
+
+    string[] Statements() { return server.Sent.Select(s => s.Value).ToArray(); }
+
+    [Fact]
+    public void NewTableSendsCreateTableInTheCurrentDatabase()
+    {
+        var design = new formTableDesign("tank", "create", App.Nav(main));
+        Priv.Click(design, "tsbSave");
+        Assert.Equal("USE [plant]\r\nCREATE TABLE [tank] ( [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY );", Statements().Single());
+        Assert.Contains("initial catalog=plant", server.Sent[0].Key.ToLowerInvariant());
+        Assert.Contains("data source=sqlhost", server.Sent[0].Key.ToLowerInvariant());
+    }
+
+    [Fact]
+    public void DesignRebuildsTheTableThroughTmpKeepingIdentityAndNumericPrecision()
+    {
+        var columns = new DataTable();
+        foreach (string c in new[] { "name", "type", "length", "precision", "scale", "nullable", "identity", "key" }) columns.Columns.Add(c);
+        columns.Rows.Add("id", "bigint", null, "19", "0", "NO", "1", "1");
+        columns.Rows.Add("level", "numeric", null, "10", "2", "YES", "0", "0");
+        server.Results = sql => sql.Contains("INFORMATION_SCHEMA.COLUMNS") ? columns : new DataTable();
+
+        var design = new formTableDesign("tank", "update", App.Nav(main));
+        Assert.Equal("numeric(10,2)", Priv.Get<DataGridView>(design, "dgv").Rows[1].Cells[1].Value);
+        Priv.Click(design, "tsbSave");
+        Assert.Equal(new[]
+        {
+            "USE [plant]\r\nCREATE TABLE [Tmp_tank] ( [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,[level] numeric(10,2)  NULL  );",
+            " SET IDENTITY_INSERT [Tmp_tank] ON  if exists (select * from [tank])  exec('insert into [Tmp_tank] ([id],[level]) select [id],[level] from [tank] with (HOLDLOCK TABLOCKX)' ) SET IDENTITY_INSERT [Tmp_tank] OFF",
+            " drop table [tank] Execute sp_rename N'dbo.Tmp_tank', N'tank','OBJECT'",
+        }, Statements().Where(s => !s.Contains("INFORMATION_SCHEMA")));
+        Assert.Empty(ui.Messages);
+    }
+
+    [Fact]
+    public void RestoreMovesTheBackupFilesIntoTheLogFolder()
+    {
+        var files = new DataTable();
+        files.Columns.Add("LogicalName");
+        files.Columns.Add("PhysicalName");
+        files.Rows.Add("plant_dat", "E:\\data\\plant.mdf");
+        files.Rows.Add("plant_log", "E:\\data\\plant_log.ldf");
+        server.Results = sql => sql.Contains("FILELISTONLY") ? files : new DataTable();
+        ui.On<formSelectFile>(f => { f.Controls["txtFile"].Text = "D:\\bak\\plant.bak"; Priv.Click(f, "btnOK"); return true; });
+        ui.On<formRestore>(f => { Priv.Click(f, "btnBrowse"); Priv.Click(f, "btnRestoreOK"); return true; });
+        Priv.Call(App.Nav(main), "restoreDataBase_Click", null, EventArgs.Empty);
+        string[] sent = Statements();
+        Assert.Equal("RESTORE   FILELISTONLY \r\nfrom   disk= 'D:\\bak\\plant.bak'", sent[1]);
+        Assert.Equal(" \r\nUSE MASTER\r\nRESTORE DATABASE [plant] FROM DISK= 'D:\\bak\\plant.bak '\r\nWITH MOVE 'plant_dat' to 'C:\\DBDesigner\\LOG\\plant.mdf',"
+            + "\r\nMOVE 'plant_log' to 'C:\\DBDesigner\\LOG\\plant_log.ldf',                       \r\nREPLACE", sent.Last());
+        Assert.Contains("xp_cmdshell 'mkdir C:\\DBDesigner\\LOG\\'", sent[0]);
+        Assert.Equal(new[] { "完成" }, ui.Messages);
+    }
+
+    [Fact]
+    public void BackupWritesTheDatabaseToTheGivenServerFile()
+    {
+        ui.On<formBackup>(f => { f.Controls["txtBackupRoute"].Text = "C:\\bak\\plant.bak"; Priv.Click(f, "btnBackupOK"); return true; });
+        Priv.Call(App.Nav(main), "backupDataBase_Click", null, EventArgs.Empty);
+        Assert.Equal(new[] { "BACKUP DATABASE [plant] TO DISK = 'C:\\bak\\plant.bak'" }, Statements());
+        Assert.Equal(new[] { "完成" }, ui.Messages);
+    }
+}
