@@ -118,7 +118,8 @@ namespace WebServer
         /// </summary>
         /// <param name="operationType">操作:transaction operations or readonly operations</param>
         /// <param name="sqlcmd">sql query</param>
-        public object DBOperation(string operationType, string sqlcmd)
+        /// <param name="values">values of the parameters @p0, @p1... in sqlcmd</param>
+        public object DBOperation(string operationType, string sqlcmd, params object[] values)
         {
             queueLength++;
             try
@@ -135,6 +136,14 @@ namespace WebServer
                                 refreshDBFactory();
                             }
                             command.CommandText = sqlcmd;
+                            command.Parameters.Clear();
+                            for (int i = 0; i < values.Length; i++)
+                            {
+                                DbParameter parameter = command.CreateParameter();
+                                parameter.ParameterName = "@p" + i;
+                                parameter.Value = values[i];
+                                command.Parameters.Add(parameter);
+                            }
                             if (operationType == "select")
                             {
                                 if (conn.State != ConnectionState.Open)

@@ -49,7 +49,7 @@ namespace WebServer
                     }
 
                     string nvs = System.Text.Encoding.Unicode.GetString(temp);
-                    if (nvs.StartsWith("\0"))//防止连续空数据报文反复发送。
+                    if (nvs.StartsWith("\0", StringComparison.Ordinal))//防止连续空数据报文反复发送。
                     {
                         throw new Exception("Request Null.");
                     }

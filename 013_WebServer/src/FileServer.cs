@@ -392,6 +392,11 @@ namespace WebServer
                         }
                         response.Send();
                     }
+                    else if (mainAddr == null || mainAddr == "")//都不存在且没有主WEB服务器
+                    {
+                        response.Body.Write(Encoding.Unicode.GetBytes("-1"), 0, Encoding.Unicode.GetBytes("-1").Length);//向客户端发送字符串 “-1” 标识不存在
+                        response.Send();
+                    }
                     else//都不存在
                     {
                         byte[] postData = new byte[] { 1 };

@@ -332,6 +332,10 @@ namespace WebServer
         System.Data.DataTable RealtimeAlarm = new DataTable("RealtimeAlarm");//实时报警数据库集
         System.Data.DataTable HistoryAlarm = new DataTable("HistoryAlarm");//历史报警数据库集
         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter _BinFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+        /// <summary>
+        /// 历史报警文件, 在程序目录下
+        /// </summary>
+        static readonly string HistoryAlertFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HistoryAlert.xml");
 
         public GALVITORAlarm(AxGALVITORClient axGALVITORClient1, HttpServer.HttpServer _server, Form1 form)
         {
@@ -448,14 +452,14 @@ namespace WebServer
             HistoryAlarm.Columns.Add("确认时间", Type.GetType("System.String"));
             HistoryAlarm.Columns.Add("确认人", Type.GetType("System.String"));
 
-            FileInfo finfo = new FileInfo("c:\\HistoryAlert.xml");
+            FileInfo finfo = new FileInfo(HistoryAlertFile);
 
             if (finfo.Exists)
             {
                 XmlDocument thisXmlFile = new XmlDocument();
                 thisXmlFile.XmlResolver = null;
 
-                thisXmlFile.Load("c:\\HistoryAlert.xml");
+                thisXmlFile.Load(HistoryAlertFile);
                 XmlNodeList list = thisXmlFile.SelectNodes("//AlertInfor");
 
                 if (list.Count != 0)
@@ -478,7 +482,7 @@ namespace WebServer
             }//if文件存在
             else
             {
-                FileStream xmlfile = new FileStream("c:\\HistoryAlert.xml", FileMode.OpenOrCreate);
+                FileStream xmlfile = new FileStream(HistoryAlertFile, FileMode.OpenOrCreate);
                 StreamWriter xmlstream = new StreamWriter(xmlfile);
                 xmlstream.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                 xmlstream.WriteLine("<XMLRoot>");
@@ -593,11 +597,11 @@ namespace WebServer
                             dr["确认人"] = v_confirmUser;
                             //保存到xml文件
 
-                            FileInfo finfo = new FileInfo("c:\\HistoryAlert.xml");
+                            FileInfo finfo = new FileInfo(HistoryAlertFile);
 
                             if (!finfo.Exists)
                             {
-                                FileStream xmlfile = new FileStream("c:\\HistoryAlert.xml", FileMode.OpenOrCreate);
+                                FileStream xmlfile = new FileStream(HistoryAlertFile, FileMode.OpenOrCreate);
                                 StreamWriter xmlstream = new StreamWriter(xmlfile);
                                 xmlstream.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                                 xmlstream.WriteLine("<XMLRoot>");
@@ -608,7 +612,7 @@ namespace WebServer
 
                             XmlDocument thisXmlFile = new XmlDocument();
                             thisXmlFile.XmlResolver = null;
-                            thisXmlFile.Load("c:\\HistoryAlert.xml");
+                            thisXmlFile.Load(HistoryAlertFile);
 
                             XmlNodeList list = thisXmlFile.SelectNodes("//AlertInfor");
 
@@ -626,7 +630,7 @@ namespace WebServer
                             }
 
                             //历史报警(有确认信息)存入xml文件
-                            thisXmlFile.Save("c:\\HistoryAlert.xml");
+                            thisXmlFile.Save(HistoryAlertFile);
 
                             break;
                         }

@@ -121,10 +121,37 @@ namespace WebServer
         private Dictionary<string, Opc> OPCDictionary = new Dictionary<string, Opc>();
 
         [DllImport("User32.dll", EntryPoint = "FindWindow")]
-        private static extern int FindWindow([MarshalAs(UnmanagedType.LPStr)] string lpClassName, [MarshalAs(UnmanagedType.LPStr)] string lpWindowName);
+        private static extern int User32FindWindow([MarshalAs(UnmanagedType.LPStr)] string lpClassName, [MarshalAs(UnmanagedType.LPStr)] string lpWindowName);
 
         [DllImport("User32.dll", EntryPoint = "SendMessageTimeout")]
-        private static extern int SendMessageTimeout(int hWnd, int Msg, int wParam, ref COPYDATASTRUCT lParam, int fuFlags, int uTimeout, int lpdwResult);
+        private static extern int User32SendMessageTimeout(int hWnd, int Msg, int wParam, ref COPYDATASTRUCT lParam, int fuFlags, int uTimeout, int lpdwResult);
+
+        /// <summary>
+        /// 查找窗口; 没有User32.dll的系统(如Mono)上找不到任何窗口, 返回0
+        /// </summary>
+        private static int FindWindow(string lpClassName, string lpWindowName)
+        {
+            try
+            {
+                return User32FindWindow(lpClassName, lpWindowName);
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                return 0;
+            }
+        }
+
+        private static int SendMessageTimeout(int hWnd, int Msg, int wParam, ref COPYDATASTRUCT lParam, int fuFlags, int uTimeout, int lpdwResult)
+        {
+            try
+            {
+                return User32SendMessageTimeout(hWnd, Msg, wParam, ref lParam, fuFlags, uTimeout, lpdwResult);
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                return 0;
+            }
+        }
 
         /// <summary>
         /// 转义SQL字符串常量中的单引号
@@ -1173,6 +1200,8 @@ namespace WebServer
                     _notifyicon.Visible = false;
                     _notifyicon.Icon = _stop;
                 }
+                else
+                    e.Cancel = true;
             }
             else
                 e.Cancel = true;
