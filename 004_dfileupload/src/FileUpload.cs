@@ -729,7 +729,11 @@ namespace d_fileupload
 
         public void RemoveUploadFile(string path)
         { 
-            
+            foreach (DataRow row in _dt.Select("文件路径='" + new FileInfo(path).FullName.Replace("'", "''") + "'"))
+            {
+                _nowsize -= Convert.ToInt64(row["大小(字节)"].ToString());
+                _dt.Rows.Remove(row);
+            }
         }
 
         public void OpenAddFileWin()

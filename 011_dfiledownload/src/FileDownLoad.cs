@@ -54,6 +54,7 @@ namespace d_filedownload
         int _dwonloadcounts = 0;
         string _openpath = "";
         bool _isauto = false;
+        bool _isruning = false;
 
         private Button button1;
         private Button button2;
@@ -511,7 +512,7 @@ namespace d_filedownload
                 saveFileDialog1.FileName = name;
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    this._openpath = saveFileDialog1.FileName.Substring(0,saveFileDialog1.FileName.LastIndexOf("\\"));
+                    this._openpath = Path.GetDirectoryName(saveFileDialog1.FileName);
                     this._Startdownload(path, saveFileDialog1.FileName);
                 }
             }
@@ -575,7 +576,7 @@ namespace d_filedownload
                 if (dr == DialogResult.OK)
                 {
                     string guid = System.Guid.NewGuid().ToString();
-                    string zujian_host = System.Environment.GetEnvironmentVariable("TEMP") + "\\" + guid;
+                    string zujian_host = Path.GetTempPath() + guid;
                     System.IO.Directory.CreateDirectory(zujian_host);
                     string folderpath = zujian_host + "\\" + name;
 
@@ -589,7 +590,7 @@ namespace d_filedownload
                     saveFileDialog1.FileName = name;
                     if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        this._openpath = saveFileDialog1.FileName.Substring(0, saveFileDialog1.FileName.LastIndexOf("\\"));
+                        this._openpath = Path.GetDirectoryName(saveFileDialog1.FileName);
                         this._Startdownload(path, saveFileDialog1.FileName);
                     }
                 }
@@ -672,11 +673,11 @@ namespace d_filedownload
         {
             get
             {
-                return _isdownloading;
+                return _isruning;
             }
             set
             {
-                _isdownloading = value;
+                _isruning = value;
             }
         }
         /// <summary>
