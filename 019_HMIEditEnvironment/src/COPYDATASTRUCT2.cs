@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data.Odbc;
-using ACTIVEXFINDERLib;
 
 /// <summary>
 /// 此文件用于扩展系统的一些对象，增加系统功能，可以当成系统API（.NET Framework API），

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
-using Snap.Menus;
-using Snap.Shapes;
-using Snap;
 
 namespace HMIEditEnvironment
 {

@@ -42,6 +42,8 @@ namespace HMIEditEnvironment
             this.propertyGrid1.Size = new System.Drawing.Size(267, 456);
             this.propertyGrid1.TabIndex = 0;
             this.propertyGrid1.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.propertyGrid1_PropertyValueChanged);
+            this.propertyGrid1.PropertyValueChanged += delegate(object s, PropertyValueChangedEventArgs e) { shownValue = e.ChangedItem.Value; };
+            this.propertyGrid1.SelectedGridItemChanged += delegate(object s, SelectedGridItemChangedEventArgs e) { shownValue = e.NewSelection == null ? null : e.NewSelection.Value; };
             // 
             // button1
             // 
@@ -90,6 +92,10 @@ namespace HMIEditEnvironment
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// The value the selected row showed before an edit.
+        /// </summary>
+        private object shownValue;
 
         /// <summary>
         /// 构造器
@@ -124,6 +130,9 @@ namespace HMIEditEnvironment
         /// </summary>
         private void propertyGrid1_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
         {
+            // Mono's PropertyGrid hands the new value as OldValue; the value the row showed before the
+            // edit stands in for it.
+            if (Equals(e.OldValue, e.ChangedItem.Value)) e = new PropertyValueChangedEventArgs(e.ChangedItem, shownValue);
             // PropertyGrid has already written the new value into the object when this event
             // fires, so each branch below first restores the old value, then validates, and
             // re-applies the new value only if every check passes; an early return leaves the old

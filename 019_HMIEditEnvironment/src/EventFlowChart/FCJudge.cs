@@ -1,31 +1,5 @@
 using System;
-using HMIToolFrame;
-
-using TagSource;
-
-using GraphAndHMIProp;
-
-using HMISoftSet;
-
-
-using DevExpress.LookAndFeel;
-using DevExpress.XtraNavBar;
-
 using System.Drawing.Printing;
-
-using DrawAndTool;
-using HMIComponent;
-
-using DevExpress.XtraBars;
-
-using Utils;
-using HMIData;
-using ZalnoDex;
-using ActFlowChart;
-using HMICompile;
-using TagMag;
-using ICSharpCode.TextEditor;
-using HMIEditEnvironment.UserControls;
 
 
 namespace HMIEditEnvironment.EventFlowChart
