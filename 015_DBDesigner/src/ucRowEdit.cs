@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DBProvider;
 
@@ -21,6 +22,10 @@ namespace DBDesigner
         {
             InitializeComponent();
             dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            // Mono's grid keeps its new-row state when the data source is replaced, and then shows
+            // the last row of each later table as the new-row line; each source starts without it.
+            if (Type.GetType("Mono.Runtime") != null)
+                dgv.DataSourceChanged += delegate { typeof(DataGridView).GetField("new_row_editing", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dgv, false); };
             helpProvider1.HelpNamespace = AppDomain.CurrentDomain.BaseDirectory + "..\\Doc\\DView使用说明.chm";
         }
 
@@ -733,6 +738,10 @@ namespace DBDesigner
                                         AddRowMysql(_currenttable, _autoIncname,e.RowIndex);
                                         break;
                                 }
+                                // Mono raises this while the new row is still pending in the grid's
+                                // table, then cancels it and throws; it is written now, so it is kept.
+                                if (Type.GetType("Mono.Runtime") != null)
+                                    ((DataRowView)dgv.Rows[e.RowIndex].DataBoundItem).EndEdit();
 
                             }
                             if (dgv.Rows[e.RowIndex].Tag.ToString() == "Old")

@@ -196,6 +196,31 @@ public class DesignerTests
         }
     }
 
+    [Fact]
+    public void RowTypedIntoTheNewRowLineIsInserted()
+    {
+        string db = Db.Fresh("dbd_addrow");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
+            main.Activate();
+            grid.Focus();
+            // A click on the new-row line, then a new query: the grid still ends with the new-row line.
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["name"];
+            Priv.Click(rows, "CheckoutShow");
+            Assert.Equal(new[] { "bolt", "nut", "" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["name"].Value)));
+
+            Edit(grid, grid.NewRowIndex, "name", "washer");
+            grid.CurrentCell = grid.Rows[0].Cells["name"];
+            Assert.Equal(new[] { "bolt 10", "nut 20", "washer -" }, Db.Column("SELECT CONCAT(name, ' ', IFNULL(qty, '-')) FROM goods ORDER BY id", db));
+            Ui.Until(() => grid.Rows.Count == 4 && "washer".Equals(grid.Rows[2].Cells["name"].Value));
+            Assert.Empty(ui.Messages);
+        }
+    }
+
     static void Edit(DataGridView grid, int row, string column, object value)
     {
         grid.CurrentCell = grid.Rows[row].Cells[column];
