@@ -288,8 +288,10 @@ namespace ControlHost
                 if (control != null)
                     control.Stop();
             };
-            // the control is shown (and loads) first, as the editor shows it; then the runtime starts it
-            form.Shown += delegate { run.Checked = true; };
+            // the control is shown (and loads) first, as the editor shows it; then the runtime starts a saved
+            // control, while a new one stays in design mode to be set up first
+            if (File.Exists(state))
+                form.Shown += delegate { run.Checked = true; };
             Application.Run(form);
         }
 
