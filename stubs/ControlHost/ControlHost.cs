@@ -241,9 +241,10 @@ namespace ControlHost
             Control view = pixie != null ? new PixieView(pixie, tags) : (Control)instance;
             if (pixie == null)
                 tags.Attach(control);
-            if (File.Exists(state) && pixie != null)
+            bool saved = File.Exists(state);
+            if (saved && pixie != null)
                 pixie.Deserialize(File.ReadAllBytes(state));
-            else if (File.Exists(state))
+            else if (saved)
                 control.DeSerialize(File.ReadAllBytes(state));
             view.Dock = DockStyle.Fill;
             form.Controls.Add(view);
@@ -278,19 +279,24 @@ namespace ControlHost
             form.FormClosing += delegate
             {
                 // a control is saved as the editor saves it, out of run mode; then it is stopped
+                byte[] bytes;
                 if (pixie != null)
+                {
                     ((PixieView)view).Running = false;
+                    bytes = pixie.Serialize();
+                }
                 else
+                {
                     control.isRuning = false;
-                byte[] bytes = pixie != null ? pixie.Serialize() : control.Serialize();
+                    bytes = control.Serialize();
+                    control.Stop();
+                }
                 if (bytes != null)
                     File.WriteAllBytes(state, bytes);
-                if (control != null)
-                    control.Stop();
             };
             // the control is shown (and loads) first, as the editor shows it; then the runtime starts a saved
             // control, while a new one stays in design mode to be set up first
-            if (File.Exists(state))
+            if (saved)
                 form.Shown += delegate { run.Checked = true; };
             Application.Run(form);
         }
