@@ -165,7 +165,9 @@ public class MapControlTests : IDisposable
         control.AddFeature2("p", "[T1] kPa", "[T2]", "7", 1, 7, "PIN1-32.BMP", 24, "pressure [T1]", "", "");
         control.RefreshCycle = 50;
         control.isRuning = true;
-        Until(() => Feature(control, 0).KeyValue == "5 kPa" && Feature(control, 0).Point.X == 123);
+        // the refresh writes the caption, the position and then the tooltip text, off the test's thread
+        Until(() => Feature(control, 0).KeyValue == "5 kPa" && Feature(control, 0).Point.X == 123
+            && "pressure 5".Equals(control.FeatureTable.Rows[0]["DisplayTag"]));
         Assert.Equal("pressure 5", control.FeatureTable.Rows[0]["DisplayTag"]);
         tags.Parse("T1=6");
         Until(() => Feature(control, 0).KeyValue == "6 kPa");
