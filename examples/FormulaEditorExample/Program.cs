@@ -3,8 +3,10 @@
 // short list of variables and checkevent by evaluating the statement it is handed ("v1=" and the formula,
 // with every [variable] already replaced by a number). A formula that does not evaluate is refused.
 // Usage: FormulaEditorExample.exe [control id]; the list is kept in hmi_save.xml in the current folder.
+// FormulaEditorExample.exe --color opens ColorForm instead and prints the colour or the gradient pair chosen.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using 公式编辑器;
@@ -18,6 +20,13 @@ namespace FormulaEditorExample
         [STAThread]
         static void Main(string[] args)
         {
+            if (args.Length > 0 && args[0] == "--color")
+            {
+                ColorForm colors = new ColorForm();
+                if (colors.ShowDialog() == DialogResult.OK)
+                    Console.WriteLine(colors.colortype == 0 ? "单色 " + ColorTranslator.ToHtml(colors.clr1) : "渐变色 " + ColorTranslator.ToHtml(colors.clr1) + " " + ColorTranslator.ToHtml(colors.clr2));
+                return;
+            }
             VarForm form = new VarForm();
             form.ctrlid = args.Length > 0 ? args[0] : "pump1";
             form.viewevent += PickVariable;
