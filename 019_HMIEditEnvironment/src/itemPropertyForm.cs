@@ -44,6 +44,7 @@ namespace HMIEditEnvironment
             this.propertyGrid1.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.propertyGrid1_PropertyValueChanged);
             this.propertyGrid1.PropertyValueChanged += delegate(object s, PropertyValueChangedEventArgs e) { shownValue = e.ChangedItem.Value; };
             this.propertyGrid1.SelectedGridItemChanged += delegate(object s, SelectedGridItemChangedEventArgs e) { shownValue = e.NewSelection == null ? null : e.NewSelection.Value; };
+            this.propertyGrid1.SelectedObjectsChanged += delegate { shownValue = propertyGrid1.SelectedGridItem == null ? null : propertyGrid1.SelectedGridItem.Value; };
             // 
             // button1
             // 

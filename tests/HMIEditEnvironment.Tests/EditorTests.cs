@@ -305,6 +305,36 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void TheScriptNameSelectedWhenTheScreenOpensCanBeEditedFirst()
+    {
+        MainForm main = Editor();
+        TreeNode node = Choose(main, "主画面");
+        // 脚本名称 is the row selected when the screen opens: it is edited first, and selecting it again raises
+        // no SelectedGridItemChanged.
+        Action<Form> first = screen => Assert.Equal("脚本名称", screen.Controls.OfType<PropertyGrid>().Single().SelectedGridItem.Label);
+        WithDialogs(() => Menu(main, "属性...").PerformClick(),
+            screen =>
+            {
+                first(screen);
+                Edit(screen, "脚本名称", "1abc");
+                Ok(screen);
+            },
+            Answer(DialogResult.Yes, "趋势(trend) OnPageShow: main.Pump1.Start"),
+            Message("变量名不合法,请从新输入"));
+        Assert.Equal("main", Page("main").name);
+        WithDialogs(() => Menu(main, "属性...").PerformClick(),
+            screen =>
+            {
+                first(screen);
+                Edit(screen, "脚本名称", "Trend_1");
+                Ok(screen);
+            },
+            Answer(DialogResult.Yes, "主画面(main) OnPageRun: main.Tank1.Height"));
+        Assert.Equal("Trend_1", CEditEnvironmentGlobal.childform.theglobal.df.name);
+        Assert.Equal("Trend_1", node.Name);
+    }
+
+    [Fact]
     public void WebPagePropertiesDriveTheDesignFormAndThePage()
     {
         MainForm main = Editor();
