@@ -124,7 +124,7 @@ namespace HistoryLines
                     DateTime ted = start.AddHours(spanHours * (rewindex + 1));
                     foreach (DataRow dr in dt.Rows)
                     {
-                        bool placed = false;
+                        bool placed = (DateTime)dr[0] < start;
                         while (!placed)
                         {
                             if ((DateTime)dr[0] >= tst && (DateTime)dr[0] <= ted)
@@ -142,7 +142,7 @@ namespace HistoryLines
                                 fencount = 0;
                                 fen = 0;
                                 rewindex = (int)(((DateTime)dr[0] - start).TotalHours / spanHours);
-                                if (rewindex == count)
+                                if (rewindex >= count)
                                     break;
                                 tst = start.AddHours(spanHours * rewindex);
                                 ted = start.AddHours(spanHours * (rewindex + 1));
@@ -195,7 +195,7 @@ namespace HistoryLines
                     DateTime ted = start.AddHours(spanHours * (rewindex + 1));
                     foreach (DataRow dr in dt.Rows)
                     {
-                        bool placed = false;
+                        bool placed = (DateTime)dr[0] < start;
                         while (!placed)
                         {
                             if ((DateTime)dr[0] >= tst && (DateTime)dr[0] <= ted)
@@ -211,7 +211,7 @@ namespace HistoryLines
                                 hasdata = false;
                                 fen = double.MinValue;
                                 rewindex = (int)(((DateTime)dr[0] - start).TotalHours / spanHours);
-                                if (rewindex == count)
+                                if (rewindex >= count)
                                     break;
                                 tst = start.AddHours(spanHours * rewindex);
                                 ted = start.AddHours(spanHours * (rewindex + 1));
@@ -264,7 +264,7 @@ namespace HistoryLines
                     DateTime ted = start.AddHours(spanHours * (rewindex + 1));
                     foreach (DataRow dr in dt.Rows)
                     {
-                        bool placed = false;
+                        bool placed = (DateTime)dr[0] < start;
                         while (!placed)
                         {
                             if ((DateTime)dr[0] >= tst && (DateTime)dr[0] <= ted)
@@ -281,7 +281,7 @@ namespace HistoryLines
                                 hasdata = false;
                                 fen = double.MaxValue;
                                 rewindex = (int)(((DateTime)dr[0] - start).TotalHours / spanHours);
-                                if (rewindex == count)
+                                if (rewindex >= count)
                                     break;
                                 tst = start.AddHours(spanHours * rewindex);
                                 ted = start.AddHours(spanHours * (rewindex + 1));
@@ -335,7 +335,7 @@ namespace HistoryLines
                     DateTime ted = start.AddHours(spanHours * (rewindex + 1));
                     foreach (DataRow dr in dt.Rows)
                     {
-                        bool placed = false;
+                        bool placed = (DateTime)dr[0] < start;
                         while (!placed)
                         {
                             if ((DateTime)dr[0] >= tst && (DateTime)dr[0] <= ted)

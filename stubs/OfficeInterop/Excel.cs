@@ -264,6 +264,8 @@ namespace Microsoft.Office.Interop.Excel
 
         static void Write(ICell cell, object value)
         {
+            // blanked first: NPOI sets a string over an inline string (t="inlineStr") beside the old text, which readers keep
+            cell.SetCellType(CellType.Blank);
             if (value is DateTime)
                 cell.SetCellValue(((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss"));
             else if (value is bool)
