@@ -1,5 +1,6 @@
 // Stand-in for the HMI runtime that loads the plug-in controls; the runtime itself is not in the source.
-// It creates a control, answers its events from a small tag table, sets isRuning and shows it in a window.
+// It creates a control, answers its events from a small tag table, sets isRuning before the control loads and
+// shows it in a window.
 // A shape control (ShapeRuntime.CPixieControl) gets values, variable names and repaints from it instead: it is
 // refreshed every half second while running, shows each bitmap it finishes, and opens its dialog on a double-click.
 // Start: mono ControlHost.exe <plug-in.dll> <Namespace.Type> [tags.txt]
@@ -76,13 +77,38 @@ namespace ControlHost
                 AddHistory(name, DateTime.Now, d);
         }
 
+        /// <summary>The runtime's variable picker, as the controls read it: for "" the one name picked, for a
+        /// control's kind ("history", "realtime") the names picked, each followed by its text (the tag table has
+        /// none), "name|text|name|text"; "" when the list is closed without a pick.</summary>
         public string GetVarTable(string controlname)
         {
             // the runtime answers "ProjectPath" with the project's folder: here the folder the host runs in
             if (controlname == "ProjectPath")
                 return Directory.GetCurrentDirectory();
-            lock (Values)
-                return string.Join("|", Values.Keys);
+            // and "PageNames" with its pages ("name:page|..."): here the tag names
+            if (controlname == "PageNames")
+                lock (Values)
+                    return string.Join("|", Values.Keys);
+            string[] names = Pick(controlname != "");
+            return controlname == "" ? string.Concat(names) : string.Join("|", Array.ConvertAll(names, name => name + "|"));
+        }
+
+        /// <summary>The list of the tag names, shown modally: a double-click or OK picks the selected names
+        /// (several, with Ctrl or Shift, where many are asked); closing it picks none.</summary>
+        string[] Pick(bool many)
+        {
+            using (Form form = new Form { Text = "Variables", Width = 240, Height = 300, StartPosition = FormStartPosition.CenterParent })
+            {
+                ListBox list = new ListBox { Dock = DockStyle.Fill, SelectionMode = many ? SelectionMode.MultiExtended : SelectionMode.One };
+                lock (Values)
+                    list.Items.AddRange(new List<string>(Values.Keys).ToArray());
+                list.DoubleClick += delegate { if (list.SelectedItem != null) form.DialogResult = DialogResult.OK; };
+                form.Controls.Add(list);
+                form.Controls.Add(new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK });
+                string[] names = new string[form.ShowDialog() == DialogResult.OK ? list.SelectedItems.Count : 0];
+                list.SelectedItems.CopyTo(names, 0);
+                return names;
+            }
         }
 
         public DataTable GetDataBase(DateTime begin, DateTime end, string name)
@@ -159,7 +185,7 @@ namespace ControlHost
             this.pixie = pixie;
             this.tags = tags;
             pixie.GetValueEvent += tags.GetValue;
-            pixie.GetVarNamesEvent += PickVariable;
+            pixie.GetVarNamesEvent += () => tags.GetVarTable("");
             pixie.ValidateVarNameEvent += name => tags.GetValue(name) != null;
             pixie.FinishRefreshEvent += TakePicture;
             timer.Tick += delegate { pixie.RefreshControl(); };
@@ -179,18 +205,6 @@ namespace ControlHost
                 Picture.Dispose();
             Picture = bitmap;
             Invalidate();
-        }
-
-        string PickVariable()
-        {
-            using (Form form = new Form { Text = "Variables", Width = 240, Height = 300, StartPosition = FormStartPosition.CenterParent })
-            {
-                ListBox list = new ListBox { Dock = DockStyle.Fill };
-                list.Items.AddRange(tags.GetVarTable(pixie.ShapeName).Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
-                list.DoubleClick += delegate { if (list.SelectedItem != null) form.DialogResult = DialogResult.OK; };
-                form.Controls.Add(list);
-                return form.ShowDialog() == DialogResult.OK ? (string)list.SelectedItem : "";
-            }
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -231,9 +245,18 @@ namespace ControlHost
                 string file = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
                 return File.Exists(file) ? Assembly.LoadFrom(file) : null;
             };
-            object instance = Activator.CreateInstance(Assembly.LoadFrom(Path.GetFullPath(args[0])).GetType(args[1], true));
-            string state = args[1] + ".state";
-            Form form = new Form { Text = args[1], Width = 640, Height = 480 };
+            Application.Run(Window(Assembly.LoadFrom(Path.GetFullPath(args[0])).GetType(args[1], true), tags, args[1] + ".state"));
+        }
+
+        /// <summary>Loads a control as the runtime does and shows it in the host's window: the project folder is
+        /// named, the control created, joined to the tag table, handed its saved state (the file) and given its
+        /// mode before it loads; closing the window saves it into the file.</summary>
+        public static Form Window(Type type, Tags tags, string state)
+        {
+            // the runtime names its project folder, the one it answers for "ProjectPath", before it creates a control
+            Environment.SetEnvironmentVariable("HMIProjectPath", Directory.GetCurrentDirectory());
+            object instance = Activator.CreateInstance(type);
+            Form form = new Form { Text = type.FullName, Width = 640, Height = 480 };
             CheckBox run = new CheckBox { Text = "Running", Dock = DockStyle.Top };
             TextBox input = new TextBox { Dock = DockStyle.Bottom };
             IDCCEControl control = instance as IDCCEControl;
@@ -246,6 +269,13 @@ namespace ControlHost
                 pixie.Deserialize(File.ReadAllBytes(state));
             else if (saved)
                 control.DeSerialize(File.ReadAllBytes(state));
+            // the runtime gives a control its mode before it loads: a saved control runs, while a new one stays in
+            // design mode, as it comes from the editor, to be set up first
+            run.Checked = saved;
+            if (pixie != null)
+                ((PixieView)view).Running = saved;
+            else
+                control.isRuning = saved;
             view.Dock = DockStyle.Fill;
             form.Controls.Add(view);
             form.Controls.Add(run);
@@ -294,11 +324,7 @@ namespace ControlHost
                 if (bytes != null)
                     File.WriteAllBytes(state, bytes);
             };
-            // the control is shown (and loads) first, as the editor shows it; then the runtime starts a saved
-            // control, while a new one stays in design mode to be set up first
-            if (saved)
-                form.Shown += delegate { run.Checked = true; };
-            Application.Run(form);
+            return form;
         }
 
         /// <summary>".Member value" sets a public property of the control; ".Member a,b" calls a public method

@@ -104,7 +104,8 @@ namespace AxDSOFramer
         public void BeginInit() { }
         public void EndInit() { }
 
-        /// <summary>A new blank document of the kind ("Excel.Sheet", "Word.Document", "PowerPoint.Show").</summary>
+        /// <summary>A new blank document of the kind ("Excel.Sheet", "Word.Document", "PowerPoint.Show"); raises
+        /// OnDocumentOpened with it.</summary>
         public void CreateNew(object progId)
         {
             Close();
@@ -113,6 +114,16 @@ namespace AxDSOFramer
                 Show(new ApplicationClass().Workbooks.Add(), null);
             else
                 Show(new OfficeDocument { ProgId = kind }, null);
+            // a new document is announced too, with no file; as with any ActiveX event, an exception in a
+            // handler only fails the call back into the handler, not CreateNew
+            try
+            {
+                if (OnDocumentOpened != null)
+                    OnDocumentOpened(this, new _DFramerCtlEvents_OnDocumentOpenedEvent("", ActiveDocument));
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>Opens a file and raises OnDocumentOpened with it. Excel, as Office does, refuses a workbook whose

@@ -113,15 +113,15 @@ public class AltaBexTests : IDisposable
     }
 
     [Fact]
-    public void ExcelMakesANewWorkbookOnPanelDoubleClickAndOffersItsSettingsAtDesignTime()
+    public void ExcelOnAFirstStartInTheHostMakesANewWorkbookOnPanelDoubleClickAndOffersItsSettings()
     {
-        Excel excel = Hosted(new Excel(), true);
+        Form window = ControlHost.Program.Window(typeof(Excel), tags, Path.Combine(folder, "Excel.state"));
+        window.Show();
+        Excel excel = (Excel)window.Controls[0];
         Assert.Null(excel.axFramerControl1.ActiveDocument);
         typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(excel.panel1, new object[] { EventArgs.Empty });
         Assert.IsType<Workbook>(excel.axFramerControl1.ActiveDocument);
         Assert.False(excel.panel1.Visible);
-
-        excel.isRuning = false;
         Assert.True(Field<Button>(excel, "button1").Visible);
         Configure(excel, 250, 0, "");
         Assert.True(excel.ConfigItems.m_bIsRefresh);

@@ -29,7 +29,7 @@ public class HistoryLinesTests
             tags.Parse("T1," + time + "," + i);
             tags.Parse("T2," + time + ",7");
         }
-        // the variable table the host's picker hands the controls: "T1|T2", the name T1 with T2 as its text
+        // the tags the host's variable list offers
         tags.Parse("T1=0");
         tags.Parse("T2=7");
         return tags;
@@ -96,6 +96,24 @@ public class HistoryLinesTests
                 timer.Stop();
                 act(form);
             }
+        };
+        timer.Start();
+    }
+
+    /// <summary>Picks these names from the host's variable list once it is shown (it is modal), then OK.</summary>
+    static void Pick(params string[] names)
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += delegate
+        {
+            Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Variables" && f.Visible);
+            if (picker == null)
+                return;
+            timer.Dispose();
+            ListBox list = picker.Controls.OfType<ListBox>().Single();
+            foreach (string name in names)
+                list.SetSelected(list.Items.IndexOf(name), true);
+            picker.Controls.OfType<Button>().Single().PerformClick();
         };
         timer.Start();
     }
@@ -243,13 +261,14 @@ public class HistoryLinesTests
     {
         HistoryWrapper wrapper = RunningHistory();
         Configure dialog = Dialog(wrapper.chart);
+        Pick("T2");
         Raise((Panel)Field(dialog, "pn_clicktoadd"), "OnDoubleClick", EventArgs.Empty);
         item line = Assert.Single(wrapper.chart.Lis);
-        Assert.Equal("T1", line.ioName);
+        Assert.Equal("T2", line.ioName);
         Pump(() => Table(wrapper.chart, line) != null);
-        Assert.True(wrapper.chart.panel.Controls.ContainsKey("T1|" + line.id));
+        Assert.True(wrapper.chart.panel.Controls.ContainsKey("T2|" + line.id));
         DataGridView grid = (DataGridView)Field(dialog, "dataGridView1");
-        Assert.Equal("T1", grid.Rows[0].Cells[1].Value);
+        Assert.Equal("T2", grid.Rows[0].Cells[1].Value);
 
         grid.Rows[0].Selected = true;
         Click(dialog, "btn_del");
@@ -408,6 +427,23 @@ public class HistoryLinesTests
         Assert.Equal(Enumerable.Range(0, 7).Select(i => (float)i), lines[0].datas.Select(d => d.x));
         ZedGraph.ZedGraphControl zed = (ZedGraph.ZedGraphControl)Field(graph, "zedGraphControl1");
         Assert.Equal(7, zed.GraphPane.CurveList[0].Points.Count);
+    }
+
+    [Fact]
+    public void XYAddPairsTheTwoPickedVariables()
+    {
+        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), History());
+        wrapper.IsXY = true;
+        HistoryXYGraph graph = (HistoryXYGraph)Field(wrapper, "historyXYGraph1");
+        WhenShown<XYHConfig>(config =>
+        {
+            Pick("T1", "T2");
+            Click(config, "btn_add");
+            Click(config, "btn_ok");
+        });
+        Raise(Field(graph, "zedGraphControl1"), "OnDoubleClick", EventArgs.Empty);
+        HXYItemCfgData line = Assert.Single((List<HXYItemCfgData>)Field(graph, "lines"));
+        Assert.Equal(new[] { "T1", "T2" }, new[] { line.XIOName, line.YIOName });
     }
 
     [Fact]

@@ -218,6 +218,43 @@ public class MapControlTests : IDisposable
     }
 
     [Fact]
+    public void HostRestartReopensTheMapFromTheProjectAndHidesThePadAndListWhileRunning()
+    {
+        // the host runs in the project's folder and keeps the state there
+        Directory.CreateDirectory(project);
+        string state = Path.Combine(project, "MelveBex.MainControl.state");
+        string folder = Directory.GetCurrentDirectory();
+        Directory.SetCurrentDirectory(project);
+        Form window = null;
+        try
+        {
+            window = Program.Window(typeof(MainControl), tags, state);
+            window.Show();
+            MainControl design = (MainControl)window.Controls[0];
+            design.MapFile = Geoset;
+            design.isShowHelper = false;
+            design.isShowfeature = false;
+            string copies = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/MelveBex/" + Saved(design).Guid;
+            window.Close();
+            Directory.Delete(copies, true);
+
+            window = Program.Window(typeof(MainControl), tags, state);
+            window.Show();
+            MainControl running = (MainControl)window.Controls[0];
+            Until(() => LayerNames(Map(running)).Contains("CITY"));
+            Assert.True(File.Exists(Path.Combine(copies, "CITY.TAB")));
+            Assert.False(Find<Button>(running, "button12").Visible);
+            Assert.False(Find<Button>(running, "button13").Visible);
+        }
+        finally
+        {
+            if (window != null)
+                window.Close();
+            Directory.SetCurrentDirectory(folder);
+        }
+    }
+
+    [Fact]
     public void NavigationPadPansZoomsAndPicksTools()
     {
         MainControl control = Hosted();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -55,6 +56,24 @@ public class MyExcelTests : IDisposable
         typeof(Control).GetMethod(handler, Hidden).Invoke(control, new object[] { e });
     }
 
+    /// <summary>Picks these names from the host's variable list once it is shown (it is modal), then OK.</summary>
+    static void Pick(params string[] names)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Variables" && f.Visible);
+            if (picker == null)
+                return;
+            timer.Dispose();
+            ListBox list = picker.Controls.OfType<ListBox>().Single();
+            foreach (string name in names)
+                list.SetSelected(list.Items.IndexOf(name), true);
+            picker.Controls.OfType<Button>().Single().PerformClick();
+        };
+        timer.Start();
+    }
+
     static void Until(Func<bool> done)
     {
         for (int i = 0; i < 60 && !done(); i++)
@@ -73,6 +92,7 @@ public class MyExcelTests : IDisposable
         var control = Hosted(false);
         AxSpreadsheet sheet = Field<AxSpreadsheet>(Main(control), "axSpreadsheet1");
         sheet.get_Range(sheet.Cells[2, 3], sheet.Cells[3, 3]).Select();
+        Pick("a", "b");
         Field<Button>(Main(control), "btn_bind").PerformClick();
 
         Assert.Equal("[b]", control.GetCellText(2, 3));
@@ -88,6 +108,7 @@ public class MyExcelTests : IDisposable
         var design = Hosted(false);
         AxSpreadsheet sheet = Field<AxSpreadsheet>(Main(design), "axSpreadsheet1");
         sheet.Cells[1, 2].Select();
+        Pick("T1");
         Field<Button>(Main(design), "btn_bind").PerformClick();
         design.SetCellText(2, 2, "label");
         sheet.Cells[2, 2].Select();
@@ -106,6 +127,37 @@ public class MyExcelTests : IDisposable
 
         tags.SetValue("[T1]", 43);
         Until(() => running.GetCellText(1, 2) == "43");
+    }
+
+    [Fact]
+    public void BoundCellsFollowTheirTagsAndTheChartIsDrawnAgainAfterARestartInTheHost()
+    {
+        tags.Parse("T1=5");
+        tags.Parse("T2=7");
+        tags.Parse("T3=1");
+        string state = Path.Combine(Path.GetTempPath(), "MyExcel-" + Guid.NewGuid() + ".state");
+        Form window = Program.Window(typeof(MyExcelControlBase), tags, state);
+        window.Show();
+        var design = (MyExcelControlBase)window.Controls[0];
+        AxSpreadsheet sheet = Field<AxSpreadsheet>(Main(design), "axSpreadsheet1");
+        sheet.get_Range(sheet.Cells[2, 1], sheet.Cells[2, 2]).Select();
+        Pick("T1", "T2");
+        Field<Button>(Main(design), "btn_bind").PerformClick();
+        Assert.Equal(new[] { "[T2]", "[T1]" }, new[] { design.GetCellText(2, 1), design.GetCellText(2, 2) });
+        design.SetCellText(1, 1, "Tank");
+        design.AddMyRange("1,A", "2,B");
+        window.Close();
+
+        window = Program.Window(typeof(MyExcelControlBase), tags, state);
+        window.Show();
+        File.Delete(state);
+        var running = (MyExcelControlBase)window.Controls[0];
+        Assert.True(((CheckBox)window.Controls[1]).Checked);
+        Assert.Equal(new[] { "7", "5" }, new[] { running.GetCellText(2, 1), running.GetCellText(2, 2) });
+        tags.Parse("T1=9.5");
+        Until(() => running.GetCellText(2, 2) == "9.5");
+        AxChartSpace chart = Field<AxChartSpace>(Main(running), "axChartSpace1");
+        Until(() => chart.Charts.Count == 1);
     }
 
     [Fact]

@@ -86,10 +86,15 @@ public class TreeviewTests : IDisposable
     /// <summary>Works the next dialog of type T once it is shown; a failing step closes it.</summary>
     void WhenShown<T>(Action<T> act) where T : Form
     {
+        WhenShown(form => true, act);
+    }
+
+    void WhenShown<T>(Func<T, bool> match, Action<T> act) where T : Form
+    {
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && match(f));
             if (form == null)
                 return;
             timer.Dispose();
@@ -221,6 +226,24 @@ public class TreeviewTests : IDisposable
         });
         ClickNode(control, "si");
         Assert.Equal("running", tags.GetValue("[S1]"));
+    }
+
+    [Fact]
+    public void VariableButtonFillsInTheNamePickedFromTheHostsList()
+    {
+        Tags tags = new Tags();
+        tags.Parse("T1=12.5");
+        tags.Parse("D1=0");
+        MainControl control = Shown(tags);
+        Menu(control, "0", "动画连接");
+        ScriptSetting setting = Application.OpenForms.OfType<ScriptSetting>().Single();
+        WhenShown<Form>(list => list.Text == "Variables", list =>
+        {
+            list.Controls.OfType<ListBox>().Single().SelectedItem = "T1";
+            list.Controls.OfType<Button>().Single().PerformClick();
+        });
+        Press(setting, "Btn_aivar");
+        Assert.Equal("[T1]", Find<TextBox>(setting, "txt_aivar").Text);
     }
 
     [Fact]
