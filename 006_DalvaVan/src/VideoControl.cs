@@ -23,12 +23,12 @@ namespace DalvaVan
         [Browsable(false)]
         public bool isRuning
         {
-            // Every assignment starts the video when autostart is set, including assigning false;
-            // the setter never stops playback.
+            // Switching run mode on starts the video when autostart is set; the setter never stops
+            // playback.
             set
             {
                 inRun = value;
-                if (autostart)
+                if (value && autostart)
                 {
                     StartVideo();
                 }

@@ -57,7 +57,9 @@ namespace VideoWall
             string line = call + " " + string.Join(" ", Array.ConvertAll(args, Convert.ToString)) + " -> " + result;
             lock (Calls)
                 Calls.Add(line);
-            Console.WriteLine(line);
+            // finalizers still call in while the runtime shuts down, when the console may be closed already
+            if (!Environment.HasShutdownStarted)
+                Console.WriteLine(line);
             return result;
         }
 

@@ -147,6 +147,31 @@ public class VideoControlTests : IDisposable
         }
     }
 
+    /// <summary>The host sets run mode off on a first start, on unticking Running and on closing: only switching
+    /// it on starts the video.</summary>
+    [Fact]
+    public void OnlySwitchingRunModeOnStartsTheVideo()
+    {
+        var control = Hosted();
+        control.IPAddress = "127.0.0.1";
+        control.Port = port;
+        control.isRuning = false;
+        Assert.Equal(0, Stream(control));
+        Assert.False(camera.Pending());
+
+        control.isRuning = true;
+        int stream = Stream(control);
+        using (TcpClient session = camera.AcceptTcpClient())
+        {
+            control.isRuning = false;
+            control.Stop();
+            AssertCalls("NET_DVR_StopRealPlay " + stream + " -> 1");
+            Assert.Equal(0, Stream(control));
+            Assert.False(camera.Pending());
+            Assert.Single(Calls().Skip(mark), call => call.StartsWith("NET_DVR_RealPlayEx"));
+        }
+    }
+
     [Fact]
     public void SerializeRoundTripKeepsTheSettings()
     {
