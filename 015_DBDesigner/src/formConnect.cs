@@ -457,10 +457,9 @@ namespace DBDesigner
 
         private void RefreshDataBase()
         {
-            if (!__Global.DicSource.ContainsKey(__Global.CurrentSource.Name))
-            {
-                __Global.DicSource.Add(__Global.CurrentSource.Name, __Global.CurrentSource);
-            }
+            // Each listing makes a new CurrentSource, and the database picked goes into it; the tree enters
+            // the database of the source kept here, so the last one listed is kept.
+            __Global.DicSource[__Global.CurrentSource.Name] = __Global.CurrentSource;
             string strconn = "Data Source=" + __Global.CurrentSource.Name + ";User Id="
              + __Global.CurrentSource.UserID + ";Password=" + __Global.CurrentSource.Password + ";";
             DBSQL IQuery = DBSQL.GetInstance((ServiceType)cbbDBType.SelectedItem);

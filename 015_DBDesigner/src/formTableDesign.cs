@@ -476,7 +476,10 @@ namespace DBDesigner
 
                         // The grid is rebuilt from the saved table so that Tags and _rowCount show
                         // its new columns; InitializeData also re-adds the columns and handlers
-                        // that Columns.Clear removed.
+                        // that Columns.Clear removed. Mono may still hold the current cell in edit mode
+                        // here (its commit fails once the type box has had the focus), keeps it through
+                        // the clears and throws on it when the grid is drawn, so that edit is dropped first.
+                        dgv.CancelEdit();
                         dgv.Rows.Clear();
                         dgv.Columns.Clear();
                         InitializeData();                       

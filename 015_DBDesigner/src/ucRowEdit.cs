@@ -784,7 +784,10 @@ namespace DBDesigner
         {
             isedit = true;
             //新的行
-            if (dgv.Rows[e.RowIndex].IsNewRow)
+            // Entering the new-row line of a table of one row (or none), Mono's grid adds two rows to the
+            // table and edits the second one, no longer the new-row line: a row still being added counts as new.
+            DataRowView adding = dgv.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (dgv.Rows[e.RowIndex].IsNewRow || (adding != null && adding.IsNew))
             {
                 // The new-row placeholder gets "New" so that leaving it after editing performs an
                 // INSERT instead of an UPDATE.

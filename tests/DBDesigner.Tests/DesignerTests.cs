@@ -1,6 +1,7 @@
 // The designer's jobs against MariaDB, each started where a user starts it: the tree's menus and buttons, the
 // forms they open, and the template menu of the main window.
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -26,6 +27,40 @@ public class DesignerTests
             config.ReadXml(__Global.ProjectPath + "System.config");
             Assert.Contains(config.Tables["DMSource"].Rows.Cast<DataRow>(),
                 r => r["Name"].ToString() == "127.0.0.1" && r["UserID"].ToString() == "root" && r["Password"].ToString() == Db.Password);
+        }
+    }
+
+    [Fact]
+    public void DatabasePickedAfterTheListIsOpenedAgainIsTheOneEntered()
+    {
+        Db.Fresh("dbd_pick1");
+        string db = Db.Fresh("dbd_pick2");
+        using (var ui = new Ui())
+        using (formMain main = App.Main())
+        {
+            int listed = 0;
+            ui.On<formConnect>(f =>
+            {
+                if (Priv.Get<BackgroundWorker>(f, "backgroundWorker1").IsBusy)
+                    return false;
+                if (listed == 0)
+                {
+                    Priv.Get<ComboBox>(f, "cbbDBType").SelectedIndex = 1;
+                    Priv.Get<TextBox>(f, "txtPassword").Text = Db.Password;
+                }
+                if (listed++ < 2)
+                {
+                    Priv.Call(f, "cbbSelectDB_DropDown", null, EventArgs.Empty);
+                    return false;
+                }
+                ComboBox select = Priv.Get<ComboBox>(f, "cbbSelectDB");
+                select.SelectedItem = select.Items.Cast<object>().First(x => x.ToString() == db);
+                Priv.Click(f, "btnEnterDB");
+                return true;
+            });
+            Priv.Click(App.Nav(main), "newConnection");
+            Assert.Equal(db, __Global.CurrentDataBase.Name);
+            Assert.True(App.DbNode(main, db).IsExpanded);
         }
     }
 
@@ -135,6 +170,67 @@ public class DesignerTests
     }
 
     [Fact]
+    public void DesignTwiceInOneDesignerKeepsItAndTheMainWindowWorking()
+    {
+        string db = Db.Fresh("dbd_design2");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            string[] shown = null;
+            // A designer closed with unsaved changes asks whether to save them: not here.
+            ui.Answer = text => text.StartsWith("是否将更改保存") ? 1 : 0;
+            ui.On<formTableDesign>(f =>
+            {
+                DataGridView grid = Priv.Get<DataGridView>(f, "dgv");
+                f.Activate();
+                TypeColumn(f, grid, "note", "varchar(100)");
+                Priv.Click(f, "tsbSave");
+                shown = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value + " " + r.Cells[1].Value).ToArray();
+                grid.CurrentCell = grid.Rows[2].Cells[1];
+                grid.BeginEdit(true);
+                TypeBox(grid, "bigint");
+                TypeColumn(f, grid, "price", "decimal(10,2)");
+                Priv.Click(f, "tsbSave");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.TableNode(main, db, "goods"), "updateTable_Click");
+            Assert.Equal(new[] { "id bigint(20)", "name varchar(50)", "qty int(11)", "note varchar(100)" }, shown);
+            Assert.Equal(new[] { "id bigint(20)", "name varchar(50)", "qty bigint(20)", "note varchar(100)", "price decimal(10,2)" },
+                Db.Column("SELECT CONCAT(COLUMN_NAME, ' ', COLUMN_TYPE) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA='dbd_design2' AND TABLE_NAME='goods' ORDER BY ORDINAL_POSITION"));
+            Assert.Equal(new[] { "bolt 10", "nut 20" }, Db.Column("SELECT CONCAT(name, ' ', qty) FROM goods ORDER BY id", db));
+            Assert.Empty(ui.Messages);
+
+            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
+            Assert.Equal(new object[] { 1L, "bolt", 10L, DBNull.Value, DBNull.Value }, Priv.Get<DataGridView>(App.Grid(main), "dgv").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+        }
+    }
+
+    /// <summary>Types a column into the designer's new-row line as a user does: its name, its type in the box
+    /// laid over the type cell, then a tick in its null box.</summary>
+    static void TypeColumn(formTableDesign form, DataGridView grid, string name, string type)
+    {
+        int row = grid.NewRowIndex;
+        grid.CurrentCell = grid.Rows[row].Cells[0];
+        grid.BeginEdit(true);
+        grid.EditingControl.Text = name;
+        grid.CurrentCell = grid.Rows[row].Cells[1];
+        grid.BeginEdit(true);
+        TypeBox(grid, type);
+        grid.CurrentCell = grid.Rows[row].Cells[2];
+        grid.BeginEdit(true);
+        ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+        Priv.Call(form, "dgv_CellContentClick", grid, new DataGridViewCellEventArgs(2, row));
+    }
+
+    static void TypeBox(DataGridView grid, string type)
+    {
+        ComboBox box = grid.Controls.OfType<ComboBox>().Last();
+        box.Focus();
+        box.Text = type;
+    }
+
+    [Fact]
     public void RenameTableRefusesTheKeyColumnDropsAnotherAndDeletesTheTable()
     {
         string db = Db.Fresh("dbd_rename");
@@ -217,6 +313,56 @@ public class DesignerTests
             grid.CurrentCell = grid.Rows[0].Cells["name"];
             Assert.Equal(new[] { "bolt 10", "nut 20", "washer -" }, Db.Column("SELECT CONCAT(name, ' ', IFNULL(qty, '-')) FROM goods ORDER BY id", db));
             Ui.Until(() => grid.Rows.Count == 4 && "washer".Equals(grid.Rows[2].Cells["name"].Value));
+            Assert.Empty(ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void RowTypedIntoATableWithNumberColumnsKeepsEveryValue()
+    {
+        string db = Db.Fresh("dbd_numbers");
+        Db.Run("CREATE TABLE parts (name varchar(40), price decimal(10,2), qty int)", db);
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            App.Menu(main, App.TableNode(main, db, "parts"), "queryTable_Click");
+            main.Activate();
+            grid.Focus();
+            // Each committed cell is written, then the grid reloads the table before the next cell is typed.
+            Timer reload = Priv.Get<Timer>(rows, "timer1");
+            Edit(grid, grid.NewRowIndex, "name", "washer");
+            grid.CurrentCell = grid.Rows[0].Cells["price"];
+            Ui.Until(() => !reload.Enabled);
+            Edit(grid, 0, "price", "2.5");
+            grid.CurrentCell = grid.Rows[0].Cells["qty"];
+            Ui.Until(() => !reload.Enabled);
+            Edit(grid, 0, "qty", 7);
+            grid.CurrentCell = grid.Rows[0].Cells["name"];
+            Ui.Until(() => !reload.Enabled);
+            Assert.Equal(new[] { "washer 2.50 7" }, Db.Column("SELECT CONCAT(name, ' ', price, ' ', qty) FROM parts", db));
+            Assert.Empty(ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void RowTypedIntoATableOfOneRowIsInserted()
+    {
+        string db = Db.Fresh("dbd_onerow");
+        Db.Run("DELETE FROM goods WHERE name = 'nut'", db);
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
+            main.Activate();
+            grid.Focus();
+            Edit(grid, grid.NewRowIndex, "name", "washer");
+            grid.CurrentCell = grid.Rows[0].Cells["name"];
+            Assert.Equal(new[] { "bolt 10", "washer -" }, Db.Column("SELECT CONCAT(name, ' ', IFNULL(qty, '-')) FROM goods ORDER BY id", db));
+            Ui.Until(() => grid.Rows.Count == 3 && "washer".Equals(grid.Rows[1].Cells["name"].Value));
             Assert.Empty(ui.Messages);
         }
     }

@@ -99,6 +99,13 @@ sealed class Ui : IDisposable
         poster.CreateControl();
         timer.Tick += delegate { if (!posted) { posted = true; poster.BeginInvoke((MethodInvoker)Process); } };
         timer.Start();
+        // An exception in the message loop (a paint, say) fails the test; left to Mono it ends the application.
+        Application.ThreadException += OnThreadException;
+    }
+
+    void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+    {
+        if (failure == null) failure = e.Exception;
     }
 
     /// <summary>Runs step on the open form of type T at each tick until it returns true.</summary>
@@ -179,6 +186,7 @@ sealed class Ui : IDisposable
     {
         timer.Dispose();
         poster.Dispose();
+        Application.ThreadException -= OnThreadException;
         if (failure != null)
             throw new Exception("a dialog step failed", failure);
     }
