@@ -13,7 +13,7 @@ using HistoryLines;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
-public class HistoryLinesTests
+public partial class HistoryLinesTests
 {
     // The history the host keeps: T1 climbs 0,1,2,... and T2 stays at 7, one row each 10 minutes over the day
     // before the last whole hour.
@@ -77,11 +77,16 @@ public class HistoryLinesTests
         ((Button)Field(form, button)).PerformClick();
     }
 
-    static void Pump(Func<bool> done, int seconds = 10)
+    static bool Wait(Func<bool> done, int seconds = 10)
     {
         for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(20))
             Application.DoEvents();
-        Assert.True(done());
+        return done();
+    }
+
+    static void Pump(Func<bool> done, int seconds = 10)
+    {
+        Assert.True(Wait(done, seconds));
     }
 
     /// <summary>Acts on the dialog of type T once the code under test has opened it modally.</summary>
@@ -96,24 +101,6 @@ public class HistoryLinesTests
                 timer.Stop();
                 act(form);
             }
-        };
-        timer.Start();
-    }
-
-    /// <summary>Picks these names from the host's variable list once it is shown (it is modal), then OK.</summary>
-    static void Pick(params string[] names)
-    {
-        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-        timer.Tick += delegate
-        {
-            Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Variables" && f.Visible);
-            if (picker == null)
-                return;
-            timer.Dispose();
-            ListBox list = picker.Controls.OfType<ListBox>().Single();
-            foreach (string name in names)
-                list.SetSelected(list.Items.IndexOf(name), true);
-            picker.Controls.OfType<Button>().Single().PerformClick();
         };
         timer.Start();
     }
@@ -261,7 +248,7 @@ public class HistoryLinesTests
     {
         HistoryWrapper wrapper = RunningHistory();
         Configure dialog = Dialog(wrapper.chart);
-        Pick("T2");
+        Picker.Pick("T2");
         Raise((Panel)Field(dialog, "pn_clicktoadd"), "OnDoubleClick", EventArgs.Empty);
         item line = Assert.Single(wrapper.chart.Lis);
         Assert.Equal("T2", line.ioName);
@@ -437,7 +424,7 @@ public class HistoryLinesTests
         HistoryXYGraph graph = (HistoryXYGraph)Field(wrapper, "historyXYGraph1");
         WhenShown<XYHConfig>(config =>
         {
-            Pick("T1", "T2");
+            Picker.Pick("T1", "T2");
             Click(config, "btn_add");
             Click(config, "btn_ok");
         });

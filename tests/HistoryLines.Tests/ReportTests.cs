@@ -15,80 +15,9 @@ using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
-// the controls of one test at a time: the tests of this assembly run one after another
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 /// <summary>The Excel报表 dialog's reports, made from the history the host hands the chart.</summary>
-public class ReportTests
+public partial class HistoryLinesTests
 {
-    // as in HistoryLinesTests: T1 climbs 0,1,2,... and T2 stays at 7, one row each 10 minutes over the day before
-    // the last whole hour
-    static readonly DateTime End = DateTime.Today.AddHours(DateTime.Now.Hour);
-    static readonly DateTime Begin = End.AddDays(-1);
-
-    static bool Wait(Func<bool> done, int seconds = 10)
-    {
-        for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(100))
-            Application.DoEvents();
-        return done();
-    }
-
-    static object Field(object target, string name)
-    {
-        for (Type type = target.GetType(); type != null; type = type.BaseType)
-        {
-            FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (field != null)
-                return field.GetValue(target);
-        }
-        throw new MissingFieldException(name);
-    }
-
-    /// <summary>A HistoryWrapper in a window, joined to the host's tag table as the host joins it, running with
-    /// the lines read.</summary>
-    static HistoryWrapper RunningHistory(params string[] names)
-    {
-        Tags tags = new Tags();
-        for (int i = 0; i <= 144; i++)
-        {
-            string time = Begin.AddMinutes(10 * i).ToString("yyyy-MM-dd HH:mm:ss");
-            tags.Parse("T1," + time + "," + i);
-            tags.Parse("T2," + time + ",7");
-        }
-        HistoryWrapper wrapper = new HistoryWrapper();
-        tags.Attach(wrapper);
-        Form form = new Form { Width = 900, Height = 650 };
-        wrapper.Dock = DockStyle.Fill;
-        form.Controls.Add(wrapper);
-        form.Show();
-        Application.DoEvents();
-        foreach (string name in names)
-            Assert.True(wrapper.Add(name, 0xFF0000, Begin.ToString("yyyy-MM-dd HH:mm:ss"), End.ToString("yyyy-MM-dd HH:mm:ss")));
-        wrapper.isRuning = true;
-        foreach (item line in wrapper.chart.Lis)
-            Assert.True(Wait(() =>
-            {
-                lock (wrapper.chart.ds.Tables.SyncRoot)
-                    return wrapper.chart.ds.Tables.Contains(line.ioName + "|" + line.id);
-            }));
-        return wrapper;
-    }
-
-    /// <summary>The cells of a saved workbook, or null while it is being written.</summary>
-    static object[,] Read(string file)
-    {
-        try
-        {
-            Excel.ApplicationClass excel = new Excel.ApplicationClass();
-            excel.Workbooks.Open(file);
-            return (object[,])excel.get_Range("A1", "J40").Value2;
-        }
-        catch (IOException)
-        {
-            return null;
-        }
-    }
-
     [Fact]
     public void SimpleReportAfterTheTimeMovedRightFinishesWithTheShownHours()
     {
@@ -101,7 +30,7 @@ public class ReportTests
         SimpleReport report = new SimpleReport { Title = "日报 " + Guid.NewGuid() };
         // the report 简单报表 makes, on a task: a report that never ends fails here rather than hanging the run
         Task made = Task.Run(() => new ExcelClass(chart).PrintCell2(null, report));
-        Assert.True(Wait(() => made.IsCompleted, 30), "the report is made");
+        Pump(() => made.IsCompleted, 30);
         Assert.Null(made.Exception);
         object[,] cells = Directory.GetFiles(Path.GetTempPath(), "Book*.xls").Except(before).Select(Read).Single(c => c != null && report.Title.Equals(c[3, 4]));
         int names = Enumerable.Range(1, 40).First(r => "时段".Equals(cells[r, 3]));

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -56,24 +55,6 @@ public class MyExcelTests : IDisposable
         typeof(Control).GetMethod(handler, Hidden).Invoke(control, new object[] { e });
     }
 
-    /// <summary>Picks these names from the host's variable list once it is shown (it is modal), then OK.</summary>
-    static void Pick(params string[] names)
-    {
-        var timer = new System.Windows.Forms.Timer { Interval = 50 };
-        timer.Tick += delegate
-        {
-            Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Variables" && f.Visible);
-            if (picker == null)
-                return;
-            timer.Dispose();
-            ListBox list = picker.Controls.OfType<ListBox>().Single();
-            foreach (string name in names)
-                list.SetSelected(list.Items.IndexOf(name), true);
-            picker.Controls.OfType<Button>().Single().PerformClick();
-        };
-        timer.Start();
-    }
-
     static void Until(Func<bool> done)
     {
         for (int i = 0; i < 60 && !done(); i++)
@@ -92,7 +73,7 @@ public class MyExcelTests : IDisposable
         var control = Hosted(false);
         AxSpreadsheet sheet = Field<AxSpreadsheet>(Main(control), "axSpreadsheet1");
         sheet.get_Range(sheet.Cells[2, 3], sheet.Cells[3, 3]).Select();
-        Pick("a", "b");
+        Picker.Pick("a", "b");
         Field<Button>(Main(control), "btn_bind").PerformClick();
 
         Assert.Equal("[b]", control.GetCellText(2, 3));
@@ -108,7 +89,7 @@ public class MyExcelTests : IDisposable
         var design = Hosted(false);
         AxSpreadsheet sheet = Field<AxSpreadsheet>(Main(design), "axSpreadsheet1");
         sheet.Cells[1, 2].Select();
-        Pick("T1");
+        Picker.Pick("T1");
         Field<Button>(Main(design), "btn_bind").PerformClick();
         design.SetCellText(2, 2, "label");
         sheet.Cells[2, 2].Select();
@@ -141,7 +122,7 @@ public class MyExcelTests : IDisposable
         var design = (MyExcelControlBase)window.Controls[0];
         AxSpreadsheet sheet = Field<AxSpreadsheet>(Main(design), "axSpreadsheet1");
         sheet.get_Range(sheet.Cells[2, 1], sheet.Cells[2, 2]).Select();
-        Pick("T1", "T2");
+        Picker.Pick("T1", "T2");
         Field<Button>(Main(design), "btn_bind").PerformClick();
         Assert.Equal(new[] { "[T2]", "[T1]" }, new[] { design.GetCellText(2, 1), design.GetCellText(2, 2) });
         design.SetCellText(1, 1, "Tank");

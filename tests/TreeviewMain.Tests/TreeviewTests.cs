@@ -86,15 +86,10 @@ public class TreeviewTests : IDisposable
     /// <summary>Works the next dialog of type T once it is shown; a failing step closes it.</summary>
     void WhenShown<T>(Action<T> act) where T : Form
     {
-        WhenShown(form => true, act);
-    }
-
-    void WhenShown<T>(Func<T, bool> match, Action<T> act) where T : Form
-    {
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && match(f));
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
             if (form == null)
                 return;
             timer.Dispose();
@@ -237,11 +232,7 @@ public class TreeviewTests : IDisposable
         MainControl control = Shown(tags);
         Menu(control, "0", "动画连接");
         ScriptSetting setting = Application.OpenForms.OfType<ScriptSetting>().Single();
-        WhenShown<Form>(list => list.Text == "Variables", list =>
-        {
-            list.Controls.OfType<ListBox>().Single().SelectedItem = "T1";
-            list.Controls.OfType<Button>().Single().PerformClick();
-        });
+        Picker.Pick("T1");
         Press(setting, "Btn_aivar");
         Assert.Equal("[T1]", Find<TextBox>(setting, "txt_aivar").Text);
     }
