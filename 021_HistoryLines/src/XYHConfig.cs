@@ -146,13 +146,15 @@ namespace HistoryLines
 
         /// <summary>
         /// A new line over the first two variables of the runtime, blue, linked points, ranges 0-100,
-        /// the last day (history) or sampled every second (live).
+        /// the last day (history) or sampled every second (live); none when no variable comes back.
         /// </summary>
         private void btn_add_Click(object sender, EventArgs e)
         {
             object line = Activator.CreateInstance(type);
             string vars = _father != null ? _father.getvartable("history") : realFather != null ? realFather.getvartable("realtime") : "";
             string[] names = vars.Split('|');
+            if (names[0] == "")
+                return;
             type.GetField("XIOName").SetValue(line, names[0]);
             type.GetField("YIOName").SetValue(line, names.Length > 2 ? names[2] : names[0]);
             type.GetField("XMax").SetValue(line, 100f);

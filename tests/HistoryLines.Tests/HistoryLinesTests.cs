@@ -434,6 +434,22 @@ public partial class HistoryLinesTests
     }
 
     [Fact]
+    public void XYAddWithNoVariablePickedAddsNoLine()
+    {
+        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), History());
+        wrapper.IsXY = true;
+        HistoryXYGraph graph = (HistoryXYGraph)Field(wrapper, "historyXYGraph1");
+        WhenShown<XYHConfig>(config =>
+        {
+            Picker.Pick();
+            Click(config, "btn_add");
+            Click(config, "btn_ok");
+        });
+        Raise(Field(graph, "zedGraphControl1"), "OnDoubleClick", EventArgs.Empty);
+        Assert.Empty((List<HXYItemCfgData>)Field(graph, "lines"));
+    }
+
+    [Fact]
     public void LiveTrendAndListFollowTheChangingTag()
     {
         Tags tags = new Tags();
