@@ -12,6 +12,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonSnappableTypes;
@@ -116,8 +117,9 @@ namespace ControlHost
             DataTable table = new DataTable(Key(name));
             table.Columns.Add("DateTime", typeof(DateTime));
             table.Columns.Add("Var", typeof(double));
+            // the runtime answers the rows in time order, whatever order they were recorded in
             lock (History)
-                foreach (var row in History)
+                foreach (var row in History.OrderBy(r => r.Value.Key))
                     if (row.Key == Key(name) && row.Value.Key >= begin && row.Value.Key <= end)
                         table.Rows.Add(row.Value.Key, row.Value.Value);
             return table;

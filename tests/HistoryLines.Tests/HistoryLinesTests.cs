@@ -405,15 +405,21 @@ public partial class HistoryLinesTests
     [Fact]
     public void HistoryXYGraphPairsTheTwoVariables()
     {
-        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), History());
+        // a pair of rows recorded after the others, five minutes into the hour the graph shows
+        Tags tags = History();
+        string late = Begin.AddMinutes(5).ToString("yyyy-MM-dd HH:mm:ss");
+        tags.Parse("T1," + late + ",-1");
+        tags.Parse("T2," + late + ",99");
+        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), tags);
         HistoryXYGraph graph = (HistoryXYGraph)Field(wrapper, "historyXYGraph1");
         List<HXYItemCfgData> lines = (List<HXYItemCfgData>)Field(graph, "lines");
         lines.Add(new HXYItemCfgData { XIOName = "T1", YIOName = "T2", StartDate = Begin.Date, StartHour = Begin.Hour, SecWidth = 3600, Color = Color.Blue });
         wrapper.IsXY = true;
         wrapper.isRuning = true;
-        Assert.Equal(Enumerable.Range(0, 7).Select(i => (float)i), lines[0].datas.Select(d => d.x));
+        Assert.Equal(new float[] { 0, -1, 1, 2, 3, 4, 5, 6 }, lines[0].datas.Select(d => d.x));
+        Assert.Equal(new float[] { 7, 99, 7, 7, 7, 7, 7, 7 }, lines[0].datas.Select(d => d.y));
         ZedGraph.ZedGraphControl zed = (ZedGraph.ZedGraphControl)Field(graph, "zedGraphControl1");
-        Assert.Equal(7, zed.GraphPane.CurveList[0].Points.Count);
+        Assert.Equal(8, zed.GraphPane.CurveList[0].Points.Count);
     }
 
     [Fact]
