@@ -468,7 +468,14 @@ namespace DBDesigner
                     AutoincColumnReadonly(rowname);
                 }
                 // Runs after the data is bound; before that the rows do not exist.
-                dgv.CurrentCell = dgv.Rows[cur_row].Cells[0];
+                // Mono's grid begins an add when code makes the new-row line current, and throws on the next
+                // move from it while nothing is typed. As while it binds, the line is made current without one:
+                // the first move stops on the last row, where its binding position stops, the second reaches the line.
+                DataGridViewCell back = dgv.Rows[cur_row].Cells[0];
+                FieldInfo binding = typeof(DataGridView).GetField("is_binding", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (binding != null) { binding.SetValue(dgv, true); dgv.CurrentCell = back; }
+                dgv.CurrentCell = back;
+                if (binding != null) binding.SetValue(dgv, false);
             }
             catch (Exception a)
             {
@@ -786,8 +793,9 @@ namespace DBDesigner
             //新的行
             // Entering the new-row line of a table of one row (or none), Mono's grid adds two rows to the
             // table and edits the second one, no longer the new-row line: a row still being added counts as new.
+            // So does a blank row it added to the table when the new-row line was left with nothing typed.
             DataRowView adding = dgv.Rows[e.RowIndex].DataBoundItem as DataRowView;
-            if (dgv.Rows[e.RowIndex].IsNewRow || (adding != null && adding.IsNew))
+            if (dgv.Rows[e.RowIndex].IsNewRow || (adding != null && (adding.IsNew || adding.Row.RowState == DataRowState.Added)))
             {
                 // The new-row placeholder gets "New" so that leaving it after editing performs an
                 // INSERT instead of an UPDATE.

@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -363,6 +364,58 @@ public class DesignerTests
             grid.CurrentCell = grid.Rows[0].Cells["name"];
             Assert.Equal(new[] { "bolt 10", "washer -" }, Db.Column("SELECT CONCAT(name, ' ', IFNULL(qty, '-')) FROM goods ORDER BY id", db));
             Ui.Until(() => grid.Rows.Count == 3 && "washer".Equals(grid.Rows[1].Cells["name"].Value));
+            Assert.Empty(ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void RowsTypedOneAfterAnotherEachEndedWithEnterAreInserted()
+    {
+        string db = Db.Fresh("dbd_enter");
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
+            main.Activate();
+            grid.Focus();
+            Timer reload = Priv.Get<Timer>(rows, "timer1");
+            foreach (int qty in new[] { 30, 40, 50 })
+            {
+                // Enter ends the row and moves down to the new-row line, where the reload puts the cursor back.
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["qty"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = qty.ToString();
+                Priv.Call(grid, "ProcessDialogKey", Keys.Enter);
+                Ui.Until(() => !reload.Enabled);
+                if (qty == 30)
+                    Assert.Equal(new Point(0, grid.NewRowIndex), grid.CurrentCellAddress);
+            }
+            Assert.Equal(new[] { "bolt 10", "nut 20", "- 30", "- 40", "- 50" }, Db.Column("SELECT CONCAT(IFNULL(name, '-'), ' ', qty) FROM goods ORDER BY id", db));
+            Assert.Empty(ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void RowTypedAfterTheNewRowLineWasVisitedIsInserted()
+    {
+        string db = Db.Fresh("dbd_visit");
+        Db.Run("DELETE FROM goods WHERE name = 'nut'", db);
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
+            main.Activate();
+            grid.Focus();
+            // The new-row line visited and left with nothing typed: Mono's grid adds blank rows to its table.
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["qty"];
+            grid.CurrentCell = grid.Rows[0].Cells["qty"];
+            Edit(grid, grid.NewRowIndex, "qty", 5);
+            grid.CurrentCell = grid.Rows[0].Cells["qty"];
+            Assert.Equal(new[] { "bolt 10", "- 5" }, Db.Column("SELECT CONCAT(IFNULL(name, '-'), ' ', qty) FROM goods ORDER BY id", db));
             Assert.Empty(ui.Messages);
         }
     }
