@@ -71,6 +71,16 @@ static class App
         return node.Nodes[0].Nodes[table];
     }
 
+    /// <summary>Queries the table from the tree and hands the grid showing it the keyboard, as a click on it does.</summary>
+    public static DataGridView Query(formMain main, string database, string table)
+    {
+        DataGridView grid = Priv.Get<DataGridView>(Grid(main), "dgv");
+        Menu(main, TableNode(main, database, table), "queryTable_Click");
+        main.Activate();
+        grid.Focus();
+        return grid;
+    }
+
     /// <summary>Selects the node (a database node is opened again, which makes it the current database) and runs
     /// the tree's menu handler on it, as a right click and a menu choice do.</summary>
     public static void Menu(formMain main, TreeNode node, string handler)

@@ -301,10 +301,7 @@ public class DesignerTests
         using (formMain main = App.Connected(ui, db))
         {
             ucRowEdit rows = App.Grid(main);
-            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
-            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
-            main.Activate();
-            grid.Focus();
+            DataGridView grid = App.Query(main, db, "goods");
             // A click on the new-row line, then a new query: the grid still ends with the new-row line.
             grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["name"];
             Priv.Click(rows, "CheckoutShow");
@@ -327,10 +324,7 @@ public class DesignerTests
         using (formMain main = App.Connected(ui, db))
         {
             ucRowEdit rows = App.Grid(main);
-            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
-            App.Menu(main, App.TableNode(main, db, "parts"), "queryTable_Click");
-            main.Activate();
-            grid.Focus();
+            DataGridView grid = App.Query(main, db, "parts");
             // Each committed cell is written, then the grid reloads the table before the next cell is typed.
             Timer reload = Priv.Get<Timer>(rows, "timer1");
             Edit(grid, grid.NewRowIndex, "name", "washer");
@@ -355,11 +349,7 @@ public class DesignerTests
         using (var ui = new Ui())
         using (formMain main = App.Connected(ui, db))
         {
-            ucRowEdit rows = App.Grid(main);
-            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
-            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
-            main.Activate();
-            grid.Focus();
+            DataGridView grid = App.Query(main, db, "goods");
             Edit(grid, grid.NewRowIndex, "name", "washer");
             grid.CurrentCell = grid.Rows[0].Cells["name"];
             Assert.Equal(new[] { "bolt 10", "washer -" }, Db.Column("SELECT CONCAT(name, ' ', IFNULL(qty, '-')) FROM goods ORDER BY id", db));
@@ -376,10 +366,7 @@ public class DesignerTests
         using (formMain main = App.Connected(ui, db))
         {
             ucRowEdit rows = App.Grid(main);
-            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
-            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
-            main.Activate();
-            grid.Focus();
+            DataGridView grid = App.Query(main, db, "goods");
             Timer reload = Priv.Get<Timer>(rows, "timer1");
             foreach (int qty in new[] { 30, 40, 50 })
             {
@@ -405,11 +392,7 @@ public class DesignerTests
         using (var ui = new Ui())
         using (formMain main = App.Connected(ui, db))
         {
-            ucRowEdit rows = App.Grid(main);
-            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
-            App.Menu(main, App.TableNode(main, db, "goods"), "queryTable_Click");
-            main.Activate();
-            grid.Focus();
+            DataGridView grid = App.Query(main, db, "goods");
             // The new-row line visited and left with nothing typed: Mono's grid adds blank rows to its table.
             grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["qty"];
             grid.CurrentCell = grid.Rows[0].Cells["qty"];
