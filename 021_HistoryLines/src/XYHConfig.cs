@@ -150,11 +150,11 @@ namespace HistoryLines
         /// </summary>
         private void btn_add_Click(object sender, EventArgs e)
         {
-            object line = Activator.CreateInstance(type);
             string vars = _father != null ? _father.getvartable("history") : realFather != null ? realFather.getvartable("realtime") : "";
             string[] names = vars.Split('|');
             if (names[0] == "")
                 return;
+            object line = Activator.CreateInstance(type);
             type.GetField("XIOName").SetValue(line, names[0]);
             type.GetField("YIOName").SetValue(line, names.Length > 2 ? names[2] : names[0]);
             type.GetField("XMax").SetValue(line, 100f);
