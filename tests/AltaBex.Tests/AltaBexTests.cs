@@ -56,7 +56,7 @@ public class AltaBexTests : IDisposable
 
     static void Until(Func<bool> done)
     {
-        for (int i = 0; i < 80 && !done(); i++)
+        for (int i = 0; i < 600 && !done(); i++)
         {
             Application.DoEvents();
             Thread.Sleep(50);

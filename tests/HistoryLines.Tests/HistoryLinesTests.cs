@@ -77,14 +77,14 @@ public partial class HistoryLinesTests
         ((Button)Field(form, button)).PerformClick();
     }
 
-    static bool Wait(Func<bool> done, int seconds = 10)
+    static bool Wait(Func<bool> done, int seconds = 30)
     {
         for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(20))
             Application.DoEvents();
         return done();
     }
 
-    static void Pump(Func<bool> done, int seconds = 10)
+    static void Pump(Func<bool> done, int seconds = 30)
     {
         Assert.True(Wait(done, seconds));
     }

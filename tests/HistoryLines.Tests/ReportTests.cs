@@ -86,10 +86,12 @@ public partial class HistoryLinesTests
         {
             using (ZipFile zip = new ZipFile(new MemoryStream(File.ReadAllBytes(file))))
             {
-                ZipEntry table = zip.GetEntry("xl/sharedStrings.xml");
+                ZipEntry table = zip.GetEntry("xl/sharedStrings.xml"), sheet = zip.GetEntry("xl/worksheets/sheet1.xml");
+                if (sheet == null)
+                    return null;
                 List<string> shared = table == null ? new List<string>()
                     : XDocument.Load(zip.GetInputStream(table)).Root.Elements(main + "si").Select(si => string.Concat(si.Descendants(main + "t").Select(t => t.Value))).ToList();
-                return XDocument.Load(zip.GetInputStream(zip.GetEntry("xl/worksheets/sheet1.xml"))).Descendants(main + "c").ToDictionary(c => (string)c.Attribute("r"),
+                return XDocument.Load(zip.GetInputStream(sheet)).Descendants(main + "c").ToDictionary(c => (string)c.Attribute("r"),
                     c => (string)c.Attribute("t") == "inlineStr" ? string.Concat(c.Element(main + "is").Descendants(main + "t").Select(t => t.Value))
                         : (string)c.Attribute("t") == "s" ? shared[(int)c.Element(main + "v")] : (string)c.Element(main + "v"));
             }

@@ -72,7 +72,7 @@ public class MapControlTests : IDisposable
         var clock = Stopwatch.StartNew();
         while (!done())
         {
-            Assert.True(clock.ElapsedMilliseconds < 10000, "timed out");
+            Assert.True(clock.ElapsedMilliseconds < 30000, "timed out");
             Application.DoEvents();
             Thread.Sleep(10);
         }

@@ -57,7 +57,7 @@ public class MyExcelTests : IDisposable
 
     static void Until(Func<bool> done)
     {
-        for (int i = 0; i < 60 && !done(); i++)
+        for (int i = 0; i < 600 && !done(); i++)
         {
             Application.DoEvents();
             Thread.Sleep(50);

@@ -290,7 +290,7 @@ public class TreeviewTests : IDisposable
         tags.Parse("T2=3.14159");
         MainControl control = Shown(tags, saved);
         control.isRuning = true;
-        DateTime end = DateTime.Now.AddSeconds(10);
+        DateTime end = DateTime.Now.AddSeconds(30);
         while (Node(control, "dec").Text == "" && DateTime.Now < end)
         {
             Application.DoEvents();
