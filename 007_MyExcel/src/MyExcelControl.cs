@@ -1536,6 +1536,7 @@ namespace MyExcel
                     AddItemListItem(thekey, s10, s11);
                 }
                 refreshflag = true;
+                timer2.Enabled = true;
             }
             catch (Exception e)
             { }

@@ -150,6 +150,8 @@ public class MyExcelTests : IDisposable
         control.SetCellText(1, 2, "5");
         control.SetChange("T", "(1,1);(1,2)");
         Until(() => chart.Charts.Count == 1);
+        control.SetChange("T", "(1,1);(1,2)");
+        Until(() => chart.Charts.Count == 1);
         Assert.Equal(ChartChartTypeEnum.chChartTypePie3D, chart.Charts[0].Type);
         Assert.Equal(1, chart.Charts[0].SeriesCollection[0].Points.Count);
         Assert.Equal("LightSalmon", chart.Charts[0].SeriesCollection[0].Points[0].Interior.Color);
