@@ -249,8 +249,15 @@ namespace Microsoft.Office.Interop.Excel
                     foreach (int[] area in sheet.Merged)
                         target.AddMergedRegion(new CellRangeAddress(area[0] - 1, area[2] - 1, area[1] - 1, area[3] - 1));
                 }
-                using (FileStream stream = File.Create(FullName))
+                // as Excel saves: into a file beside it that then takes its place, so that a program reading the
+                // workbook meets the old or the new one, never half of it (Mono empties a file that is open elsewhere)
+                string written = Path.Combine(Path.GetDirectoryName(FullName), "." + Path.GetFileName(FullName) + ".tmp");
+                using (FileStream stream = File.Create(written))
                     file.Write(stream);
+                if (File.Exists(FullName))
+                    File.Replace(written, FullName, null);
+                else
+                    File.Move(written, FullName);
                 Console.WriteLine("Excel: " + FullName);
             }
         }
