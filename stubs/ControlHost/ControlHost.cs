@@ -119,9 +119,8 @@ namespace ControlHost
             table.Columns.Add("Var", typeof(double));
             // the runtime answers the rows in time order, whatever order they were recorded in
             lock (History)
-                foreach (var row in History.OrderBy(r => r.Value.Key))
-                    if (row.Key == Key(name) && row.Value.Key >= begin && row.Value.Key <= end)
-                        table.Rows.Add(row.Value.Key, row.Value.Value);
+                foreach (var row in History.Where(r => r.Key == Key(name) && r.Value.Key >= begin && r.Value.Key <= end).OrderBy(r => r.Value.Key))
+                    table.Rows.Add(row.Value.Key, row.Value.Value);
             return table;
         }
 
