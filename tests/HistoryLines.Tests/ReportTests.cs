@@ -30,7 +30,7 @@ public partial class HistoryLinesTests
         SimpleReport report = new SimpleReport { Title = "日报 " + Guid.NewGuid() };
         // the report 简单报表 makes, on a task: a report that never ends fails here rather than hanging the run
         Task made = Task.Run(() => new ExcelClass(chart).PrintCell2(null, report));
-        Pump(() => made.IsCompleted, 30);
+        Pump(() => made.IsCompleted);
         Assert.Null(made.Exception);
         object[,] cells = Directory.GetFiles(Path.GetTempPath(), "Book*.xls").Except(before).Select(Read).Single(c => c != null && report.Title.Equals(c[3, 4]));
         int names = Enumerable.Range(1, 40).First(r => "时段".Equals(cells[r, 3]));
@@ -86,12 +86,10 @@ public partial class HistoryLinesTests
         {
             using (ZipFile zip = new ZipFile(new MemoryStream(File.ReadAllBytes(file))))
             {
-                ZipEntry table = zip.GetEntry("xl/sharedStrings.xml"), sheet = zip.GetEntry("xl/worksheets/sheet1.xml");
-                if (sheet == null)
-                    return null;
+                ZipEntry table = zip.GetEntry("xl/sharedStrings.xml");
                 List<string> shared = table == null ? new List<string>()
                     : XDocument.Load(zip.GetInputStream(table)).Root.Elements(main + "si").Select(si => string.Concat(si.Descendants(main + "t").Select(t => t.Value))).ToList();
-                return XDocument.Load(zip.GetInputStream(sheet)).Descendants(main + "c").ToDictionary(c => (string)c.Attribute("r"),
+                return XDocument.Load(zip.GetInputStream(zip.GetEntry("xl/worksheets/sheet1.xml"))).Descendants(main + "c").ToDictionary(c => (string)c.Attribute("r"),
                     c => (string)c.Attribute("t") == "inlineStr" ? string.Concat(c.Element(main + "is").Descendants(main + "t").Select(t => t.Value))
                         : (string)c.Attribute("t") == "s" ? shared[(int)c.Element(main + "v")] : (string)c.Element(main + "v"));
             }
