@@ -123,7 +123,8 @@ namespace HMIWeb
         }
         /// <summary>
         /// Sends every variable marked Indatabase, packed into as few service 0x05 packets as the
-        /// 4080-byte body limit allows. It returns without sending if none are marked.
+        /// 4080-byte body limit allows; a record longer than that is left out. It returns without
+        /// sending if none are marked.
         /// </summary>
         public void WriteEx()
         {
@@ -143,6 +144,9 @@ namespace HMIWeb
                     // The record is keyed by Id2 here, while Write uses the dictionary key itself
                     // as the wire id.
                     byte[] source = this.CreateVariable(vars[key1].Id2, (byte)vars[key1].Type, uc.GetValue(vars[key1].Name));
+                    // A record over 4080 bytes fits in no packet, so it is not sent.
+                    if (source.Length > 4080)
+                        continue;
                     allbytes.Add(source);
                     allbyteslen.Add(source.Length);
                 }

@@ -86,4 +86,21 @@ public class DataBaseClientTests : IDisposable
         for (int id = 1; id <= 400; id++)
             Assert.Equal((float)(id * 0.5), server.Values[id]);
     }
+
+    [Fact]
+    public void WriteExLeavesOutARecordLongerThanAPacketBodyAndSendsTheRest()
+    {
+        tags.SetValue("[F1]", 1.5);
+        tags.SetValue("[Note]", new string('n', 5000));
+        tags.SetValue("[F3]", 3.5);
+        vars[1] = new VarTableItem { Name = "[F1]", Type = 7, Id2 = 1, Indatabase = true };
+        vars[2] = new VarTableItem { Name = "[Note]", Type = 9, Id2 = 2, Indatabase = true };
+        vars[3] = new VarTableItem { Name = "[F3]", Type = 7, Id2 = 3, Indatabase = true };
+        DataBaseClient client = Started();
+        Next();
+        client.WriteEx();
+        Packet packet = Next();
+        Assert.Equal(16 + 2 * 11, packet.Length);
+        Assert.Equal(new[] { 1, 3 }, packet.Records.ConvertAll(record => record.Id));
+    }
 }
