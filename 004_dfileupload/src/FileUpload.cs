@@ -288,7 +288,7 @@ namespace d_fileupload
             {
                 byte[] poData = new byte[1024];     
                 WebClient wc = new WebClient();
-                Uri address = new Uri("http://" + _serverip + ":" + _serverport + "/createfile/?serverpath=" + _serverpath +"&filenames=" + filenames);
+                Uri address = new Uri("http://" + _serverip + ":" + _serverport + "/createfile/?serverpath=" + Uri.EscapeDataString(_serverpath) +"&filenames=" + Uri.EscapeDataString(filenames));
                 byte[] b = wc.UploadData(address, "post", poData);          
                 string result=System.Text.Encoding.Unicode.GetString(b);
                 return result;
@@ -452,7 +452,7 @@ namespace d_fileupload
                         try
                         {
                             WebClient wc = new WebClient();
-                            Uri address = new Uri("http://" + _serverip + ":" + _serverport + "/upload/?serverpath=" + info.FileServerPath + "&filename=" + info.FileName + "&filesize=" + info.FileSize + "&sendsize=" + info.SendBufferSize);
+                            Uri address = new Uri("http://" + _serverip + ":" + _serverport + "/upload/?serverpath=" + Uri.EscapeDataString(info.FileServerPath) + "&filename=" + Uri.EscapeDataString(info.FileName) + "&filesize=" + info.FileSize + "&sendsize=" + info.SendBufferSize);
                             byte[] b = wc.UploadData(address, "post", poData);
                             // The server replies with its own key for this file as UTF-16 text.
                             // The socket handshake later sends that key back.
@@ -463,8 +463,22 @@ namespace d_fileupload
                             Thread t = new Thread(_threadstartupload);
                             t.Start(info);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            // A file the server gives no key for is not sent: it counts as done and,
+                            // as a failed upload thread does, cancels the upload and is reported.
+                            _iscancel = true;
+                            bool done;
+                            lock (this)
+                            {
+                                _leavefiles--;
+                                done = _leavefiles == 0;
+                            }
+                            if (done)
+                            {
+                                this.BeginInvoke(new MethodInvoker(complete));
+                            }
+                            MessageBox.Show(ex.Message);
                         }
                     }
                 }
@@ -601,7 +615,7 @@ namespace d_fileupload
                 // other file threads at their next check.
                 _iscancel = true;
 
-                setCtrlture();
+                this.BeginInvoke(new MethodInvoker(setCtrlture));
                 MessageBox.Show(ex.Message);
             }
 
@@ -627,7 +641,8 @@ namespace d_fileupload
                 // Single quotes are doubled for the Select filter. Example: O'Neil becomes
                 // O''Neil.
                 DataRow[] res = _dt.Select("文件路径='" + Convert.ToString(dgv.SelectedRows[i - 1].Cells["文件路径"].Value).Replace("'", "''") + "'");
-                _nowsize-=Convert.ToInt64(res[0]["大小(字节)"].ToString());
+                if (res[0]["大小(字节)"] != DBNull.Value)
+                    _nowsize-=Convert.ToInt64(res[0]["大小(字节)"].ToString());
                 _dt.Rows.Remove(res[0]);
             }
         }
@@ -731,7 +746,8 @@ namespace d_fileupload
         { 
             foreach (DataRow row in _dt.Select("文件路径='" + new FileInfo(path).FullName.Replace("'", "''") + "'"))
             {
-                _nowsize -= Convert.ToInt64(row["大小(字节)"].ToString());
+                if (row["大小(字节)"] != DBNull.Value)
+                    _nowsize -= Convert.ToInt64(row["大小(字节)"].ToString());
                 _dt.Rows.Remove(row);
             }
         }
