@@ -136,9 +136,8 @@ namespace VideoWall
             {
                 return;
             }
-            // _playbackhandle keeps its value after the stop, so later controls still go to the
-            // stopped handle.
             Hik_HCNetSDK.NET_DVR_StopPlayBack(_playbackhandle);
+            _playbackhandle = -1;
         }
 
         public  void DownLoadBack(string starttime, string endtime)
@@ -201,6 +200,7 @@ namespace VideoWall
             try
             {
                 StopChannel();
+                StopBack();
                 NET_DVR_TIME struStart;
                 NET_DVR_TIME struStop;
                 struStart = new NET_DVR_TIME();
