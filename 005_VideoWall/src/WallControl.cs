@@ -258,8 +258,8 @@ namespace VideoWall
                 return _isRunning;
             }
             // Setting this to true rebuilds all sixteen menu items and the context menu each time,
-            // and then starts the stream if autoStart is set. Setting it to false only records the
-            // value and does not stop anything.
+            // and then, if autoStart is set, stops any stream still running and starts it again.
+            // Setting it to false only records the value and does not stop anything.
             set
             {
                 _isRunning = value;
@@ -319,6 +319,7 @@ namespace VideoWall
 
                 if (autoStart)
                 {
+                    Stop();
                     Start();
                 }
             }
@@ -542,6 +543,7 @@ namespace VideoWall
                 {
                     CHCNetSDK.NET_DVR_Logout_V30(i);
                 }                
+                userID = null;
             }            
             Controls.Clear();
         }
@@ -775,8 +777,8 @@ namespace VideoWall
                 infull = true;
                 beforefullLocation = this.Location;
                 beforefullSize = this.Size;
-                //根据上级容器位置设置父窗口全屏，，从而达到播放器全屏。
-                this.Location = this.Parent.Location;
+                //铺满上级容器，从而达到播放器全屏。
+                this.Location = Point.Empty;
 
                 this.Size = this.Parent.Size;
                 pMax.Size = this.Parent.Size;
@@ -835,8 +837,8 @@ namespace VideoWall
                 infull = true;
                 beforefullLocation = this.Location;
                 beforefullSize = this.Size;
-                //根据上级容器位置设置父窗口全屏，，从而达到播放器全屏。
-                this.Location = this.Parent.Location;
+                //铺满上级容器，从而达到播放器全屏。
+                this.Location = Point.Empty;
 
                 this.Size = this.Parent.Size;
                 pMax.Size = this.Parent.Size;

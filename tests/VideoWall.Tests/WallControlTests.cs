@@ -156,6 +156,20 @@ public class WallControlTests : IDisposable
     }
 
     [Fact]
+    public void NewPlaybackStopsTheOneBefore()
+    {
+        var wall = Running();
+        int first = Tile(wall).channelRealplayHandle + 1;
+        wall.BackPlay("2024-05-01 10:00:00", "2024-05-01 10:05:30");
+        wall.BackPlay("2024-05-01 11:00:00", "2024-05-01 11:05:30");
+
+        AssertCalls("NET_DVR_PlayBackControl " + first + " 1 0 0 -> True",
+            "NET_DVR_StopPlayBack " + first + " -> True",
+            "NET_DVR_PlayBackControl " + (first + 1) + " 1 0 0 -> True");
+        wall.Stop();
+    }
+
+    [Fact]
     public void DownloadPollsUntilCompleteThenStopsTheTransfer()
     {
         var wall = Running();
@@ -184,6 +198,19 @@ public class WallControlTests : IDisposable
     }
 
     [Fact]
+    public void RunningAgainEndsTheOldSessionFirst()
+    {
+        var wall = Running();
+        int live = Tile(wall).channelRealplayHandle;
+        int user = Tile(wall).userID[0];
+        wall.isRuning = true;
+
+        AssertCalls("NET_DVR_StopRealPlay " + live + " -> True", "NET_DVR_Logout_V30 " + user + " -> True",
+            "NET_DVR_Login_V30 127.0.0.1 " + port + " admin -> " + Tile(wall).userID[0]);
+        wall.Stop();
+    }
+
+    [Fact]
     public void DoubleClickedTileFillsTheParentAndReturns()
     {
         var wall = Running();
@@ -194,10 +221,11 @@ public class WallControlTests : IDisposable
         wall.Bounds = new System.Drawing.Rectangle(40, 30, 320, 240);
 
         typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tile(wall), new object[] { EventArgs.Empty });
-        Assert.Equal(page.Size, wall.Size);
-        Assert.Equal(page.Location, wall.Location);
+        Assert.Equal(new System.Drawing.Rectangle(System.Drawing.Point.Empty, page.Size), wall.Bounds);
         typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tile(wall), new object[] { EventArgs.Empty });
         Assert.Equal(new System.Drawing.Rectangle(40, 30, 320, 240), wall.Bounds);
+        wall.FullScreen();
+        Assert.Equal(new System.Drawing.Rectangle(System.Drawing.Point.Empty, page.Size), wall.Bounds);
         wall.Stop();
         form.Dispose();
     }
