@@ -96,7 +96,7 @@ namespace Guan
             Graphics g = Graphics.FromImage(newBitmap);
 
             FontFamily fontFamily = new FontFamily("Arial");
-            Font font = new Font(fontFamily, (10 * _height / 210));
+            Font font = new Font(fontFamily, (10f * _height / 210f));
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
             // With no variable set or no value read, the whole box is filled with colortype.

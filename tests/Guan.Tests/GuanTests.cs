@@ -57,6 +57,21 @@ public class GuanTests
     }
 
     [Fact]
+    public void ABarUnderTwentyOnePixelsHighIsDrawn()
+    {
+        Tags tags = new Tags();
+        tags.Parse("T1=50");
+        PixieView view;
+        drawbitmap8 bar = Bar(tags, Settings("T1", 0, 100, 0, 100, Color.Red), out view);
+        bar.Height = 20;
+        bar.RefreshControl();
+
+        Assert.Equal(new Size(200, 20), view.Picture.Size);
+        Assert.Equal(Color.Red.ToArgb(), Pixel(view, 15));
+        Assert.Equal(White, Pixel(view, 5));
+    }
+
+    [Fact]
     public void ValuesOutsideTheRangeHoldTheBarAtItsMarks()
     {
         Tags tags = new Tags();
