@@ -154,6 +154,20 @@ namespace DaHuaVideo
         #region  Dispose方法，对资源进行清理
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                try
+                {
+                    StopAllRealPlay();
+                    if (pLoginID != 0 && pLoginID != -100)
+                    {
+                        DHClient.DHLogout(pLoginID);
+                    }
+                }
+                catch (Exception) { }
+                pRealPlayHandle = null;
+                pLoginID = -100;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -243,13 +257,13 @@ namespace DaHuaVideo
 
         /// <summary>
         /// Holds one real-play handle per device channel, indexed by channel number. Each Play or
-        /// channel switch allocates a new array with only the current channel filled in, so other
-        /// handles are dropped.
+        /// channel switch stops the old handles and allocates a new array with only the current
+        /// channel filled in.
         /// </summary>
         private int[] pRealPlayHandle = null;
 
         /// <summary>
-        /// -100 means no login has been attempted yet. Login results replace it, and 0 is treated
+        /// -100 means no login is held, either not yet attempted or logged out. Login results replace it, and 0 is treated
         /// as a failed login.
         /// </summary>
         private int pLoginID = -100;
@@ -605,6 +619,7 @@ namespace DaHuaVideo
                 }
 
                 // 开始播放对应通道的视频
+                StopAllRealPlay();
                 this.pRealPlayHandle = new int[deviceInfo.byChanNum];
                 if (m_ChannelID < deviceInfo.byChanNum)
                 {
@@ -628,8 +643,11 @@ namespace DaHuaVideo
 
             try
             {
+                StopAllRealPlay();
                 // 1 断开设备
                 bool bResult = DHClient.DHLogout(pLoginID);
+                pLoginID = -100;
+                pRealPlayHandle = null;
                 if (!bResult)
                 {
                     MessageBox.Show(DHClient.LastOperationInfo.ToString(pErrInfoFormatStyle), pMsgTitle);
@@ -637,6 +655,24 @@ namespace DaHuaVideo
                 }
             }
             catch (Exception) { }
+        }
+
+        /// <summary>
+        /// 停止所有仍在播放的实时视频句柄
+        /// </summary>
+        private void StopAllRealPlay()
+        {
+            if (pRealPlayHandle == null)
+            {
+                return;
+            }
+            foreach (int handle in pRealPlayHandle)
+            {
+                if (handle != 0)
+                {
+                    DHClient.DHStopRealPlay(handle);
+                }
+            }
         }
 
         #endregion
@@ -801,10 +837,10 @@ namespace DaHuaVideo
                 // 通过循环进行登陆
                 // 记录失败的次数，若太多次数则直接跳出循环，登陆成功也退出循环
                 int count = 0;
-                // Tries to log in at most twice. It stops at the first non-zero login ID. After
-                // two zeros pLoginID is left at 0, which the ChannelID setter treats as not logged
-                // in.
-                while (true)
+                // Logs in only when no login is held, and tries at most twice. It stops at the first
+                // non-zero login ID. After two zeros pLoginID is left at 0, which the ChannelID setter
+                // treats as not logged in.
+                while (pLoginID == 0 || pLoginID == -100)
                 {
 
                     // 视频的初始化，q通过调用相关的sdk
@@ -972,7 +1008,7 @@ namespace DaHuaVideo
         private void MainControl_MouseClick(object sender, MouseEventArgs e)
         {
             // 右键显示函数,且为工控组件调用
-            if (e.Button == MouseButtons.Right && isRuning)
+            if (e.Button == MouseButtons.Right && isRuning && ChannelCMS != null)
             {
                 // MousePosition is in screen coordinates, which is what Show(Point) expects
                 // without a source control.

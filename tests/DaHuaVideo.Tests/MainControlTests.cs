@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -172,6 +173,49 @@ public class MainControlTests : IDisposable
     }
 
     [Fact]
+    public void RunningAgainAfterStopLogsInAgainAndPlays()
+    {
+        var control = Running();
+        int first = Login(control);
+        control.isRuning = false;
+        control.Stop();
+        control.isRuning = true;
+
+        int again = Login(control);
+        Assert.NotEqual(first, again);
+        AssertCalls("DHLogout " + first + " -> True",
+            "DHLogin 127.0.0.1 " + port + " admin -> " + again,
+            "DHRealPlay " + again + " 0 0x" + Picture(control).Handle.ToString("x") + " -> " + Play(control));
+        Assert.NotEqual(0, Play(control));
+        control.Stop();
+    }
+
+    [Fact]
+    public void ClosingTheWindowOfASavedControlEndsEveryViewAndLogin()
+    {
+        var saved = Hosted();
+        saved.IpAddress = "127.0.0.1";
+        saved.DevPort = (ushort)port;
+        string state = Path.GetTempFileName();
+        File.WriteAllBytes(state, saved.Serialize());
+        Form form = Program.Window(typeof(MainControl), new Tags(), state);
+        form.Show();
+        form.Close();
+        File.Delete(state);
+
+        List<string> calls = Calls();
+        Assert.Contains(calls, call => call.StartsWith("DHRealPlay "));
+        foreach (string call in calls)
+        {
+            string result = call.Substring(call.LastIndexOf(' ') + 1);
+            if (call.StartsWith("DHLogin "))
+                Assert.Contains("DHLogout " + result + " -> True", calls);
+            if (call.StartsWith("DHRealPlay "))
+                Assert.Contains("DHStopRealPlay " + result + " -> True", calls);
+        }
+    }
+
+    [Fact]
     public void FailedLogoutShowsTheSdkError()
     {
         var control = Running();
@@ -185,8 +229,8 @@ public class MainControlTests : IDisposable
         });
         control.Stop();
 
-        AssertCalls("DHLogout " + login + " -> False");
-        Assert.Equal("GALVITOR_工控组件_大华SDK|代码:2;\n描述:no login " + login + ".", shown);
+        AssertCalls("DHLogout " + login + " -> True", "DHLogout -100 -> False");
+        Assert.Equal("GALVITOR_工控组件_大华SDK|代码:2;\n描述:no login -100.", shown);
     }
 
     [Fact]
@@ -215,6 +259,16 @@ public class MainControlTests : IDisposable
         Raise(Picture(control), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
         Assert.Equal(1, clicks);
         control.Stop();
+    }
+
+    [Fact]
+    public void RightClickWhileRunningWithoutAutoStartIsIgnored()
+    {
+        var control = Hosted();
+        control.AutoStart = false;
+        control.isRuning = true;
+        Raise(Picture(control), "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+        Assert.Empty(Calls());
     }
 
     [Fact]
