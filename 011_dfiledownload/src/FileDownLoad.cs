@@ -136,8 +136,9 @@ namespace d_filedownload
                     {
                         this._totalsize += temp1.filesize;
                         temp1.savefilename = savename;
+                        temp1.ReceiveSize = 0;
                         WebClient WebFileSize = new WebClient();
-                        Uri serverurl = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/download/?fileserverpath=" + temp1.fileserverpath + "&sendsize=" + temp1.sendsize);
+                        Uri serverurl = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/download/?fileserverpath=" + Uri.EscapeDataString(temp1.fileserverpath) + "&sendsize=" + temp1.sendsize);
                         byte[] buffer = WebFileSize.UploadData(serverurl, buffersend);
                         string longtext = System.Text.Encoding.Unicode.GetString(buffer);
                         if (longtext != "-")
@@ -152,6 +153,7 @@ namespace d_filedownload
                         }
                         else
                         {
+                            _dwonloadcounts--;
                             MessageBox.Show("服务器中已不存在该文件");
                         }
                     }
@@ -165,6 +167,7 @@ namespace d_filedownload
               
                 this._isdownloading = false;
                 _isopen = false;
+                _dwonloadcounts--;
                 MessageBox.Show(e.Message);
             }
         }
@@ -206,6 +209,7 @@ namespace d_filedownload
                             }catch(Exception e)
                             {
                                 sendout = false;
+                                throw;
                             }
                         }
                         if (this._iscancel == true)
@@ -236,7 +240,7 @@ namespace d_filedownload
                     _Dst.Close();
                     clientsocket.Close();
                     display.ReceiveSize = 0;
-                    if ((--_dwonloadcounts) == 0)
+                    if (_dwonloadcounts > 0 && (--_dwonloadcounts) == 0)
                     {
                         if (_isopen == true)
                         {
@@ -261,11 +265,16 @@ namespace d_filedownload
                     if (_Dst != null) ((IDisposable)_Dst).Dispose();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 _isopen = false;
                 _issingle = true;
-                MessageBox.Show("当前存在已打开的相关文件，请关闭后再进行下载！");
+                if (_dwonloadcounts > 0 && (--_dwonloadcounts) == 0)
+                {
+                    this._iscancel = true;
+                    this.BeginInvoke(new MethodInvoker(complete));
+                }
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -362,7 +371,7 @@ namespace d_filedownload
                 foreach (string temp1 in this._dcAddPath.Values)
                 {
                     WebClient WebFileSize1 = new WebClient();
-                    Uri serverurl1 = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/fileinfo/?fileserverpath=null&folderpath=" + temp1);
+                    Uri serverurl1 = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/fileinfo/?fileserverpath=null&folderpath=" + Uri.EscapeDataString(temp1));
                     byte[] buffer1 = WebFileSize1.UploadData(serverurl1, buffersend);
 
                     if (System.Text.Encoding.Unicode.GetString(buffer1) != "null")
@@ -391,7 +400,7 @@ namespace d_filedownload
                 foreach (DisplayFileInfo display in this._dcDisplay.Values)
                 {
                     WebClient WebFileSize1 = new WebClient();
-                    Uri serverurl1 = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/fileinfo/?fileserverpath=" + display.fileserverpath);
+                    Uri serverurl1 = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(display.fileserverpath));
                     byte[] buffer1 = WebFileSize1.UploadData(serverurl1, buffersend);
                     DataRow temp = _dt.NewRow();
                     temp["文件名称"] = display.rename;

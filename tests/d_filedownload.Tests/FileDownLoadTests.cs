@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using d_filedownload;
 using d_fileupload;
@@ -70,5 +72,53 @@ public class FileDownLoadTests : IDisposable
         download.AutoDownload(0, site.Back + Path.DirectorySeparatorChar);
         Assert.Equal(new[] { "文件不存在" }, site.Messages);
         Assert.Empty(Directory.GetFiles(site.Back));
+    }
+
+    [Fact]
+    public void AFailedDownloadLeavesTheControlReadyForTheNext()
+    {
+        byte[] bytes = { 1, 2, 3 };
+        File.WriteAllBytes(Path.Combine(site.Server, "a.txt"), bytes);
+        FileDownLoad download = Downloader();
+        download.AddDownloadPath(site.Server);
+        download.DisPlayFileInfo();
+        int done = 0;
+        download.FileDownLoadOK += delegate { done++; };
+        site.Answer(DialogResult.OK);
+        // first the file port, then the web port refuses the connection
+        TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        string port = ((IPEndPoint)closed.LocalEndpoint).Port.ToString();
+        closed.Stop();
+        download.SetFilePort(port);
+        download.AutoDownload(0, site.Back + Path.DirectorySeparatorChar);
+        FileSite.Until(() => done == 1 && site.Messages.Count == 1);
+        Assert.NotEqual("当前存在已打开的相关文件，请关闭后再进行下载！", site.Messages[0]);
+        download.SetFilePort(site.FilePort.ToString());
+        download.SetPort(port);
+        download.AutoDownload(0, site.Back + Path.DirectorySeparatorChar);
+        Assert.Equal(2, site.Messages.Count);
+        download.SetPort(site.WebPort.ToString());
+        download.AutoDownload(0, site.Back + Path.DirectorySeparatorChar);
+        FileSite.Until(() => done == 2);
+        Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(site.Back, "a.txt")));
+    }
+
+    [Fact]
+    public void NamesWithQueryCharactersAreListedAndDownloaded()
+    {
+        string name = "a&b=c#d+e.txt";
+        byte[] bytes = { 4, 5, 6 };
+        File.WriteAllBytes(Path.Combine(site.Server, name), bytes);
+        FileDownLoad download = Downloader();
+        download.AddDownloadPath(site.Server);
+        download.DisPlayFileInfo();
+        bool done = false;
+        download.FileDownLoadOK += delegate { done = true; };
+        site.Answer(DialogResult.OK);
+        download.AutoDownload(download.GetFileIndex(name), site.Back + Path.DirectorySeparatorChar);
+        FileSite.Until(() => done);
+        Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(site.Back, name)));
+        Assert.Empty(site.Messages);
     }
 }
