@@ -353,8 +353,8 @@ namespace ZalnoDex
 			_pointfs=new System.Drawing.PointF[5];
 			_pointfs[0]=new System.Drawing.PointF((float)43,(float)940);
 			_pointfs[1]=new System.Drawing.PointF((float)43,(float)84);
-			_pointfs[2]=new System.Drawing.PointF((float)957,(float)84);
-			_pointfs[3]=new System.Drawing.PointF((float)957,(float)940);
+			_pointfs[2]=new System.Drawing.PointF((float)955,(float)84);
+			_pointfs[3]=new System.Drawing.PointF((float)955,(float)940);
 			_pointfs[4]=new System.Drawing.PointF((float)43,(float)940);
 			gr.DrawLines(_p,_pointfs);
 
