@@ -17,8 +17,8 @@ namespace ZalnoDex
             // width.
             this._p.Width = 0f;
             this._fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // Twenty-one points chain pentagon, band and triangles; Alternate fill keeps retraced
-            // shared edges from doubling the fill.
+            // Twenty-one points list pentagon, band and triangles, each ending at its start
+            // point; Alternate fill keeps retraced shared edges from doubling the fill.
             this._pointfs = new System.Drawing.PointF[0x15];
             this._pointfs[0] = new System.Drawing.PointF(5f, 5f);
             this._pointfs[1] = new System.Drawing.PointF(128f, 5f);
@@ -37,14 +37,14 @@ namespace ZalnoDex
             this._pointfs[14] = new System.Drawing.PointF(202f, 5f);
             this._pointfs[15] = new System.Drawing.PointF(202f, 61f);
             this._pointfs[0x10] = new System.Drawing.PointF(153f, 5f);
-            // The lower triangle here runs through 202,116 before 202,61, a different vertex order
-            // from the stroked outline below, so the fill and stroke are kept as separate lists.
-            this._pointfs[0x11] = new System.Drawing.PointF(202f, 116f);
-            this._pointfs[0x12] = new System.Drawing.PointF(202f, 61f);
-            this._pointfs[0x13] = new System.Drawing.PointF(153f, 116f);
-            this._pointfs[20] = new System.Drawing.PointF(202f, 116f);
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            // The lower triangle here runs through 202,116 before 202,61, the same vertex order
+            // as the stroked outline below.
+            this._pointfs[0x11] = new System.Drawing.PointF(153f, 116f);
+            this._pointfs[0x12] = new System.Drawing.PointF(202f, 116f);
+            this._pointfs[0x13] = new System.Drawing.PointF(202f, 61f);
+            this._pointfs[20] = new System.Drawing.PointF(153f, 116f);
+            this.FillFigures(g);
+            this.DrawFigures(g);
             // Brush alpha zero; the following blocks only draw strokes over the fill.
             this._b.Color = Color.FromArgb(0, 0xff, 0xff, 0xff);
             this._p.Color = Color.FromArgb(0xff, 0, 0, 0);
