@@ -62,6 +62,48 @@ namespace ZalnoDex
 
         #endregion
 
+        #region protected methods
+
+        /// <summary>
+        /// Fills _pointfs with _b and _fm like FillPolygon, for points that hold closed figures one
+        /// after another, each ending on its own first point. Each figure is filled as a figure of
+        /// its own, so no edge joins one figure to the next.
+        /// </summary>
+        protected void FillFigures(Graphics g)
+        {
+            using (GraphicsPath path = Figures())
+                g.FillPath(_b, path);
+        }
+
+        /// <summary>
+        /// Outlines _pointfs with _p like DrawPolygon, figure by figure as FillFigures fills them.
+        /// </summary>
+        protected void DrawFigures(Graphics g)
+        {
+            using (GraphicsPath path = Figures())
+                g.DrawPath(_p, path);
+        }
+
+        // Points after the last figure only repeat the first point, and are left out.
+        private GraphicsPath Figures()
+        {
+            GraphicsPath path = new GraphicsPath(_fm);
+            for (int start = 0, i = 3; i < _pointfs.Length; i++)
+            {
+                if (_pointfs[i] == _pointfs[start])
+                {
+                    PointF[] figure = new PointF[i - start + 1];
+                    System.Array.Copy(_pointfs, start, figure, 0, figure.Length);
+                    path.AddPolygon(figure);
+                    start = i + 1;
+                    i = start + 2;
+                }
+            }
+            return path;
+        }
+
+        #endregion
+
         #region public properties
 
         public float RateX

@@ -791,10 +791,10 @@ namespace ZalnoDex
 			// inner ones solid too.
 			_fm = FillMode.Alternate;
 			_pointfs = new PointF[20];
-			// This one path joins four rectangles in sequence. The outer 264..322 by 475..521
+			// These points list four rectangles, five points each. The outer 264..322 by 475..521
 			// contains the inner 273..313 by 490..508, and the outer 849..906 contains the inner
-			// 858..897. Because of this joining, DrawPolygon also draws the connecting edges, from
-			// (264, 475) to (273, 490) and from (273, 490) to (849, 475).
+			// 858..897. Each rectangle is filled and outlined as a figure of its own, so no edges
+			// join them.
 			_pointfs[0] = new PointF(264, 475);
 			_pointfs[1] = new PointF(322, 475);
 			_pointfs[2] = new PointF(322, 521);
@@ -815,8 +815,8 @@ namespace ZalnoDex
 			_pointfs[17] = new PointF(897, 508);
 			_pointfs[18] = new PointF(858, 508);
 			_pointfs[19] = new PointF(858, 490);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			
 			// These four DrawLines blocks outline the same four rectangles again with a 2-pixel
 			// pen, each one separately. Drawing them separately means no connecting edges appear
