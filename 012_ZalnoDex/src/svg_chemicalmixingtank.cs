@@ -404,10 +404,11 @@ namespace ZalnoDex
             // in the blocks that follow.
             _p.Width = 0;
 
-            // Alternate (even-odd) fill. Ten closed rectangles are chained into one polygon of 50
-            // points, 5 points each. Where one rectangle lies inside another, the inner area is
-            // left unfilled. For example, 69..84 x 543..552 lies inside 69..84 x 535..559, so it
-            // shows as a ring. Changing the mode to Winding would fill those inner areas.
+            // Alternate (even-odd) fill. Ten closed rectangles are held in one array of 50
+            // points, 5 points each, and each is filled as a figure of its own. Where one
+            // rectangle lies inside another, the inner area is left unfilled. For example, 69..84
+            // x 543..552 lies inside 69..84 x 535..559, so it shows as a ring. Changing the mode
+            // to Winding would fill those inner areas.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
             _pointfs = new System.Drawing.PointF[50];
             // Pieces in order: left foot plate, right foot plate, left and right side brackets
@@ -466,8 +467,8 @@ namespace ZalnoDex
             _pointfs[47] = new System.Drawing.PointF(308, 961);
             _pointfs[48] = new System.Drawing.PointF(267, 961);
             _pointfs[49] = new System.Drawing.PointF(267, 929);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
 
             _p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
