@@ -46,14 +46,13 @@ namespace ZalnoDex
 
             // SVG Path: <path d="M834.611,161.55 L160.8,162 160.8,836.111 834.611,836.111" data-name="Style 1 2 - Symbol and Tag"></path>
             _fm = FillMode.Winding;
-            // Closed by hand with a repeated point because DrawLines leaves the path open; the
+            // Left open like the source path, since DrawLines does not close it; the
             // alpha-0 brush has no effect on a line.
-            _pointfs = new PointF[5];
+            _pointfs = new PointF[4];
             _pointfs[0] = new PointF(835.000f, 162.000f);
             _pointfs[1] = new PointF(161.000f, 163.000f);
             _pointfs[2] = new PointF(161.000f, 837.000f);
             _pointfs[3] = new PointF(835.000f, 837.000f);
-            _pointfs[4] = new PointF(835.000f, 162.000f);
             g.DrawLines(_p, _pointfs);
 
             // Setting Pen and Brush
