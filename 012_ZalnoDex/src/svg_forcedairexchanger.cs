@@ -15,15 +15,15 @@ namespace ZalnoDex
       // each side is a rounded end made of short segments.
       _pointfs = new PointF[19];
       _pointfs[0] = new PointF(681F, 356F);
-      _pointfs[1] = new PointF(67F, 202F);
-      _pointfs[2] = new PointF(48F, 215F);
-      _pointfs[3] = new PointF(34F, 233F);
-      _pointfs[4] = new PointF(24F, 255F);
+      _pointfs[1] = new PointF(66F, 356F);
+      _pointfs[2] = new PointF(47F, 343F);
+      _pointfs[3] = new PointF(33F, 325F);
+      _pointfs[4] = new PointF(24F, 303F);
       _pointfs[5] = new PointF(21F, 280F);
-      _pointfs[6] = new PointF(24F, 303F);
-      _pointfs[7] = new PointF(33F, 325F);
-      _pointfs[8] = new PointF(47F, 343F);
-      _pointfs[9] = new PointF(66F, 356F);
+      _pointfs[6] = new PointF(24F, 255F);
+      _pointfs[7] = new PointF(34F, 233F);
+      _pointfs[8] = new PointF(48F, 215F);
+      _pointfs[9] = new PointF(67F, 202F);
       _pointfs[10] = new PointF(680F, 202F);
       _pointfs[11] = new PointF(699F, 215F);
       _pointfs[12] = new PointF(714F, 233F);
