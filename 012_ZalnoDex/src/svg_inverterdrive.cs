@@ -304,7 +304,7 @@ namespace ZalnoDex
       g.FillPolygon(_b,_pointfs,_fm);
       g.DrawPolygon(_p,_pointfs);
       //<polygon fill="none" stroke="#000000" points="87,43 690,43 690,435 87,435 87,43 "/>
-      _b.Color=Color.FromArgb(255,127,127,127);
+      _b.Color=Color.FromArgb(0,255,255,255);
       _p.Color=Color.FromArgb(255,0,0,0);
       _p.Width=2.0F;
       _fm=FillMode.Winding;
