@@ -222,6 +222,16 @@ namespace ZalnoDex
             _fm = FillMode.Winding;
 
             _pointfs = new PointF[2];
+           _pointfs[0] =  new PointF(254, 358);
+           _pointfs[1] =  new PointF(876, 358);
+            g.DrawLines(_p, _pointfs);
+
+            _b.Color = Color.FromArgb(0, 255, 255, 255);
+            _p.Color = Color.FromArgb(255, 0, 0, 0);
+            _p.Width = 2;
+            _fm = FillMode.Winding;
+
+            _pointfs = new PointF[2];
            _pointfs[0] =  new PointF(254, 282);
            _pointfs[1] =  new PointF(876, 282);
             g.DrawLines(_p, _pointfs);
