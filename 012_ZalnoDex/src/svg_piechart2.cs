@@ -228,9 +228,9 @@ namespace ZalnoDex
 			_b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);;
 			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);; _p.Width = 2;
 			_fm = System.Drawing.Drawing2D.FillMode.Winding;
-			// The second diagonal runs from (107,514) to the upper-right joint (505,105).
+			// The second diagonal runs from the lower-left joint (95,514) to the upper-right joint (505,105).
 			_pointfs = new System.Drawing.PointF[2];
-			_pointfs[0] = new System.Drawing.PointF(107, 514);
+			_pointfs[0] = new System.Drawing.PointF(95, 514);
 			_pointfs[1] = new System.Drawing.PointF(505, 105);
 			g.DrawLines(_p, _pointfs);
 
