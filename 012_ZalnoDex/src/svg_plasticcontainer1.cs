@@ -175,7 +175,7 @@ namespace ZalnoDex {
 				this._pointfs[4] = new System.Drawing.PointF(111.0F, 324.0F);
 				this._pointfs[5] = new System.Drawing.PointF(314.0F, 324.0F);
 				this._pointfs[6] = new System.Drawing.PointF(329.0F, 328.0F);
-				this._pointfs[7] = new System.Drawing.PointF(363.0F, 316.0F);
+				this._pointfs[7] = new System.Drawing.PointF(341.0F, 335.0F);
 				this._pointfs[8] = new System.Drawing.PointF(352.0F, 346.0F);
 				this._pointfs[9] = new System.Drawing.PointF(360.0F, 360.0F);
 				this._pointfs[10] = new System.Drawing.PointF(363.0F, 373.0F);
