@@ -398,11 +398,11 @@ namespace ZalnoDex
 			this._p.Color = Color.FromArgb(255, 0, 0, 0);
 			this._p.Width = 0.000000f;
 			this._fm = FillMode.Winding;
-			// The small circle is centred at (599,506), because 445 + 122/2 = 506. That puts it 31
-			// units above the other two circles, so it is off centre on purpose and the arcs below
-			// follow the same shift.
-			g.FillEllipse(this._b, 538, 445, 122, 122);
-			g.DrawEllipse(this._p, 538, 445, 122, 122);
+			// The small circle is centred at about (599,506), because 460 + 93/2 is about 506. That
+			// puts it 31 units above the other two circles, so it is off centre on purpose and the
+			// arcs below follow the same shift.
+			g.FillEllipse(this._b, 553, 460, 93, 93);
+			g.DrawEllipse(this._p, 553, 460, 93, 93);
 			this._b.Color = Color.FromArgb(0, 255, 255, 255);
 			this._p.Color = Color.FromArgb(255, 191, 211, 242);
 			// The light-coloured arcs mark the highlighted half of each circle. Each arc has 17
