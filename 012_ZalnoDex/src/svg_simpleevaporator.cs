@@ -41,8 +41,7 @@ namespace ZalnoDex
             _pointfs[2] = new PointF( (float)950,(float)616);
             _pointfs[3] = new PointF( (float)54,(float)616);
             _pointfs[4] = new PointF( (float)54,(float)268);
-            // The edge 4 to 5 is walked again in reverse by the closing edge from 65 back to 0, so
-            // the fill gains no area from it.
+            // The outer outline starts at point 5, once the inner rectangle has closed.
             _pointfs[5] = new PointF( (float)110,(float)114);
             _pointfs[6] = new PointF( (float)110,(float)151);
             _pointfs[7] = new PointF( (float)149,(float)186);
@@ -105,10 +104,10 @@ namespace ZalnoDex
             _pointfs[63] = new PointF( (float)101,(float)27);
             _pointfs[64] = new PointF( (float)174,(float)114);
             _pointfs[65] = new PointF( (float)110,(float)114);
-            // The fill and outline use one combined path, so the hole and the arrow shapes stay in
-            // a single call.
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            // The fill and outline use one point list, so the hole and the arrow shapes stay in a
+            // single call; the inner rectangle and the outer shape are figures of their own.
+            this.FillFigures(g);
+            this.DrawFigures(g);
             g.ResetTransform();
         }
         public override void PaintAlter(System.Drawing.Graphics g) { }
