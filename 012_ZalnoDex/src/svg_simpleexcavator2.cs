@@ -139,13 +139,11 @@ namespace ZalnoDex
                 // regions overlap, the overlapping part is left unfilled rather than filled twice.
                 _fm = FillMode.Alternate; _pointfs = new PointF[43];
 
-                // Points 0 to 4 trace the closed top rectangle. The edge from point 4 to point 5
-                // jumps to the body, and the closing edge returns along the same line, so this
-                // joining edge has no area.
+                // Points 0 to 4 trace the closed top rectangle; the body starts at point 5.
                 _pointfs[0] = new PointF(335.0f, 50.0f); _pointfs[1] = new PointF(531.0f, 50.0f); _pointfs[2] = new PointF(531.0f, 71.0f); _pointfs[3] = new PointF(335.0f, 71.0f);
 
                 // From point 5 onward the list is the body outline. It ends at point 42, which
-                // repeats point 5, so the body closes before the polygon returns to point 0.
+                // repeats point 5, so the body closes on its own first point.
                 _pointfs[4] = new PointF(335.0f, 50.0f); _pointfs[5] = new PointF(706.0f, 444.0f); _pointfs[6] = new PointF(740.0f, 467.0f); _pointfs[7] = new PointF(740.0f, 542.0f);
 
                 _pointfs[8] = new PointF(706.0f, 565.0f); _pointfs[9] = new PointF(301.0f, 565.0f); _pointfs[10] = new PointF(269.0f, 542.0f); _pointfs[11] = new PointF(269.0f, 467.0f);
@@ -168,7 +166,7 @@ namespace ZalnoDex
 
                 // The fill comes after the strokes above, so any part of them inside the body is
                 // painted over. Keep the thin edge drawn after the fill so it stays on top.
-                g.FillPolygon(_b, _pointfs, _fm); g.DrawPolygon(_p, _pointfs);
+                FillFigures(g); DrawFigures(g);
 
                
 
@@ -186,9 +184,8 @@ namespace ZalnoDex
 
                
 
-            // These are the body points of the polygon above, 5 to 42, without the rectangle.
-            // Drawing them with DrawLines gives a width-2 outline without the joining edge to the
-            // rectangle.
+            // These are the body points of the list above, 5 to 42, without the rectangle, drawn
+            // again with DrawLines as a width-2 outline.
             _b.Color = Color.FromArgb(0, 255, 255, 255); _p.Color =Color.FromArgb(255,0, 0, 0); _p.Width = 2;
 
                 _fm = FillMode.Winding; _pointfs = new PointF[38];
