@@ -9,17 +9,16 @@ namespace ZalnoDex
     {
             _b.Color=System.Drawing.Color.FromArgb(255,0,255,255);
             _p.Color=System.Drawing.Color.FromArgb(255,0,0,0);
-            // A width of 0 makes GDI+ draw a one-pixel line whatever the scale. This outline
-            // follows the joins between the rectangles in the combined polygon, and the 2f
-            // outlines drawn later cover it.
+            // A width of 0 makes GDI+ draw a one-pixel line whatever the scale. The 2f
+            // outlines drawn later cover this outline.
             _p.Width=0f;
             // Alternate fill leaves every region covered by an even number of rectangles unfilled.
             // Where two bars cross, the overlap is covered twice and stays empty, so the crossings
             // show as holes. Switching to Winding would fill them solid.
             _fm=System.Drawing.Drawing2D.FillMode.Alternate;
             // All eight outlined rectangles go into one 40-point array, five points each, so one
-            // FillPolygon call paints them together in cyan; each group of five closes on its own
-            // first point.
+            // FillFigures call paints them together in cyan; each group of five closes on its own
+            // first point and is a figure of its own.
             _pointfs=new System.Drawing.PointF[40];
             _pointfs[0]=new System.Drawing.PointF(598f,65f);
             _pointfs[1]=new System.Drawing.PointF(689f,28f);
@@ -61,11 +60,9 @@ namespace ZalnoDex
             _pointfs[37]=new System.Drawing.PointF(395f,63f);
             _pointfs[38]=new System.Drawing.PointF(464f,132f);
             _pointfs[39]=new System.Drawing.PointF(131f,465f);
-            g.FillPolygon(_b,_pointfs,_fm);
-            // DrawPolygon closes back to the first point, so the jumps between rectangle groups
-            // show up as thin connecting lines. Each bar is then redrawn on its own with DrawLines
-            // further down.
-            g.DrawPolygon(_p,_pointfs);
+            FillFigures(g);
+            // Each bar is then redrawn on its own with DrawLines further down.
+            DrawFigures(g);
             // The alpha of 0 makes the brush fully transparent. Only the pen is used in the blocks
             // that follow, so the brush and fill-mode settings there have no effect on the output.
             _b.Color=System.Drawing.Color.FromArgb(0,255,255,255);
