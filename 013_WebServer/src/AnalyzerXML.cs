@@ -42,8 +42,11 @@ namespace WebServer
             {
                 XmlNode node = xmldoc.CreateNode("element", "RefreshIOTime", "");
                 node.InnerText = "50";
-                xmldoc.AppendChild(node);
-                xmldoc.Save(AppDomain.CurrentDomain.BaseDirectory+"\\Config.xml");
+                if (xmldoc.DocumentElement == null)
+                {
+                    xmldoc.AppendChild(node);
+                    xmldoc.Save(AppDomain.CurrentDomain.BaseDirectory+"\\Config.xml");
+                }
                 return 50;
             }
             

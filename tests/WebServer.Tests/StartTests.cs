@@ -38,6 +38,22 @@ namespace WebServer.Tests
         }
 
         [Fact]
+        public void AConfigWhoseRefreshTimeIsNoNumberStartsWithTheDefault()
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.xml");
+            File.WriteAllText(config, "<RefreshIOTime>fast</RefreshIOTime>");
+            try
+            {
+                using (WebServerRun run = new WebServerRun())
+                    Assert.Equal(50, run.Form.AxGALVITORClient1.RefreshTime);
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+        }
+
+        [Fact]
         public void ABusyPortAsksForAnotherAndServesThere()
         {
             TcpListener busy = new TcpListener(IPAddress.Any, WebServerRun.FreePort());
