@@ -81,6 +81,7 @@ namespace WebServer
 			Int64 mydckey = 0;    //文件服务器端MyFileInfo集合的关键字
             Int64 requestPos = 0;   //客户端请求文件的上传位置或者下载位置
 			Stream strm = null;
+			Socket socket = null;
 			try 
 			{
 				//再次掉用OnAccept方法进行监听
@@ -92,7 +93,7 @@ namespace WebServer
 			try
 			{
 				Socket clientsocket = (Socket)ar.AsyncState;       //得到用于与刚连接上的客户端交换文件数据的Socket对象
-				Socket socket = clientsocket.EndAccept(ar);
+				socket = clientsocket.EndAccept(ar);
 				byte[] buffer = new byte[1024];
 				int need = socket.Receive(buffer);        //读入客户端传来的文件关键信息字符串 
                 bool isRecPos = false;//是否从断点上下载
@@ -219,6 +220,20 @@ namespace WebServer
 				if (strm != null) strm.Close();
                 ep.ToString();
 			}
+			finally
+			{
+				if (socket != null)
+				{
+					try
+					{
+						while (socket.Receive(new byte[1024]) > 0) { }   //等客户端关闭连接, 以免重置它尚未读完的数据
+					}
+					catch (Exception)
+					{
+					}
+					socket.Close();
+				}
+			}
 		}
 
 		public class MyFileInfo 
@@ -315,13 +330,13 @@ namespace WebServer
                     {
                         byte[] postData = new byte[] { 1 };
                         WebClient webClient = new WebClient();
-                        Uri uri = new Uri("http://" + mainAddr + ":" + mainPort + "/download/?fileserverpath=" + fileserverpath + "&sendsize=" + request.QueryString["sendsize"].Value);    //创建URI信息
+                        Uri uri = new Uri("http://" + mainAddr + ":" + mainPort + "/download/?fileserverpath=" + Uri.EscapeDataString(fileserverpath) + "&sendsize=" + request.QueryString["sendsize"].Value);    //创建URI信息
                         byte[] serverKey = webClient.UploadData(uri, postData);       //使用POST 方式向URI传送参数                      
                         string serverKeyString = Encoding.Unicode.GetString(serverKey);
-                        if (serverKeyString != "-1")//主Web服务器接收下载请求成功 并且返回要下载文件的大小
+                        if (serverKeyString != "-")//主Web服务器接收下载请求成功 并且返回要下载文件的大小
                         {
                             WebClient webClient2 = new WebClient();
-                            Uri uri2 = new Uri("http://" + mainAddr + ":" + mainPort + "/fileinfo/?fileserverpath=" + fileserverpath);    //创建URI信息
+                            Uri uri2 = new Uri("http://" + mainAddr + ":" + mainPort + "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(fileserverpath));    //创建URI信息
                             byte[] fileSize = webClient2.UploadData(uri2, postData);       //使用POST 方式向URI传送参数
                             Dictionary<string, object> param = new Dictionary<string, object>();
                             param.Add("FileSize", Convert.ToInt64(Encoding.Unicode.GetString(fileSize)));//取文件大小赋值
@@ -401,7 +416,7 @@ namespace WebServer
                     {
                         byte[] postData = new byte[] { 1 };
                         WebClient webClient = new WebClient();
-                        Uri uri = new Uri("http://" + mainAddr + ":" + mainPort + "/fileinfo/?fileserverpath=" + path);    //创建URI信息
+                        Uri uri = new Uri("http://" + mainAddr + ":" + mainPort + "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(path));    //创建URI信息
                         byte[] filesize = webClient.UploadData(uri, postData);       //使用POST 方式向URI传送参数
                         response.Body.Write(filesize, 0, filesize.Length);
                         response.Send();
@@ -605,6 +620,7 @@ namespace WebServer
                         catch (Exception ex)
                         {
                             issuccess = false;
+                            Thread.Sleep(500);//微休眠0.5s
                         }
                     }
                     try

@@ -76,6 +76,10 @@ namespace WebServer.Tests
                         socket.Send(data, sent, Math.Min(12288, data.Length - sent), SocketFlags.None);
                         Assert.Equal(sent + 12288 < data.Length ? "continue" : "complete", receive());
                     }
+                    // once the client is done, the server closes its end
+                    socket.ReceiveTimeout = 5000;
+                    socket.Shutdown(SocketShutdown.Send);
+                    Assert.Equal(0, socket.Receive(reply));
                 }
                 // the server answers "complete" just before it closes the file
                 byte[] uploaded = null;
