@@ -374,13 +374,16 @@ namespace WebServer
                 newdr["VarValue"] = axGALVITORClient1.Read(e.lID);
                 newdr["AlarmType"] = e.lAlarmType;
 
+                DataTable dt;
+                lock (HistoryAlarm)
+                {
                 RealtimeAlarm.Rows.Add(newdr);
 
                 DataTable tempTable = new DataTable();
                 tempTable = newdr.Table;
                 DataView dv = tempTable.DefaultView;
                 dv.RowFilter = "ID='" + newdr["ID"].ToString() + "'";
-                DataTable dt = dv.ToTable();
+                dt = dv.ToTable();
 
                 //新建的是实时表，所以需要增加到历史数据库表，保持实时性
                 DataRow newHdr = HistoryAlarm.NewRow();
@@ -391,6 +394,7 @@ namespace WebServer
                 newHdr["报警类型"] = newdr["AlarmType"];
 
                 HistoryAlarm.Rows.Add(newHdr);
+                }
 
                 // 使用BinaryFormatter对象序列化数据    
                 System.IO.MemoryStream memStream = new System.IO.MemoryStream();
@@ -525,10 +529,13 @@ namespace WebServer
                             EndDate = subStrArray[1];
 
                             DataView myView;
+                            lock (HistoryAlarm)
+                            {
                             myView = HistoryAlarm.DefaultView;
                             string myRowfilter = "报警时间 <=#" + EndDate.ToString() + "#" + "and 报警时间>=#" + FromDate.ToString() + "#";
                             myView.RowFilter = myRowfilter;
                             dtBind = myView.ToTable();
+                            }
 
                             System.IO.MemoryStream memStream2 = new System.IO.MemoryStream();
                             try
@@ -548,7 +555,7 @@ namespace WebServer
                     }
                     catch (Exception er)
                     {
-                        MessageBox.Show("GALVITORAlarm错误！" + er.ToString());
+                        ConsoleLogWriter.Instance.Write(this, LogPrio.Info, "GALVITORAlarm错误！" + er.ToString());
                         DataTable newtable = new System.Data.DataTable();
                         System.IO.MemoryStream memStream2 = new System.IO.MemoryStream();
                         try
@@ -577,6 +584,8 @@ namespace WebServer
                     string v_confirmUser = subStrArray[2];
                     //清除实时报警表中已确认的报警
 
+                    lock (HistoryAlarm)
+                    {
                     foreach (DataRow dr in RealtimeAlarm.Rows)
                     {
                         if (dr["ID"].ToString() == v_id)
@@ -626,6 +635,7 @@ namespace WebServer
                                 if (((XmlElement)xn).GetAttribute("ID").ToString() == v_id)
                                 {
                                     ((XmlElement)xn).SetAttribute("ConfirmTime", v_confirmTime);
+                                    ((XmlElement)xn).SetAttribute("ConfirmUser", v_confirmUser);
                                 }
                             }
 
@@ -635,6 +645,7 @@ namespace WebServer
                             break;
                         }
                     }//foreach 历史表
+                    }
 
                     //将报警确认时间和报警确认用户通过Server下发下去
                     string beSendingData = v_id.ToString() + ";" + v_confirmTime.ToString() + ";" + v_confirmUser.ToString();
@@ -691,7 +702,7 @@ namespace WebServer
             }
             catch (Exception er)
             {
-                MessageBox.Show("GALVITORAlarm-Process错误！" + er.ToString());
+                ConsoleLogWriter.Instance.Write(this, LogPrio.Info, "GALVITORAlarm-Process错误！" + er.ToString());
                 return false;
             }
         }//Process

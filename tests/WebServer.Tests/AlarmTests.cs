@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using Xunit;
 
 namespace WebServer.Tests
@@ -43,6 +44,29 @@ namespace WebServer.Tests
                 Assert.Equal(200, Client.Request(run.Port, "GET", "/setNote/?query=" + Uri.EscapeDataString(note)).Status);
                 Assert.Equal(note, Client.Deserialize(client.ReadFrame(0x11), 1));
                 Assert.Contains(History(run.Port).Rows.Cast(), r => (string)r["报警ID"] == id && (string)r["确认人"] == "operator");
+            }
+        }
+
+        [Fact]
+        public void AConfirmationOfAStoredAlarmOutlastsARestartAndABadRangeGetsAnEmptyTable()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HistoryAlert.xml");
+            File.WriteAllText(file, "<XMLRoot><AlertInfor ID=\"stored\" AlarmTime=\"" + DateTime.Now + "\" AlarmVar=\"1\" VarValue=\"3\" AlarmType=\"1\" /></XMLRoot>");
+            try
+            {
+                using (WebServerRun run = new WebServerRun())
+                    Assert.Equal(200, Client.Request(run.Port, "GET", "/setNote/?query=" + Uri.EscapeDataString("stored;2026-12-13 10:00:00;operator")).Status);
+                int dialogs = Ui.Dialogs.Count;
+                using (WebServerRun run = new WebServerRun())
+                {
+                    Assert.Contains(History(run.Port).Rows.Cast(), r => (string)r["报警ID"] == "stored" && (string)r["确认人"] == "operator");
+                    Assert.Empty(((DataTable)Client.Deserialize(Client.Request(run.Port, "POST", "/GetHistoryAlarm/", Client.Serialize("2026-12-13 10:00:00")).Body)).Rows);
+                    Assert.DoesNotContain(Ui.Dialogs.GetRange(dialogs, Ui.Dialogs.Count - dialogs), d => d.Contains("GALVITORAlarm"));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
