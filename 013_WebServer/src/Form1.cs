@@ -331,9 +331,10 @@ namespace WebServer
                     PageProcess.Start();
                     EnvType = 0;
 
-                    timer.Interval = 1000;
-                    timer.Tick += new EventHandler(timer_TickDXP);
-                    timer.Enabled = true;
+                    System.Windows.Forms.Timer timerDXP = new System.Windows.Forms.Timer();
+                    timerDXP.Interval = 1000;
+                    timerDXP.Tick += new EventHandler(timer_TickDXP);
+                    timerDXP.Enabled = true;
                 }
                 catch (Exception ex)
                 {
@@ -346,9 +347,10 @@ namespace WebServer
                         PageProcess.Start();
                         EnvType = 1;
 
-                        timer.Interval = 1000;
-                        timer.Tick += new EventHandler(timer_TickDXP);
-                        timer.Enabled = true;
+                        System.Windows.Forms.Timer timerDXP = new System.Windows.Forms.Timer();
+                        timerDXP.Interval = 1000;
+                        timerDXP.Tick += new EventHandler(timer_TickDXP);
+                        timerDXP.Enabled = true;
                     }
                     catch (Exception exx)
                     {

@@ -244,6 +244,8 @@ namespace WebServer.Tests
                     Form.Server.Stop();
                 Form.Server = null;
                 ((FileServer)typeof(Form1).GetField("fileserver", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).CloseFileServer();
+                // no DXP window is ever found here (no user32): keep the start's DXP poll from reporting that after this run
+                typeof(Form1).GetField("count", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, int.MinValue);
                 Form.Dispose();
             });
             Ui.Answer = null;
