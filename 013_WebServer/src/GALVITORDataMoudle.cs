@@ -6,6 +6,7 @@ using System.Text;
 using HttpServer.HttpModules;
 using HttpServer;
 using HttpServer.Sessions;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 
@@ -29,6 +30,21 @@ namespace WebServer
         BinaryFormatter bf = new BinaryFormatter();
         public byte[] Eventsend;
         public bool intermit = false;
+
+        private sealed class ExecuteBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName);
+                Type e = t;
+                while (e != null && e.IsArray) e = e.GetElementType();
+                if (e != null && (e.IsPrimitive || e == typeof(string) || e == typeof(decimal) || e == typeof(DateTime) || e == typeof(object)
+                    || t == typeof(Dictionary<string, object>) || e == typeof(KeyValuePair<string, object>)
+                    || (t.Assembly == typeof(object).Assembly && typeof(IEqualityComparer<string>).IsAssignableFrom(t))))
+                    return t;
+                throw new SerializationException("Type not allowed: " + typeName);
+            }
+        }
         /// <summary>
         /// 处理数据请求
         /// </summary>
@@ -170,6 +186,7 @@ namespace WebServer
                         using (ms2)
                         {
                             BinaryFormatter bf2 = new BinaryFormatter();
+                            bf2.Binder = new ExecuteBinder();
                             Dictionary<string, object> FaceInfo = (Dictionary<string, object>)bf2.Deserialize(ms2);
                             o1 = ProcessingExecuteEvent((int)FaceInfo["lMethordType"], FaceInfo["varValue"], (int)FaceInfo["lDeviceID"], (int)FaceInfo["lStartID"], (int)FaceInfo["lRWCount"]);
                         }
