@@ -413,6 +413,8 @@ namespace DBDesigner
                     if (__Global.DBconnstr.Contains("root"))    //设置为mysql
                     {
                         cbbDBType.SelectedItem = cbbDBType.Items[1];
+                        cbbDBSource.Text = builder.DataSource;
+                        txtUser.Text = builder.UserID;
                     }
                     cbbSelectDB_DropDown(null, null);
                     RefreshDataBase();
@@ -495,7 +497,7 @@ namespace DBDesigner
             {
                 cbbSelectDB.Items.Add(dm);
             }
-            cbbSelectDB.SelectedIndex = 0;
+            if (cbbSelectDB.Items.Count > 0) cbbSelectDB.SelectedIndex = 0;
         }
 
         private void formConnect_FontChanged(object sender, EventArgs e)
