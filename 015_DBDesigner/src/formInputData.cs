@@ -65,9 +65,17 @@ namespace DBDesigner
                 // external entities.
                 settings.DtdProcessing = DtdProcessing.Ignore;
                 settings.XmlResolver = null;
-                using (XmlReader reader = XmlReader.Create(odlgInputDataRoute.FileName, settings))
+                try
                 {
-                    ds.ReadXml(reader);
+                    using (XmlReader reader = XmlReader.Create(odlgInputDataRoute.FileName, settings))
+                    {
+                        ds.ReadXml(reader);
+                    }
+                }
+                catch (XmlException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
                 MessageBox.Show(ds.Tables[0].TableName);
                 dgvPreview.DataSource = ds.Tables[0];
@@ -117,15 +125,15 @@ namespace DBDesigner
             //根据每一表格的每一元素循环生产插入式sql并执行
             foreach (DataRow theRow in ds.Tables[0].Rows)
             {
-                // Every cell is sent as a quoted text literal, and the server converts it to the
-                // column's type. Single quotes are doubled, so O'Brien becomes 'O''Brien'.
-                string value = "'" + theRow.ItemArray[0].ToString().Replace("'", "''") + "'";//取每行第一个单元格
+                // Every non-empty cell is sent as a quoted text literal, and the server converts it to the
+                // column's type; empty cells are sent as NULL. Single quotes are doubled, so O'Brien becomes 'O''Brien'.
+                string value = theRow.IsNull(0) ? "NULL" : "'" + theRow.ItemArray[0].ToString().Replace("'", "''") + "'";//取每行第一个单元格
                 i = 1;
                 for (; i < ds.Tables[0].Columns.Count; i++)
                 {
                     // Values are appended in column index order, so they line up with the field
                     // list built above.
-                    value = value + ",'" +  theRow.ItemArray[i].ToString().Replace("'", "''") + "'";//取每行后续单元格
+                    value = value + "," + (theRow.IsNull(i) ? "NULL" : "'" + theRow.ItemArray[i].ToString().Replace("'", "''") + "'");//取每行后续单元格
                 }
                 _sql = "\r\ninsert into [" + tablename + "](" + fields + ")\r\nvalues (" + value + ")";//接受前面循环构建的字段及插入值
                 oDb.OperateBySQL(_sql);
