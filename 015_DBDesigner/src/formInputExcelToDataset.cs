@@ -56,7 +56,7 @@ namespace DBDesigner
                           try
                           {
                               string tableName = dgvPreview.Rows[dataTable].Cells[1].Value.ToString();
-                              tableName = tableName.Substring(0, tableName.Length - 1);
+                              tableName = Convert.ToString(dgvPreview.Rows[dataTable].Cells[2].Value);
                               DBProvider.DMField[] tableField = dbSQLExec.GetTableColumnInfo(tableName);
                               bool II = false;
                               string colum = QuoteIdentifier(ds.Tables[dataTable].Columns[0].ColumnName);
@@ -82,8 +82,6 @@ namespace DBDesigner
                                   string values = value;
                                   if (__Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
                                   {
-                                      values = values.Replace('[', '`');
-                                      values = values.Replace(']', '`');
                                       values = values.Replace('\'', '\"');
                                   }
                                   this._sql = @"
