@@ -113,6 +113,11 @@ namespace DBDesigner
         {
             EnsureImagePath();
         }
+
+        private void EnsureCreateModule_Click(object sender, EventArgs e)
+        {
+            WriteintoXml();
+        }
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -194,6 +199,7 @@ namespace DBDesigner
             this.EnsureCreateModule.TabIndex = 10;
             this.EnsureCreateModule.Text = "确定";
             this.EnsureCreateModule.UseVisualStyleBackColor = true;
+            this.EnsureCreateModule.Click += new System.EventHandler(this.EnsureCreateModule_Click);
             // 
             // DropModule
             // 
