@@ -39,6 +39,11 @@ namespace DBDesigner
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
+            if (String.IsNullOrEmpty(this.txtOutputDataRoute.Text.Trim()))
+            {
+                MessageBox.Show("请选择导出路径！");
+                return;
+            }
             DataSet ds = new DataSet();
             DataTable dt = new DataTable();
             for (int i = 0; i < this.clstTableInfo.CheckedItems.Count; i++)
