@@ -171,7 +171,7 @@ namespace DBDesigner
                 switch (__Global.CurrentSource.ServiceType)
                 {
                     case ServiceType.MSSQL:
-                        checkfile = "EXEC sp_configure 'show advanced options', 1\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'xp_cmdshell', 1\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'show advanced options', 0\r\n\r\ndeclare   @path   nvarchar(1000),   \r\n              @result int \r\n  set   @path='"+currentPath+"'--要判断的文件夹   \r\n  exec master..xp_fileexist @path,@result output\r\n  if (@result=0)      \r\n  exec xp_cmdshell 'mkdir "+currentPath+"'\r\nEXEC sp_configure 'xp_cmdshell', 0";
+                        checkfile = "EXEC sp_configure 'show advanced options', 1\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'xp_cmdshell', 1\r\nRECONFIGURE WITH OVERRIDE\r\n\r\ndeclare   @path   nvarchar(1000),   \r\n              @result int \r\n  set   @path='"+currentPath+"'--要判断的文件夹   \r\n  exec master..xp_fileexist @path,@result output\r\n  if (@result=0)      \r\n  exec xp_cmdshell 'mkdir "+currentPath+"'\r\nEXEC sp_configure 'xp_cmdshell', 0\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'show advanced options', 0\r\nRECONFIGURE WITH OVERRIDE";
                         break;
 
                     case ServiceType.MySQL:
@@ -274,10 +274,19 @@ namespace DBDesigner
             p.StartInfo.CreateNoWindow = true;
             p.Start();
             _sql = "";
-            _sql = "mysql -h" + QuoteArg(__Global.CurrentSource.Name) + " -u" + QuoteArg(__Global.CurrentSource.UserID) + " -p" + QuoteArg(__Global.CurrentSource.Password) + " " + QuoteArg(_dbname) + " < " + QuoteArg(txtRestoreRoute.Text);
-            p.StandardInput.WriteLine(_sql);
-            p.StandardInput.WriteLine("exit");
+            for (int i = 0; i < dgvRestoreInfo.Rows.Count - 1; i++)
+            {
+                _sql = "mysql -h" + QuoteArg(__Global.CurrentSource.Name) + " -u" + QuoteArg(__Global.CurrentSource.UserID) + " -p" + QuoteArg(__Global.CurrentSource.Password) + " " + QuoteArg(_dbname) + " < " + QuoteArg(Convert.ToString(dgvRestoreInfo.Rows[i].Cells[1].Value)) + " 2>&1 || exit 1";
+                p.StandardInput.WriteLine(_sql);
+            }
+            p.StandardInput.WriteLine("exit 0");
             string strRst = p.StandardOutput.ReadToEnd();
+            string strErr = p.StandardError.ReadToEnd();
+            p.WaitForExit();
+            if (p.ExitCode != 0)
+            {
+                throw new Exception(strRst + strErr);
+            }
         }
     }
 }

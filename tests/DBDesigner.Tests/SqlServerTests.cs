@@ -60,6 +60,15 @@ public class SqlServerTests : IDisposable
             " drop table [tank] Execute sp_rename N'dbo.Tmp_tank', N'tank','OBJECT'",
         }, Statements().Where(s => !s.Contains("INFORMATION_SCHEMA")));
         Assert.Empty(ui.Messages);
+
+        // An identity column added to the table has no old values: the rows are copied without identity insert.
+        server.Sent.Clear();
+        columns.Rows.RemoveAt(0);
+        design = new formTableDesign("tank", "update", App.Nav(main));
+        Priv.Get<DataGridView>(design, "dgv").Rows.Add("id", "bigint", "False", "PRIMARY KEY", "IDENTITY(1,1)");
+        Priv.Click(design, "tsbSave");
+        Assert.Equal(" if exists (select * from [tank])  exec('insert into [Tmp_tank] ([level]) select [level] from [tank] with (HOLDLOCK TABLOCKX)' )",
+            Statements().Where(s => !s.Contains("INFORMATION_SCHEMA")).ElementAt(1));
     }
 
     [Fact]
@@ -79,6 +88,7 @@ public class SqlServerTests : IDisposable
         Assert.Equal(" \r\nUSE MASTER\r\nRESTORE DATABASE [plant] FROM DISK= 'D:\\bak\\plant.bak '\r\nWITH MOVE 'plant_dat' to 'C:\\DBDesigner\\LOG\\plant.mdf',"
             + "\r\nMOVE 'plant_log' to 'C:\\DBDesigner\\LOG\\plant_log.ldf',                       \r\nREPLACE", sent.Last());
         Assert.Contains("xp_cmdshell 'mkdir C:\\DBDesigner\\LOG\\'", sent[0]);
+        Assert.EndsWith("EXEC sp_configure 'xp_cmdshell', 0\r\nRECONFIGURE WITH OVERRIDE\r\nEXEC sp_configure 'show advanced options', 0\r\nRECONFIGURE WITH OVERRIDE", sent[0]);
         Assert.Equal(new[] { "完成" }, ui.Messages);
     }
 
