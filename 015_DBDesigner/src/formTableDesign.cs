@@ -381,6 +381,7 @@ namespace DBDesigner
                     string columnname = "";//保存当前列名
                     string originalcolumnname = "";//保存原始列名
                     int count = dgv.Rows.Count;
+                    bool copyidentity = false;
 
                     // Only rows whose Tag is set are copied. ListTableStruct puts the column's
                     // name as it was when loaded into the Tag, so a renamed column copies from its
@@ -391,6 +392,7 @@ namespace DBDesigner
                         {
                             columnname += "[" + dgv.Rows[i].Cells[0].Value.ToString() + "],";
                             originalcolumnname += "[" + dgv.Rows[i].Tag.ToString() + "],";
+                            if ("IDENTITY(1,1)".Equals(Convert.ToString(dgv.Rows[i].Cells[4].Value))) copyidentity = true;
                         }
                     }
                     // Both lists grow together, so they have the same number of entries; trimming
@@ -407,7 +409,7 @@ namespace DBDesigner
                         // With an identity column SQL Server refuses explicit values unless
                         // IDENTITY_INSERT is on for Tmp_, and only one table per session may have
                         // it on, so it is switched off again right after the copy.
-                        if (GetSQL().Contains("IDENTITY"))
+                        if (copyidentity)
                         {
                             exesql1 = exesql1 + " SET IDENTITY_INSERT [Tmp_" + _tableName + "] ON ";
                         }
@@ -418,7 +420,7 @@ namespace DBDesigner
                                   _tableName + "])" +
                                   @"  exec('insert into [Tmp_" + _tableName + "] (" + columnname + ") select " + originalcolumnname +
                                   " from [" + _tableName + "] with (HOLDLOCK TABLOCKX)' )";
-                        if (GetSQL().Contains("IDENTITY"))
+                        if (copyidentity)
                         {
                             exesql1 = exesql1 + " SET IDENTITY_INSERT [Tmp_" + _tableName + "] OFF";
                         }
@@ -430,13 +432,20 @@ namespace DBDesigner
                                   "','OBJECT'";
                         if (ExecuteCreateOperation(exesql1))
                         {
-                            ExecuteCreateOperation(exesql2);
+                            if (!ExecuteCreateOperation(exesql2))
+                            {
+                                if (DBSQL.GetInstance(ServiceType.MSSQL).GetTables(__Global.CurrentDataBase.Name, _dataBase).ContainsKey(_tableName))
+                                    ExecuteCreateOperation(" drop table [Tmp_" + _tableName + "]");
+                                iserror = true;
+                                return;
+                            }
                         }
                         else
                         {
                             exesql2 = " drop table [Tmp_" + _tableName + "]";
                             ExecuteCreateOperation(exesql2);
                             iserror = true;
+                            return;
                         }
                     }
                     if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
@@ -463,13 +472,20 @@ namespace DBDesigner
                         {
                             if (ExecuteCreateOperation(exesql1))
                             {
-                                ExecuteCreateOperation(exesql2);
+                                if (!ExecuteCreateOperation(exesql2))
+                                {
+                                    if (DBSQL.GetInstance(ServiceType.MySQL).GetTables(__Global.CurrentDataBase.Name, _dataBase).ContainsKey(_tableName))
+                                        ExecuteCreateOperation(" drop table `Tmp_" + _tableName + "`");
+                                    iserror = true;
+                                    return;
+                                }
                             }
                             else
                             {
                                 exesql2 = " drop table `Tmp_" + _tableName + "`";
                                 ExecuteCreateOperation(exesql2);
                                 iserror = true;
+                                return;
                             }
                         }
                     }

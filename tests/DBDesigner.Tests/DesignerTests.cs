@@ -167,6 +167,23 @@ public class DesignerTests
             Assert.Equal(new[] { "bolt", "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
             Assert.Equal("auto_increment", Db.Query("DESCRIBE goods", db).Rows[0]["Extra"]);
             Assert.Empty(ui.Messages);
+
+            // A table that another one refers to cannot be dropped: the save fails and the copy is dropped.
+            Db.Run("CREATE TABLE orders (goods_id bigint, FOREIGN KEY (goods_id) REFERENCES goods (id))", db);
+            ui.Answer = text => text.StartsWith("是否将更改保存") ? 1 : 0;
+            bool failed = false;
+            ui.On<formTableDesign>(f =>
+            {
+                Priv.Get<DataGridView>(f, "dgv").Rows.Add("weight", "int(11)", "NULL", false, false);
+                Priv.Click(f, "tsbSave");
+                failed = Priv.Get<bool>(f, "iserror");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.TableNode(main, db, "goods"), "updateTable_Click");
+            Assert.True(failed);
+            Assert.Equal(new[] { "goods", "orders" }, Db.Column("SHOW TABLES", db).OrderBy(t => t));
+            Assert.Equal(4, Db.Query("DESCRIBE goods", db).Rows.Count);
         }
     }
 
@@ -437,6 +454,19 @@ public class DesignerTests
             App.Menu(main, App.DbNode(main, db), "restoreDataBase_Click");
             Assert.Equal(new[] { "bolt", "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
             Assert.Equal(new[] { "完成", "完成" }, ui.Messages);
+
+            // A second file picked for a full restore is refused and the listed one is restored; a failed restore says so.
+            string broken = Path.Combine(Path.GetDirectoryName(file), "broken.sql");
+            File.WriteAllText(broken, "CREATE TABLE broken (");
+            Db.Run("DROP TABLE goods", db);
+            ui.File(file);
+            ui.On<formRestore>(f => { Priv.Click(f, "btnBrowse"); ui.File(broken); Priv.Click(f, "btnBrowse"); Priv.Click(f, "btnRestoreOK"); return true; });
+            App.Menu(main, App.DbNode(main, db), "restoreDataBase_Click");
+            Assert.Equal(new[] { "bolt", "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
+            ui.File(broken);
+            ui.On<formRestore>(f => { Priv.Click(f, "btnBrowse"); Priv.Click(f, "btnRestoreOK"); return true; });
+            App.Menu(main, App.DbNode(main, db), "restoreDataBase_Click");
+            Assert.Equal(new[] { "完成", "完成", "还原完全备份只能选择一个文件！", "完成", "数据库还原失败" }, ui.Messages);
         }
     }
 
@@ -464,6 +494,24 @@ public class DesignerTests
             App.Menu(main, App.DbNode(main, db), "inputTable_Click");
             Assert.Equal(new[] { "成功1条，失败0条" }, ui.Messages);
             Assert.Equal(new[] { "bolt 10", "nut 20", "washer 5", "spring 6" }, Db.Column("SELECT CONCAT(name, ' ', qty) FROM goods ORDER BY id", db));
+
+            // A sheet named otherwise goes into the table chosen for it, its text as written.
+            string other = Path.Combine(Path.GetDirectoryName(xlsx), "other.xlsx");
+            Xlsx.Write(other, "stock", new[] { new[] { "id", "name", "qty" }, new[] { "9", "M8 [zinc]", "7" } });
+            ui.File(other);
+            ui.On<formInputExcelToDataset>(f =>
+            {
+                Priv.Click(f, "btnBrowse");
+                DataGridView sheets = Priv.Get<DataGridView>(f, "dgvPreview");
+                sheets.Rows[0].Cells[0].Value = true;
+                sheets.Rows[0].Cells[2].Value = "goods";
+                Priv.Click(f, "btnOK");
+                f.Close();
+                return true;
+            });
+            App.Menu(main, App.DbNode(main, db), "inputTable_Click");
+            Assert.Equal(new[] { "成功1条，失败0条", "成功1条，失败0条" }, ui.Messages);
+            Assert.Equal("M8 [zinc] 7", Db.Column("SELECT CONCAT(name, ' ', qty) FROM goods WHERE id = 9", db).Single());
         }
     }
 
