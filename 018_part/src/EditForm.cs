@@ -991,9 +991,14 @@ namespace 公式编辑器
 
         private void txt_1_KeyUp(object sender, KeyEventArgs e)
         {
-            // Typed edits are recorded as undo snapshots on each key release.
-            stkcx.Push(txt_1.Text);
-            btn_del.Enabled = true;
+            // Typed edits are recorded as undo snapshots on each key release that changed the text.
+            if (txt_1.Text != (stkcx.Count == 0 ? "" : stkcx.Peek()))
+            {
+                stkcx.Push(txt_1.Text);
+                stkhf.Clear();
+                btn_del.Enabled = true;
+                button1.Enabled = false;
+            }
         }
 
         private void btn_Xor_Click(object sender, EventArgs e)

@@ -209,6 +209,35 @@ public class FormulaEditorTests : IDisposable
     }
 
     [Fact]
+    public void DoubleClickIgnoresTheBlankNewRowAndEditsAVariableRow()
+    {
+        File.WriteAllText("hmi_save.xml", Seed);
+        var form = ShownVarForm("");
+        try
+        {
+            var grid = Field<DataGridView>(form, "dg_1");
+            var onMouseDown = typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            var onDoubleClick = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Action<int, Action<Form>[]> doubleClickRow = (row, steps) =>
+            {
+                Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
+                onMouseDown.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+                WithDialogs(() => onDoubleClick.Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }), steps);
+            };
+            doubleClickRow(grid.NewRowIndex, new Action<Form>[0]);
+            doubleClickRow(1, new Action<Form>[] { edit =>
+            {
+                Assert.Equal("[P]*2", Field<TextBox>(edit, "txt_1").Text);
+                Click(edit, "btn_cancel");
+            } });
+        }
+        finally
+        {
+            form.Close();
+        }
+    }
+
+    [Fact]
     public void CheckRefusesUnbalancedBracketsAndPassesBalancedOnes()
     {
         var form = ShownEditForm("([T]+1");
@@ -248,6 +277,31 @@ public class FormulaEditorTests : IDisposable
             Click(form, "button1");
             Assert.Equal("[T]+1", text.Text);
             Assert.False(Field<Button>(form, "button1").Enabled);
+        }
+        finally
+        {
+            form.Close();
+        }
+    }
+
+    [Fact]
+    public void TypingRecordsOnlyKeyReleasesThatChangeTheFormula()
+    {
+        var form = ShownEditForm("[T]");
+        try
+        {
+            var text = Field<TextBox>(form, "txt_1");
+            var onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+            text.Select(text.Text.Length, 0);
+            Click(form, "btn_add");
+            onKeyUp.Invoke(text, new object[] { new KeyEventArgs(Keys.Right) });
+            Click(form, "btn_del");
+            Assert.Equal("[T]", text.Text);
+            text.AppendText("5");
+            onKeyUp.Invoke(text, new object[] { new KeyEventArgs(Keys.D5) });
+            Assert.False(Field<Button>(form, "button1").Enabled);
+            Click(form, "btn_del");
+            Assert.Equal("[T]", text.Text);
         }
         finally
         {
