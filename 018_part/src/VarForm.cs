@@ -309,7 +309,7 @@ namespace 公式编辑器
 
         private void dg_1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dg_1.CurrentRow == null)
+            if (dg_1.CurrentRow == null || dg_1.CurrentRow.Cells[0].Value == null)
             {
                 return;
             }
