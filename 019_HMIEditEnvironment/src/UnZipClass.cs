@@ -31,6 +31,7 @@ namespace HMIEditEnvironment
             }
             catch(Exception ex)
             {
+                CEditEnvironmentGlobal.msgbox.Say("解包操作失败: " + ex.Message);
             }
         }
     }

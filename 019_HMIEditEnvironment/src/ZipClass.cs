@@ -39,6 +39,7 @@ namespace HMIEditEnvironment
             }
             catch(Exception ex)
             {
+                CEditEnvironmentGlobal.msgbox.Say("打包操作失败: " + ex.Message);
             }
 
         }

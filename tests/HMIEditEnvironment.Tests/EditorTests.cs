@@ -399,6 +399,25 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void ZipAndUnZipSayWhen7zCannotStart()
+    {
+        string sevenZip = Path.Combine(Base, "7z.exe");
+        File.Move(sevenZip, sevenZip + ".away");
+        try
+        {
+            CEditEnvironmentGlobal.path = folder;
+            ZipClass.Zip(folder, Path.Combine(folder, "Plant.7z"), "secret");
+            Assert.Contains("打包操作失败: ", (string)CEditEnvironmentGlobal.msgbox.Items[CEditEnvironmentGlobal.msgbox.Items.Count - 1]);
+            UnZipClass.UnZip(Path.Combine(folder, "Plant.7z"), Path.Combine(folder, "unpacked"), "secret");
+            Assert.Contains("解包操作失败: ", (string)CEditEnvironmentGlobal.msgbox.Items[CEditEnvironmentGlobal.msgbox.Items.Count - 1]);
+        }
+        finally
+        {
+            File.Move(sevenZip + ".away", sevenZip);
+        }
+    }
+
+    [Fact]
     public void OpcBrowsingListsTheServersOfTheHostAndTheItemsOfTheServer()
     {
         var opc = new OPC();
