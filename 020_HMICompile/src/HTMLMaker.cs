@@ -128,7 +128,7 @@ namespace HMICompile
             //------遍历每个变量，生成变量的声明的js代码并生成变量取的方法
             FileInfo fileinfo = new FileInfo(project);
             DataTable _dt = Operation.GetIOTable(fileinfo.Directory.FullName + "\\" + hpf.IOfiles);
-            if (_dt != null)
+            if (_dt != null && _dt.Rows.Count > 0)
             {
                 sb.AppendLine("var item=new VarItem();");
                 // Fills the pool up to the id of the last row, so the last row must hold the
@@ -315,7 +315,8 @@ namespace HMICompile
             sb.AppendLine("function cycleFun(){");
 
             // Called every cycle. This function exists only when EventBindDict is not null.
-            sb.AppendLine("_event_Page_" + df.name + "_OnPageRun();");
+            if (df.EventBindDict != null)
+                sb.AppendLine("_event_Page_" + df.name + "_OnPageRun();");
 
             foreach (CShape cs in df.ListAllShowCShape)
             {
@@ -337,12 +338,15 @@ namespace HMICompile
             // becomes 20012. So a shape's own layer must stay below 10000 to survive this.
             sb.AppendLine("if (visible) { $('Body').find('*').each(function() { var lay; lay= String($(this).css('z-index')).substr(-4) ; lay=Number(lay);$(this).css('z-index',layerbase+lay);}); }");
             sb.AppendLine("\t_Visible=visible;");
+            // Like OnPageRun, the show and hide events exist only when EventBindDict is not null.
+            string onPageHide = df.EventBindDict != null ? " _event_Page_" + df.name + "_OnPageHide();" : "";
+            string onPageShow = df.EventBindDict != null ? " _event_Page_" + df.name + "_OnPageShow();" : "";
             // The hide event fires only when a timer is running, so repeated hide calls do
             // nothing.
-            sb.AppendLine("\tif ((!_Visible)&&cycleTimer) { clearInterval(cycleTimer); cycleTimer = undefined; _event_Page_" + df.name + "_OnPageHide();}");
+            sb.AppendLine("\tif ((!_Visible)&&cycleTimer) { clearInterval(cycleTimer); cycleTimer = undefined;" + onPageHide + "}");
             // Starts the 500 ms refresh only if none is running and fires the show event once per
             // change from hidden to shown.
-            sb.AppendLine("\tif (_Visible && (cycleTimer == undefined)) { cycleTimer = setInterval(cycleFun, 500); _event_Page_" + df.name + "_OnPageShow();}");
+            sb.AppendLine("\tif (_Visible && (cycleTimer == undefined)) { cycleTimer = setInterval(cycleFun, 500);" + onPageShow + "}");
             sb.AppendLine("}");
 
 
@@ -371,10 +375,11 @@ namespace HMICompile
         /// Writes one event as a small state machine in JavaScript. step names the current case.
         /// The cases have no breaks, so the steps run one after another. A jump sets step and
         /// leaves the switch, and the while loop enters again at the new label. Any exception here
-        /// is swallowed, so whatever was already appended stays in sb.
+        /// is swallowed, and the text already appended for this event is removed from sb.
         /// </summary>
         private void MakePageEvent(StringBuilder sb, Dictionary<string, List<EventSetItem>> eventBindDict, string eventName)
         {
+            int start = sb.Length;
             try
             {
                 
@@ -648,6 +653,7 @@ namespace HMICompile
             }
             catch (Exception)
             {
+                sb.Length = start;
             }
 
 

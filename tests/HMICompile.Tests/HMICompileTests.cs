@@ -127,4 +127,54 @@ public class HMICompileTests
         Assert.False(File.Exists(Path.Combine(dir, "Output", "CustomLogic.dll")));
         Directory.Delete(dir, true);
     }
+
+    [Fact]
+    public void CreateHTMLWritesTheMainPageForAnEmptyIOTable()
+    {
+        string project = Sample();
+        string dir = Path.GetDirectoryName(project);
+        DataTable io = new DataTable("IOTable");
+        io.Columns.Add("id", typeof(int));
+        io.Columns.Add("Name");
+        io.Columns.Add("ValType", typeof(int));
+        io.WriteXml(Path.Combine(dir, "IOTable.xml"), XmlWriteMode.WriteSchema);
+
+        new Compiler(project, Path.Combine(dir, "LogicCode"), Path.Combine(dir, "Output")).CreateHTML();
+        string main = File.ReadAllText(Path.Combine(dir, "Output", "main.htm"));
+        Assert.DoesNotContain("VarOperation.VarPool[", main);
+        Assert.Contains("item.name=\"Setpoint\";", main);
+        Directory.Delete(dir, true);
+    }
+
+    [Fact]
+    public void PageScriptsCallOnlyTheEventsTheyWrite()
+    {
+        string project = Sample();
+        string dir = Path.GetDirectoryName(project);
+        BinaryFormatter bf = new BinaryFormatter();
+        HMIProjectFile hpf;
+        List<DataFile> pages;
+        using (MemoryStream stream = new MemoryStream(Operation.UncompressStream(File.ReadAllBytes(project))))
+        {
+            hpf = (HMIProjectFile)bf.Deserialize(stream);
+            pages = (List<DataFile>)bf.Deserialize(stream);
+        }
+        // alarm becomes an HTML5 page without events; trend gets a run step whose target is no page.shape.property
+        pages[1].df_IsHTML5 = true;
+        pages[1].EventBindDict = null;
+        pages[0].EventBindDict["OnPageRun"] = new List<EventSetItem> { new EventSetItem { OperationType = "属性赋值", FromObject = "1", ToObject = new KVPart<string, string>("Level", "") } };
+        using (MemoryStream stream = new MemoryStream())
+        {
+            bf.Serialize(stream, hpf);
+            bf.Serialize(stream, pages);
+            File.WriteAllBytes(project, Operation.CompressStream(stream.ToArray()));
+        }
+
+        new Compiler(project, Path.Combine(dir, "LogicCode"), Path.Combine(dir, "Output")).CreateHTML();
+        Assert.DoesNotContain("_event_Page_", File.ReadAllText(Path.Combine(dir, "Output", "alarm.htm")));
+        string trend = File.ReadAllText(Path.Combine(dir, "Output", "trend.htm"));
+        Assert.Contains("function _event_Page_trend_OnPageRun(){" + Environment.NewLine + "}" + Environment.NewLine + "function cycleFun(){", trend);
+        Assert.Contains("parent.VarOperation.SetValueByName(\"[Setpoint]\"", trend);
+        Directory.Delete(dir, true);
+    }
 }
