@@ -207,10 +207,12 @@ namespace HistoryLines
                             if (mset.iomax != "")
                             {
                                 getionamemax = mset.iomax;
+                                Convert.ToSingle(getionamemax);
                             }
                             if (mset.iomin != "")
                             {
                                 getionamemin = mset.iomin;
+                                Convert.ToSingle(getionamemin);
                             }
                             datetimeflag = mset.datetimeflag;
                             lengthflag = mset.lengthflag;
@@ -232,12 +234,14 @@ namespace HistoryLines
                                     getactspan = mset.tmspan;
                                       getlengthvalue = mset.lengthvalue;
                                     getlengthunit = mset.lengthunit;
+                                    if (getlengthvalue != "" && getlengthunit != "") Convert.ToInt32(getlengthvalue);
                                 }
                                 if (mset.cycflag)
                                 {
                                     thecyctimespan= mset.thecyc;
                                     getcycvalue = mset.cycvalue;
                                     getcycunit = mset.cycunit;
+                                    if (getcycvalue != "" && getcycunit != "") { Convert.ToInt32(getcycvalue); Convert.ToUInt64(getcycvalue); }
                                 }
                                
                             }
@@ -260,20 +264,6 @@ namespace HistoryLines
                                     findindex = i;
                                     break;
                                 }
-                            }
-                            // findindex is the Lis position matched for this row. The legend
-                            // control is found by the name "ioName|id", so it must match the name
-                            // given when the control was created.
-                            if (_father.isRuning)
-                            {
-                                
-                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).Line=Lis[findindex];
-                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).color=Lis[findindex].penColor;
-                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).linewith = Lis[findindex].linewith;
-                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).linedash=Lis[findindex].penStyle;
-                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).Invalidate();
-
-                                
                             }
                             foreach (item pci in Lis)
                             {
@@ -451,6 +441,17 @@ namespace HistoryLines
                     // A grid row matches at most one line by id, so the search stops here.
                     break;
                                 }
+                            }
+                            // findindex is the Lis position matched for this row. The legend
+                            // control is found by the name "ioName|id", so it must match the name
+                            // given when the control was created.
+                            if (_father.isRuning)
+                            {
+                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).Line=Lis[findindex];
+                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).color=Lis[findindex].penColor;
+                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).linewith = Lis[findindex].linewith;
+                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).linedash=Lis[findindex].penStyle;
+                               ((ItemControl)_father.panel.Controls[Lis[findindex].ioName + "|" + Lis[findindex].id.ToString()]).Invalidate();
                             }
                         }
                     }
