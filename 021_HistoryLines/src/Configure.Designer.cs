@@ -247,6 +247,16 @@ namespace HistoryLines
 		{
             DateTime begintime;
             begintime = new DateTime(dateTimePicker1.Value.Year, dateTimePicker1.Value.Month,dateTimePicker1.Value.Day,Convert.ToInt32(numericUpDown9.Value), Convert.ToInt32(numericUpDown10.Value), Convert.ToInt32(numericUpDown11.Value));
+            try
+            {
+                Convert.ToInt32(textBox11.Text);
+                Convert.ToUInt64(textBox12.Text);
+            }
+            catch
+            {
+                MessageBox.Show("输入的数字格式不正确");
+                return;
+            }
             DateTime endtime=new DateTime();
             if (_father.IsHistory)//历史趋势
             {
