@@ -660,6 +660,11 @@ namespace HistoryLines
                         String functionString = array[i, j].ToString();
                         String p = "ExcelEngine.TEMP=" + functionString.Replace("#=", "ExcelEngine.");
                         SE.ExecuteStatement(p);
+                        if (TEMP == null || TEMP.ToString() == "")
+                        {
+                            ExcelApp.Cells[i, j] = "";
+                            continue;
+                        }
                         double result2 = Convert.ToDouble(TEMP);
                         ExcelApp.Cells[i, j] = result2;
                     }
@@ -934,7 +939,7 @@ namespace HistoryLines
             xoffset += tl.Count - 1;
             range = sheet.get_Range(sheet.Cells[xoffset - (tl.Count - 1) + 1, tt], sheet.Cells[xoffset, tt]);
             range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            range = sheet.get_Range(sheet.Cells[xoffset - (tl.Count - 1) + 1, tt], sheet.Cells[xoffset, yoffset]);
+            range = sheet.get_Range(sheet.Cells[xoffset - (tl.Count - 1) + 1, tt], sheet.Cells[xoffset, tt + father.Lis.Count]);
             range.Value2 = table;
             //标尾处...
             xoffset++;
