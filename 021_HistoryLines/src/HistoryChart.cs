@@ -338,9 +338,9 @@ namespace HistoryLines
                                 this._fw.panel.Controls[i.ioName + "|" + i.id.ToString()].Visible = true;
                                 List<PointF> points = new List<PointF>();
                                 DataTable dt = this._fw.ds.Tables[i.ioName + "|" + i.id.ToString()];
-                                // An empty table ends the whole drawing pass, so the curves after
-                                // it in Lis are not drawn this time.
-                                if (dt.Rows.Count == 0) return;
+                                // An empty or not yet read table skips only this curve; the
+                                // curves after it in Lis are still drawn.
+                                if (dt == null || dt.Rows.Count == 0) continue;
                                 foreach (DataRow r in dt.Rows)
                                 {
                                     float xx;
