@@ -594,7 +594,7 @@ namespace HistoryLines
 				{
 					List<PointF> list = new List<PointF>();
 					DataTable dt = ds.Tables[line.ioName + "|" + line.id];
-					if (dt.Rows.Count == 0) return;
+					if (dt == null || dt.Rows.Count == 0) continue;
 					foreach (DataRow row in dt.Rows)
 					{
 
@@ -1853,6 +1853,12 @@ namespace HistoryLines
 		/// <param name="iar"></param>
 		public void DataRead(IAsyncResult iar)
 		{
+			if (this.InvokeRequired)
+			{
+				if (!this.IsDisposed)
+					this.BeginInvoke(new Action<IAsyncResult>(DataRead), iar);
+				return;
+			}
 			lock (ds.Tables.SyncRoot)
 			{
 				DataTable dt = GetDataBaseEvent.EndInvoke(iar);
@@ -2099,15 +2105,15 @@ namespace HistoryLines
 						if ((int)t.numOfDot >= des)
 							des = (int)t.numOfDot;
 
-						if (t.beginDateTime <= starttime)
-							starttime = t.beginDateTime;
-
-						have = true;
-
 						if (t.followNowTime)
 						{
 							t.beginDateTime = DateTime.Now - t.Timespan;
 						}
+
+						if (t.beginDateTime <= starttime)
+							starttime = t.beginDateTime;
+
+						have = true;
 					}
 				}
 				if (have)

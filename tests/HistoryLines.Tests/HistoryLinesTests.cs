@@ -163,6 +163,19 @@ public partial class HistoryLinesTests
     }
 
     [Fact]
+    public void HostReadsReachTheChartOnItsWindowThread()
+    {
+        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), History());
+        List<int> threads = new List<int>();
+        wrapper.chart.ds.Tables.CollectionChanged += delegate { lock (threads) threads.Add(Thread.CurrentThread.ManagedThreadId); };
+        Assert.True(wrapper.Add("T1", 0xFF0000, Begin.ToString("yyyy-MM-dd HH:mm:ss"), End.ToString("yyyy-MM-dd HH:mm:ss")));
+        wrapper.isRuning = true;
+        Pump(() => Table(wrapper.chart, wrapper.chart.Lis[0]) != null);
+        lock (threads)
+            Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, threads.Distinct());
+    }
+
+    [Fact]
     public void ChartButtonsPanAndZoomTheTimeAndValueWindow()
     {
         HistoryLine chart = RunningHistory("T1").chart;
@@ -197,6 +210,20 @@ public partial class HistoryLinesTests
     }
 
     [Fact]
+    public void UpperValueMarkerDraggedPastTheLowerOneStopsAboveIt()
+    {
+        HistoryLine chart = RunningHistory("T1").chart;
+        TrackBarY upper = chart._trackbaryU;
+        // one quick move far below the lower marker, then the next move of the drag
+        Raise(upper, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        Raise(upper, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 1, 0, 2 * chart._historychart.Height, 0));
+        Raise(upper, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 1, 0, 2 * chart._historychart.Height, 0));
+        Assert.Equal(chart._trackbaryD.Location.Y - 10, upper.Location.Y);
+        Assert.Equal(chart.Min, chart._historychart.min);
+        Assert.InRange(chart._historychart.max, chart.Min + 1, chart.Max);
+    }
+
+    [Fact]
     public void TableTabListsEveryTimeWithEachLineValue()
     {
         HistoryWrapper wrapper = RunningHistory("T1", "T2");
@@ -227,6 +254,38 @@ public partial class HistoryLinesTests
     }
 
     [Fact]
+    public void LineWithNoRowsLeavesTheLinesAfterItDrawnAndPrinted()
+    {
+        // T3 has a value but no history, so its table comes back empty; T1 after it is green
+        Tags tags = History();
+        tags.Parse("T3=1");
+        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), tags);
+        Assert.True(wrapper.Add("T3", 0x0000FF, Begin.ToString("yyyy-MM-dd HH:mm:ss"), End.ToString("yyyy-MM-dd HH:mm:ss")));
+        Assert.True(wrapper.Add("T1", 0x00FF00, Begin.ToString("yyyy-MM-dd HH:mm:ss"), End.ToString("yyyy-MM-dd HH:mm:ss")));
+        wrapper.isRuning = true;
+        HistoryLine chart = wrapper.chart;
+        foreach (item line in chart.Lis)
+            Pump(() => Table(chart, line) != null);
+        Bitmap picture = new Bitmap(chart._historychart.Width, chart._historychart.Height);
+        chart._historychart.DrawToBitmap(picture, new Rectangle(0, 0, picture.Width, picture.Height));
+        Assert.True(Shows(picture, Color.Lime));
+        Bitmap page = new Bitmap(827, 1169);
+        Graphics graphics = Graphics.FromImage(page);
+        graphics.Clear(Color.White);
+        Raise(chart.printdoc, "OnPrintPage", new PrintPageEventArgs(graphics, new Rectangle(50, 50, 727, 1069), new Rectangle(0, 0, 827, 1169), null));
+        Assert.True(Shows(page, Color.Lime));
+    }
+
+    static bool Shows(Bitmap picture, Color color)
+    {
+        for (int x = 0; x < picture.Width; x++)
+            for (int y = 0; y < picture.Height; y++)
+                if (picture.GetPixel(x, y).ToArgb() == color.ToArgb())
+                    return true;
+        return false;
+    }
+
+    [Fact]
     public void SavedLayoutComesBackWithItsLinesAndLooks()
     {
         HistoryWrapper wrapper = RunningHistory("T1", "T2");
@@ -241,6 +300,18 @@ public partial class HistoryLinesTests
         Assert.Equal(new byte[] { 1, 2 }, copy.chart.templates["r.xls"]);
         Assert.True(copy.IsXY);
         Assert.Equal(Begin, copy.chart.Starttime);
+    }
+
+    [Fact]
+    public void SavedLineThatFollowsTheTimeOpensOnItsLatestSpan()
+    {
+        HistoryWrapper wrapper = RunningHistory("T1");
+        wrapper.chart.Lis[0].followNowTime = true;
+        wrapper.chart.Lis[0].Timespan = TimeSpan.FromHours(1);
+        HistoryWrapper copy = new HistoryWrapper();
+        DateTime loaded = DateTime.Now;
+        copy.DeSerialize(wrapper.Serialize());
+        Assert.InRange(copy.chart.Starttime, loaded.AddHours(-1), DateTime.Now.AddHours(-1));
     }
 
     [Fact]
@@ -420,6 +491,23 @@ public partial class HistoryLinesTests
         Assert.Equal(new float[] { 7, 99, 7, 7, 7, 7, 7, 7 }, lines[0].datas.Select(d => d.y));
         ZedGraph.ZedGraphControl zed = (ZedGraph.ZedGraphControl)Field(graph, "zedGraphControl1");
         Assert.Equal(8, zed.GraphPane.CurveList[0].Points.Count);
+    }
+
+    [Fact]
+    public void HistoryXYGraphPairsWhenYIsRecordedBeforeX()
+    {
+        // T3 is recorded from ten minutes into the hour, T2 from its start
+        Tags tags = History();
+        for (int i = 1; i <= 6; i++)
+            tags.Parse("T3," + Begin.AddMinutes(10 * i).ToString("yyyy-MM-dd HH:mm:ss") + "," + i);
+        HistoryWrapper wrapper = Hosted(new HistoryWrapper(), tags);
+        HistoryXYGraph graph = (HistoryXYGraph)Field(wrapper, "historyXYGraph1");
+        List<HXYItemCfgData> lines = (List<HXYItemCfgData>)Field(graph, "lines");
+        lines.Add(new HXYItemCfgData { XIOName = "T3", YIOName = "T2", StartDate = Begin.Date, StartHour = Begin.Hour, SecWidth = 3600, Color = Color.Blue });
+        wrapper.IsXY = true;
+        wrapper.isRuning = true;
+        Assert.Equal(new float[] { 1, 2, 3, 4, 5, 6 }, lines[0].datas.Select(d => d.x));
+        Assert.Equal(Enumerable.Repeat(7f, 6), lines[0].datas.Select(d => d.y));
     }
 
     [Fact]
