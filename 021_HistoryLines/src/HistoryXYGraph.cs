@@ -112,6 +112,10 @@ namespace HistoryLines
                     int j = 0;
                     for (int i = 0; i < datax.Rows.Count; i++)
                     {
+                        while (j < datay.Rows.Count && ((DateTime)datay.Rows[j][0]) < (DateTime)datax.Rows[i][0])
+                        {
+                            j++;
+                        }
                         if (i != datax.Rows.Count - 1)
                         {
                             while (j < datay.Rows.Count && ((DateTime)datay.Rows[j][0]) >= (DateTime)datax.Rows[i][0] && ((DateTime)datay.Rows[j][0]) < (DateTime)datax.Rows[i + 1][0])
