@@ -549,6 +549,27 @@ namespace HistoryLines
                             item2.Remove();
                         }
                     }
+                    foreach (item item6 in this.chart.Lis.ToArray())
+                    {
+                        if (item6.ioName != null)
+                        {
+                            bool found = false;
+                            foreach (ListViewItem item7 in this.listView1.Items)
+                            {
+                                if (item7.SubItems[0].Text == item6.ioName)
+                                {
+                                    found = true;
+                                    break;
+                                }
+                            }
+                            if (!found)
+                            {
+                                object obj4 = this.GetValue(item6.ioName);
+                                string str8 = (obj4 == null) ? "" : obj4.ToString();
+                                this.listView1.Items.Add(new ListViewItem(new string[] { item6.ioName, str8 }));
+                            }
+                        }
+                    }
                 }
             }
             catch (Exception)
