@@ -103,13 +103,19 @@ namespace HistoryLines
                     if (this.Location.Y > _down)
                     {
                         this.Location = new Point(this.Location.X, _down);
-                        _fw._historychart.min = _fw.Min;
+                        if (_ud == UD.DOWN)
+                            _fw._historychart.min = _fw.Min;
+                        else
+                            _fw._historychart.max = _fw.Min + (float)(_fw._historychart.Height - 1 - (this.Location.Y + 5 - _fw._historychart.Location.Y)) / (_fw._historychart.Height - 1) * (_fw.Max - _fw.Min);
                         _fw.Invalidate();
                     }
                     if (this.Location.Y < _up)
                     {
                         this.Location = new Point(this.Location.X, _up);
-                        _fw._historychart.max = _fw.Max;
+                        if (_ud == UD.UP)
+                            _fw._historychart.max = _fw.Max;
+                        else
+                            _fw._historychart.min = _fw.Min + (float)(_fw._historychart.Height - 1 - (this.Location.Y + 5 - _fw._historychart.Location.Y)) / (_fw._historychart.Height - 1) * (_fw.Max - _fw.Min);
                         _fw.Invalidate();
                     }
                 }
