@@ -23,13 +23,14 @@ namespace DalvaVan
         [Browsable(false)]
         public bool isRuning
         {
-            // Switching run mode on starts the video when autostart is set; the setter never stops
-            // playback.
+            // Switching run mode on stops any stream still open and starts the video again when
+            // autostart is set; switching it off stops nothing.
             set
             {
                 inRun = value;
                 if (value && autostart)
                 {
+                    StopVideo();
                     StartVideo();
                 }
             }
@@ -309,8 +310,7 @@ namespace DalvaVan
                 info.nVideoChannle = 0;
                 info.pUserData = 0;
 
-                // A second start without StopVideo overwrites id, and the Add below throws on a
-                // duplicate handle; both are swallowed by the catch.
+                // The new handle replaces id, so a caller stops the earlier stream first (StopVideo).
                 id = CHCNetSDK.NET_DVR_RealPlayEx(ipaddress, username, password, rdcb, ref info, true);
                 idandhwnd.Add(id, this.Handle.ToInt32());
             }

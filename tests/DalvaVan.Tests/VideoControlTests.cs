@@ -173,6 +173,28 @@ public class VideoControlTests : IDisposable
     }
 
     [Fact]
+    public void RunModeOnAgainEndsTheFirstStreamBeforeTheNext()
+    {
+        var control = Hosted();
+        control.IPAddress = "127.0.0.1";
+        control.Port = port;
+        control.isRuning = true;
+        int first = Stream(control);
+        using (TcpClient session = camera.AcceptTcpClient())
+        {
+            control.isRuning = true;
+            using (camera.AcceptTcpClient())
+            {
+                AssertCalls("NET_DVR_StopRealPlay " + first + " -> 1",
+                    "NET_DVR_RealPlayEx 127.0.0.1 " + port + " admin 0 0 1 -> " + Stream(control));
+                session.ReceiveTimeout = 5000;
+                Assert.Equal(0, session.GetStream().Read(new byte[1], 0, 1));
+                control.Stop();
+            }
+        }
+    }
+
+    [Fact]
     public void SerializeRoundTripKeepsTheSettings()
     {
         var control = Hosted();
