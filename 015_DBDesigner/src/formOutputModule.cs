@@ -509,7 +509,7 @@ namespace DBDesigner
             }
             // Choosing the first database here selects which tables are listed when the form
             // opens.
-            cbbDataSource.SelectedIndex =0;
+            if (cbbDataSource.Items.Count > 0) cbbDataSource.SelectedIndex =0;
         }
 
         private void LoadTables(string database)
@@ -818,6 +818,8 @@ where table_name = '" + escapedTable + @"'";
             // once the redirected pipe fills up.
             string output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
+            if (p.ExitCode != 0)
+                throw new Exception(p.StandardError.ReadToEnd());
         }
 
         /// <summary>
