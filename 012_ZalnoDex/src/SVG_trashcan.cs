@@ -36,8 +36,8 @@ _fm=FillMode.Alternate;
 // Outer and inner rings share one array; Alternate fill leaves the inner quad (99,216)-(523,216)
 // as a see-through hole. Both rings run the same way, so Winding would fill it solid.
 _pointfs=new PointF[10]{new PointF(52,286),new PointF(74,28),new PointF(546,28),new PointF(571,286),new PointF(52,286),new PointF(99,216),new PointF(108,50),new PointF(512,50),new PointF(523,216),new PointF(99,216)};
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 _b.Color=System.Drawing.Color.FromArgb(0,255,255,255);
 _p.Color=System.Drawing.Color.FromArgb(255,0,0,0);
 _p.Width=2;

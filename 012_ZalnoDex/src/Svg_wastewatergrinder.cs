@@ -1006,12 +1006,12 @@ namespace ZalnoDex
 			_pointfs[0]=new PointF(122.000000f,850.000000f);
 			_pointfs[1]=new PointF(187.000000f,846.000000f);
 			g.DrawLines(_p,_pointfs);
-			// Left lifting eye. It is one 21-point polygon: an outer ring plus a stem down to y
-			// 330 (points 0 to 11), then an inner ring (points 12 to 20). The Alternate fill mode
+			// Left lifting eye. It is one 21-point list: an outer ring plus a stem down to y 330
+			// (points 0 to 11), then an inner ring (points 12 to 20). The Alternate fill mode
 			// leaves the area inside the inner ring unfilled, so the eye shows a hole. With
 			// Winding, whether the hole stays open would depend on the direction the two rings are
-			// traced. The hairline DrawPolygon also draws the jump from point 11 to point 12 and
-			// the closing edge back to point 0.
+			// traced. Each ring is filled and outlined as a figure of its own, so no edge joins
+			// them.
 			_b.Color=Color.FromArgb(255,240,240,240);
 			_p.Color=Color.FromArgb(255,0,0,0);
 			_p.Width=0.000000f;
@@ -1038,8 +1038,8 @@ namespace ZalnoDex
 			_pointfs[18]=new PointF(34.000000f,310.000000f);
 			_pointfs[19]=new PointF(36.000000f,302.000000f);
 			_pointfs[20]=new PointF(44.000000f,300.000000f);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Thick outline of the eye's outer ring and stem, drawn as an open run of the same
 			// first 12 points. DrawLines does not close the figure, and the run ends on the point
 			// it started from, so the outline closes without the segment that links to the inner
@@ -1109,8 +1109,8 @@ namespace ZalnoDex
 			_pointfs[18]=new PointF(464.000000f,310.000000f);
 			_pointfs[19]=new PointF(468.000000f,302.000000f);
 			_pointfs[20]=new PointF(474.000000f,300.000000f);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Thick outline of the right eye's outer ring and stem, the first 12 points of its
 			// fill polygon.
 			_b.Color=Color.FromArgb(0,255,255,255);

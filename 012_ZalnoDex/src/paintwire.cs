@@ -194,12 +194,11 @@ namespace ZalnoDex
             g.DrawPolygon(_p, _pointfs);
             _b.Color = Color.FromArgb(255, 0, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
-            // Width 0 gives GDI+'s one-pixel pen at any scale. This keeps the joining segment
-            // drawn by DrawPolygon as thin as possible.
+            // Width 0 gives GDI+'s one-pixel pen at any scale.
             _p.Width = 0;
-            // Alternate fills by crossing parity. This one point list joins the U-shaped frame and
-            // the inner bar with a segment from (28,460) to (106,656). The closing edge runs back
-            // along that segment, so both outlines fill in one call.
+            // Alternate fills by crossing parity. This one point list holds the U-shaped frame and
+            // then the inner bar, each closing on its own first point, so both outlines fill in
+            // one call without an edge between them.
             _fm = FillMode.Alternate;
             _pointfs = new PointF[14];
             _pointfs[0] = new PointF(28.0f, 460.0f);
@@ -216,8 +215,8 @@ namespace ZalnoDex
             _pointfs[11] = new PointF(892.0f, 735.0f);
             _pointfs[12] = new PointF(106.0f, 735.0f);
             _pointfs[13] = new PointF(106.0f, 656.0f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2;

@@ -27,11 +27,11 @@ namespace ZalnoDex
             // transform. The fill's edge stays a hairline at any zoom, unlike the later width-2
             // strokes, which scale with the transform.
             this._p.Width = 0;
-            // The 624 points are four closed loops joined into one polygon. Each loop ends on its
-            // own start point: 0-52, 53-317, 318-382 and 383-623. With Alternate (even-odd)
-            // filling, the overlapping and nested loops cut unfilled gaps into the brown area
-            // where they cross. Switching to Winding could fill those gaps solid, depending on
-            // each loop's direction.
+            // The 624 points are four closed loops in one list. Each loop ends on its own start
+            // point: 0-52, 53-317, 318-382 and 383-623, and is filled as a figure of its own.
+            // With Alternate (even-odd) filling, the overlapping and nested loops cut unfilled
+            // gaps into the brown area where they cross. Switching to Winding could fill those
+            // gaps solid, depending on each loop's direction.
             this._fm = FillMode.Alternate;
 
             // The array length must equal the highest index plus one. An index past 623 throws
@@ -674,10 +674,9 @@ namespace ZalnoDex
 
             // The fill must come before the outline so the black edge is painted on top of the
             // brown.
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            // DrawPolygon closes the figure from index 623 back to index 0, just as FillPolygon
-            // does. Its edge therefore follows exactly the same path as the fill.
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            // The outline follows exactly the same figures as the fill.
+            this.DrawFigures(g);
 
             this._b.Color = Color.FromArgb(0, 255, 255, 255);
             this._p.Color = Color.FromArgb(255, 0, 0, 0);

@@ -79,10 +79,9 @@ namespace ZalnoDex
             _pointfs[49] = new PointF(486f, 280f);
             _pointfs[50] = new PointF(15f, 280f);
             _pointfs[51] = new PointF(15f, 45f);
-            // FillPolygon joins the last point back to the first, and the jumps between runs add
-            // connecting edges; the black strokes drawn after this hide them.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            // Each run is filled and outlined as a figure of its own, so no edges join the runs.
+            FillFigures(g);
+            DrawFigures(g);
             // Alpha 0 leaves the brush transparent; only the pen is used by DrawLines, so these
             // brush and fill mode settings have no visible effect here.
             _b.Color = Color.FromArgb(0, 255, 255, 255);

@@ -70,8 +70,8 @@ namespace ZalnoDex
 			_pointfs[30] = new PointF(510, 485);
 			_pointfs[31] = new PointF(504, 483);
 			_pointfs[32] = new PointF(497, 482);	
-			// From here the outline of the seven arms begins. The polygon jumps from the circle's
-			// last point (497,482) to (555,379) without closing the circle first.
+			// From here the outline of the seven arms begins, at (555,379); the circle above
+			// closes on its first point (497,482).
 			_pointfs[33] = new PointF(555, 379);
 			_pointfs[34] = new PointF(565, 380);
 			_pointfs[35] = new PointF(578, 375);
@@ -472,17 +472,14 @@ namespace ZalnoDex
 			_pointfs[430] = new PointF(543, 363);
 			_pointfs[431] = new PointF(546, 370);
 			_pointfs[432] = new PointF(551, 375);
-			// The last point repeats point 33, so the closing edge back to point 0 runs over the
-			// same segment as the jump from 32 to 33. The two traversals cancel and leave no
-			// visible seam inside the fill.
+			// The last point repeats point 33, so the arms close on their own first point.
 			_pointfs[433] = new PointF(555, 379);
 			// The fill goes first so that the outline drawn next sits on top of it and is not
 			// covered.
-			g.FillPolygon(_b, _pointfs, _fm);
-			// DrawPolygon ignores the fill mode. It strokes every edge, including the circle and
-			// the doubled connecting segment, so that segment shows as a single line from the hole
-			// to the arm.
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			// DrawFigures ignores the fill mode. It strokes the circle and the arms, each as a
+			// figure of its own.
+			DrawFigures(g);
 			// Alpha 0 makes this brush fully transparent, so the following fill leaves the pixels
 			// unchanged and the hole stays open. Only the pen stroke is visible.
 			_b.Color = Color.FromArgb(0, 255, 255, 255);

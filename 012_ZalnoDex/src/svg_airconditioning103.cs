@@ -69,11 +69,10 @@ namespace ZalnoDex
             _pointfs[31] = new System.Drawing.PointF(61f, 61f);
             _pointfs[32] = new System.Drawing.PointF(9f, 113f);
             _pointfs[33] = new System.Drawing.PointF(113f, 113f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon joins the last point back to the first itself. With the 0-width pen this
-            // gives only a hairline edge; the visible 2-unit outlines come from the strokes that
-            // follow.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // With the 0-width pen the figures get only a hairline edge; the visible 2-unit
+            // outlines come from the strokes that follow.
+            DrawFigures(g);
             // From here the brush is transparent (alpha 0), and only the pen is used by DrawLines.
             // These brush and fill-mode settings have no effect on the strokes.
             _b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);

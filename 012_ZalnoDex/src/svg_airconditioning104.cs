@@ -47,8 +47,8 @@ namespace ZalnoDex
             _pointfs[20] = new System.Drawing.PointF(112f, 112f);
             _pointfs[21] = new System.Drawing.PointF(9f, 112f);
             _pointfs[22] = new System.Drawing.PointF(9f, 9f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // The transparent brush and the fill mode are not used by DrawLines. Only the pen
             // colour and width matter for these strokes.
             _b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);

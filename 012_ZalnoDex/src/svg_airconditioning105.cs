@@ -60,14 +60,12 @@ namespace ZalnoDex
             this._pointfs[31] = new System.Drawing.PointF(51f, 7f);
             this._pointfs[32] = new System.Drawing.PointF(29f, 52f);
             this._pointfs[33] = new System.Drawing.PointF(51f, 96f);
-            // All sub-shapes are filled as one polygon under Alternate mode, so areas covered an
+            // All sub-shapes are filled in one path under Alternate mode, so areas covered an
             // even number of times stay unfilled. Reordering or removing points changes which
             // regions turn cyan, not just the outline.
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            // Also joins the last point back to the first. Point 33 (51,96) is closed back to
-            // (252,55), so this outline includes a connecting segment that the separate DrawLines
-            // passes below do not draw.
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            // Outlines each sub-shape on its own, as the separate DrawLines passes below do.
+            this.DrawFigures(g);
             // Alpha 0 means this brush would paint nothing. Outline-only steps set it anyway so
             // the shared fields never carry the cyan fill into a later step.
             this._b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);

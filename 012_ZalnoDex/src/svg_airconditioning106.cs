@@ -19,8 +19,9 @@ namespace ZalnoDex
             // scale.
             this._p.Width = 0f;
             this._fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // The 13 points chain the trapezoid, the lower triangle and the lower-right triangle
-            // into one polygon. Alternate fill leaves areas that are covered twice unfilled.
+            // The 13 points list the trapezoid, the lower triangle and the lower-right triangle,
+            // each closed on its own first point. Alternate fill leaves areas that are covered
+            // twice unfilled.
             this._pointfs = new System.Drawing.PointF[13];
             this._pointfs[0] = new System.Drawing.PointF(5f, 157f);
             this._pointfs[1] = new System.Drawing.PointF(40f, 5f);
@@ -37,10 +38,10 @@ namespace ZalnoDex
             this._pointfs[10] = new System.Drawing.PointF(191f, 156f);
             this._pointfs[11] = new System.Drawing.PointF(5f, 191f);
             this._pointfs[12] = new System.Drawing.PointF(191f, 191f);
-            g.FillPolygon(this._b, this._pointfs, this._fm);
+            this.FillFigures(g);
             // Also closes point 12 back to point 0, which adds an edge that none of the stroked
             // passes below draw.
-            g.DrawPolygon(this._p, this._pointfs);
+            this.DrawFigures(g);
 
             // polyline
             this._b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);

@@ -15,7 +15,7 @@ namespace ZalnoDex
 				_p.Color = Color.FromArgb(255, 0, 0, 0);
 				_p.Width = 0f;
 				_fm = FillMode.Alternate;
-				// All cyan regions are packed into one 25-point polygon so a single fill covers
+				// All cyan regions are packed into one 25-point list so a single fill covers
 				// them; with Alternate fill, overlapping or reversed sub-shapes cancel instead of
 				// doubling up, which keeps the shared diagonal seams from filling twice.
 				_pointfs = new PointF[25];
@@ -46,10 +46,9 @@ namespace ZalnoDex
 				_pointfs[24] = new PointF(38f, 257f);
 				// The fill must come before the outlines, otherwise the opaque cyan would cover
 				// the 2-pixel black edges drawn afterwards.
-				g.FillPolygon(_b , _pointfs , _fm);
-				// Width 0 draws the thinnest possible line, so the seams left by joining
-				// sub-shapes in the packed polygon stay almost invisible.
-				g.DrawPolygon(_p , _pointfs);
+				FillFigures(g);
+				// Width 0 draws the thinnest possible line.
+				DrawFigures(g);
 				// Alpha 0 makes the brush fully transparent; only the pen is used in the outline
 				// passes below, so the brush and fill mode settings have no effect on them.
 				_b.Color = Color.FromArgb(0, 255, 255, 255);

@@ -15,9 +15,9 @@ namespace ZalnoDex
 				_p.Color = Color.FromArgb(255, 0, 0, 0);
 				_p.Width = 0f;
 				_fm = FillMode.Alternate;
-				// The five cyan regions are chained into one polygon joined at shared corners, for
-				// example index 4 repeats the 116,7 corner of the first triangle to start the next
-				// region without a visible jump.
+				// The five cyan regions are chained into one list at shared corners, for example
+				// index 4 repeats the 116,7 corner of the first triangle to close it; each region
+				// is filled as a figure of its own.
 				_pointfs = new PointF[25];
 				_pointfs[0] = new PointF(7f, 241f);
 				_pointfs[1] = new PointF(116f, 7f);
@@ -48,8 +48,8 @@ namespace ZalnoDex
 				_pointfs[24] = new PointF(132f, 22f);
 				// Alternate fill keeps any overlap between the chained regions from being filled
 				// twice.
-				g.FillPolygon(_b , _pointfs , _fm);
-				g.DrawPolygon(_p , _pointfs);
+				FillFigures(g);
+				DrawFigures(g);
 				_b.Color = Color.FromArgb(0, 255, 255, 255);
 				_p.Color = Color.FromArgb(255, 0, 0, 0);
 				_p.Width = 2f;

@@ -21,16 +21,16 @@ namespace ZalnoDex
             // twice, the four triangles, stay unfilled, while the band between the square and the
             // triangles is filled.
             _fm = FillMode.Alternate;
-            // The four triangles and the outer outline joined into one path. The order of the
-            // points must match the separate strokes below, or the filled area will not line up
-            // with the lines.
+            // The four triangles and the outer outline, one after another in one list. The
+            // order of the points must match the separate strokes below, or the filled area
+            // will not line up with the lines.
             _pointfs = new PointF[] { 
                 new PointF(194f, 257f), new PointF(69f, 257f), new PointF(132f, 194f), new PointF(194f, 257f), new PointF(7f, 195f), new PointF(7f, 69f), new PointF(69f, 132f), new PointF(7f, 195f), new PointF(69f, 7f), new PointF(194f, 7f), new PointF(132f, 70f), new PointF(69f, 7f), new PointF(7f, 257f), new PointF(7f, 194f), new PointF(69f, 132f), new PointF(7f, 69f), 
                 new PointF(7f, 7f), new PointF(69f, 7f), new PointF(132f, 69f), new PointF(194f, 7f), new PointF(257f, 7f), new PointF(257f, 69f), new PointF(194f, 132f), new PointF(257f, 194f), new PointF(257f, 257f), new PointF(194f, 257f), new PointF(132f, 194f), new PointF(69f, 257f), new PointF(7f, 257f), new PointF(257f, 69f), new PointF(257f, 195f), new PointF(194f, 132f), 
                 new PointF(257f, 69f)
              };
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // Alpha 0 leaves the brush invisible. Only the pen draws from here on, so the brush
             // and fill mode values that follow have no visible effect.
             _b.Color = Color.FromArgb(0, 0xff, 0xff, 0xff);

@@ -36,8 +36,8 @@ namespace ZalnoDex
 			_pointfs[12] = new PointF(273, 132);
 			_pointfs[13] = new PointF(23, 7);
 			_pointfs[14] = new PointF(273, 108);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 				
 			//path2526
 			_b.Color = Color.FromArgb(0, 255, 255, 255);

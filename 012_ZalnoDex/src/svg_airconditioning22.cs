@@ -18,9 +18,9 @@ namespace ZalnoDex
             // over.
             _p.Width = 0;
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // The 15 points run the bar, the triangle and the fan as one path. Alternate fill
-            // makes overlapping regions cancel in pairs, so the overlap of fan and triangle does
-            // not fill solid.
+            // The 15 points run the bar, the triangle and the fan, each closed on its own first
+            // point. Alternate fill makes overlapping regions cancel in pairs, so the overlap of
+            // fan and triangle does not fill solid.
             _pointfs = new PointF[15];
 
             _pointfs[0] = new PointF(7, 7);
@@ -39,9 +39,9 @@ namespace ZalnoDex
             _pointfs[13] = new PointF(23, 7);
             _pointfs[14] = new PointF(273, 93);
 
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
 
-            g.DrawPolygon(_p, _pointfs);
+            DrawFigures(g);
 
             // Alpha 0 makes this brush invisible. Only the pen is used from here on, because
             // DrawLines fills nothing.

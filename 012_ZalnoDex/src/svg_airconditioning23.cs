@@ -37,9 +37,9 @@ namespace ZalnoDex
             _pointfs[13] = new PointF(23, 7);
             _pointfs[14] = new PointF(273, 77);
 
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
 
-            g.DrawPolygon(_p, _pointfs);
+            DrawFigures(g);
 
             // The brush is transparent. The strokes below only trace outlines over the filled
             // shape.

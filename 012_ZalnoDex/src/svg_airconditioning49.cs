@@ -11,12 +11,12 @@ namespace ZalnoDex
         {
             _b.Color = System.Drawing.Color.FromArgb(255, 0, 255, 255);
             _p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
-            // A zero-width pen keeps the combined polygon's outline, including that joining edge,
-            // thin; the visible borders come from the separate DrawLines calls below.
+            // A zero-width pen keeps the outline of the filled figures thin; the visible borders
+            // come from the separate DrawLines calls below.
             _p.Width = 0f;
 
-            // Alternate is needed here because this point list holds two outlines in one polygon;
-            // where they overlap, the fill leaves a gap instead of covering both.
+            // Alternate is needed here because this point list holds two outlines; where they
+            // overlap, the fill leaves a gap instead of covering both.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate; // 0: Alternate, 1: Winding                                    
             // The 25 points are the outer outline of points 0 to 14, ending back at (15,6),
             // followed by the inner curve of points 15 to 24, ending back at (135,72).
@@ -37,8 +37,8 @@ namespace ZalnoDex
             _pointfs[12] = new System.Drawing.PointF(233.0f, 66.0f);
             _pointfs[13] = new System.Drawing.PointF(233.0f, 64.0f);
             _pointfs[14] = new System.Drawing.PointF(15.0f, 6.0f);
-            // The polygon jumps straight from (15,6) to (135,72); this joining edge is part of the
-            // filled shape but the zero-width pen draws it only one pixel thin.
+            // The second outline starts at (135,72), after the first closes on (15,6); each is
+            // filled and outlined as a figure of its own.
             _pointfs[15] = new System.Drawing.PointF(135.0f, 72.0f);
             _pointfs[16] = new System.Drawing.PointF(135.0f, 68.0f);
             _pointfs[17] = new System.Drawing.PointF(135.0f, 64.0f);
@@ -49,8 +49,8 @@ namespace ZalnoDex
             _pointfs[22] = new System.Drawing.PointF(139.0f, 43.0f);
             _pointfs[23] = new System.Drawing.PointF(140.0f, 39.0f);
             _pointfs[24] = new System.Drawing.PointF(135.0f, 72.0f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // The brush is transparent because from here on only lines are drawn.
             _b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
             _p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);

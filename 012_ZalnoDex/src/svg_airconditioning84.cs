@@ -25,8 +25,8 @@ namespace ZalnoDex
 			// changes to the point order could change which areas fill.
 			_fm = FillMode.Alternate;
 			_pointfs = new PointF[14] ;
-			// The point list joins three pieces into one path: the top triangle, the pentagon and
-			// the bottom triangle, linked at (146,5) and (146,193).
+			// The point list holds three pieces, each closed on its own first point: the top
+			// triangle, the pentagon and the bottom triangle.
 			_pointfs[0] = new PointF(146f, 5f);
 			_pointfs[1] = new PointF(193f, 5f);
 			_pointfs[2] = new PointF(193f, 99f);
@@ -43,8 +43,8 @@ namespace ZalnoDex
 			_pointfs[13] = new PointF(146f, 193f);
 			// One cyan fill covers the whole shape; the strokes below outline each piece
 			// separately.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// svg_polygon2
 			_b.Color = Color.FromArgb(0 , 255 ,255 ,255 );
 			_p.Color = Color.FromArgb(255 , 0 ,0 ,0 );

@@ -42,8 +42,8 @@ namespace ZalnoDex
 			_pointfs[12] = new PointF(210f, 64f);
 			_pointfs[13] = new PointF(159f, 122f);
 			// Fill first, then the strokes, so the black lines are not covered by cyan.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// svg_polygon2
 			_b.Color = Color.FromArgb(0 , 255 ,255 ,255 );
 			_p.Color = Color.FromArgb(255 , 0 ,0 ,0 );

@@ -23,8 +23,9 @@ namespace ZalnoDex
             // Alternate fill matters here because the point list retraces the same edges;
             // overlapping regions crossed twice would be left unfilled under this mode.
             this._fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // Three closed sub-shapes are chained into one point list: the upper corner triangle,
-            // the pentagon, and the lower corner triangle, joined through shared vertices.
+            // Three closed sub-shapes, one after another in one point list: the upper corner
+            // triangle, the pentagon, and the lower corner triangle, each filled as a figure of
+            // its own.
             this._pointfs = new System.Drawing.PointF[14];
             this._pointfs[0] = new System.Drawing.PointF(168f, 25f);
             this._pointfs[1] = new System.Drawing.PointF(222f, 25f);
@@ -40,8 +41,8 @@ namespace ZalnoDex
             this._pointfs[11] = new System.Drawing.PointF(222f, 240f);
             this._pointfs[12] = new System.Drawing.PointF(222f, 132f);
             this._pointfs[13] = new System.Drawing.PointF(168f, 240f);
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            this.DrawFigures(g);
             // Alpha zero makes this brush invisible; only the pen strokes of the following
             // DrawLines calls appear.
             this._b.Color = Color.FromArgb(0, 0xff, 0xff, 0xff);

@@ -17,10 +17,11 @@ namespace ZalnoDex
             // drawn afterwards.
             this._p.Width = 0f;
             // Alternate fill is needed because the 21-point list retraces shared edges between the
-            // pentagon, band and triangles; Winding would fill those joins differently.
+            // pentagon, band and triangles; Winding would fill those shared edges differently.
             this._fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // Four sub-shapes chained through shared vertices: pentagon, chevron band, upper
-            // triangle and lower triangle, with each one ending at its start point.
+            // Four sub-shapes, one after another: pentagon, chevron band, upper triangle and
+            // lower triangle, with each one ending at its start point and filled as a figure
+            // of its own.
             this._pointfs = new System.Drawing.PointF[0x15];
             this._pointfs[0] = new System.Drawing.PointF(5f, 5f);
             this._pointfs[1] = new System.Drawing.PointF(121f, 5f);
@@ -43,8 +44,8 @@ namespace ZalnoDex
             this._pointfs[0x12] = new System.Drawing.PointF(191f, 191f);
             this._pointfs[0x13] = new System.Drawing.PointF(191f, 98f);
             this._pointfs[20] = new System.Drawing.PointF(144f, 191f);
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            this.DrawFigures(g);
             // Transparent brush: the remaining blocks only stroke outlines over the fill above.
             this._b.Color = Color.FromArgb(0, 0xff, 0xff, 0xff);
             this._p.Color = Color.FromArgb(0xff, 0, 0, 0);

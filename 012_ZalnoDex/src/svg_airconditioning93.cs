@@ -33,8 +33,8 @@ namespace ZalnoDex
             _pointfs[5] = new PointF(100F, 5F);
             _pointfs[6] = new PointF(5F, 195F);
             _pointfs[7] = new PointF(100F, 195F);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2F;

@@ -46,10 +46,10 @@ namespace ZalnoDex
             _pointfs[0] = new PointF(34f, 173f);
             _pointfs[1] = new PointF(244f, 173f);
             g.DrawLines(_p, _pointfs);
-            // Perforated plate: one polygon holding the plate outline followed by 72 eight-sided
-            // hole outlines. With FillMode.Alternate, each hole lies inside both the plate and its
-            // own ring, so it is crossed twice and left unfilled. Switching to Winding would fill
-            // the holes unless every ring ran opposite to the outline.
+            // Perforated plate: one list holding the plate outline followed by 72 eight-sided hole
+            // outlines. With FillMode.Alternate, each hole lies inside both the plate and its own
+            // ring, so it is crossed twice and left unfilled. Switching to Winding would fill the
+            // holes unless every ring ran opposite to the outline.
             _b.Color = Color.FromArgb(byte.MaxValue, (byte)229, (byte)229, (byte)229);
             _p.Color = Color.FromArgb(byte.MaxValue, (byte)0, (byte)0, (byte)0);
             // A width of 0 gives GDI+ its thinnest line, one device pixel wide, whatever scaling
@@ -78,9 +78,8 @@ namespace ZalnoDex
             _pointfs[11] = new PointF(62f, 535f);
             _pointfs[12] = new PointF(71f, 544f);
             _pointfs[13] = new PointF(84f, 544f);
-            // In this array, consecutive rings are joined by connecting segments that run from one
-            // ring's closing point to the next ring's first point. Under Alternate fill these
-            // segments enclose no area, but DrawPolygon strokes them as thin lines.
+            // In this array, each ring closes on its own first point and the next ring starts
+            // right after it; every ring is a figure of its own, so no segments join them.
             _pointfs[14] = new PointF(126f, 531f);
             _pointfs[15] = new PointF(135f, 521f);
             _pointfs[16] = new PointF(135f, 508f);
@@ -723,10 +722,9 @@ namespace ZalnoDex
             _pointfs[650] = new PointF(182f, 591f);
             _pointfs[651] = new PointF(192f, 601f);
             _pointfs[652] = new PointF(205f, 601f);
-            // FillPolygon and DrawPolygon both use the same 653-point array, so the fill and the
-            // thin outline stay aligned.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            // The fill and the thin outline use the same 653-point array, so they stay aligned.
+            FillFigures(g);
+            DrawFigures(g);
             // Redraws the plate edge in mid grey at width 2 over the thin outline. DrawLines is
             // used because the point list already closes on itself.
             _b.Color = Color.FromArgb(0, (int)byte.MaxValue, (int)byte.MaxValue, (int)byte.MaxValue);

@@ -20,8 +20,8 @@ namespace ZalnoDex{
       // first outline stays a hairline at any display size, while the later 2.0 pens scale with
       // the drawing.
       _p.Width=0.0f;
-      // Alternate (even-odd) filling matters here because the 966 points chain several closed
-      // outlines into one polygon. Where outlines nest, an area enclosed an even number of times
+      // Alternate (even-odd) filling matters here because the 966 points hold several closed
+      // outlines, filled together. Where outlines nest, an area enclosed an even number of times
       // stays unfilled. For example, the inner wall traced at indices 155..269 sits inside the
       // outer body at 0..154, so the band between them is filled and the interior is not.
       // Switching to Winding would fill nested areas solid.
@@ -1008,11 +1008,10 @@ namespace ZalnoDex{
       _pointfs[963]=new PointF(144.0f, 55.0f);
       _pointfs[964]=new PointF(108.0f, 58.0f);
       _pointfs[965]=new PointF(71.0f, 62.0f);
-      // DrawPolygon joins consecutive points and then the last point back to the first. The
-      // segments between the end of one sub-outline and the start of the next are therefore
-      // stroked too, in the hairline pen.
-      g.FillPolygon(_b, _pointfs, _fm);
-      g.DrawPolygon(_p, _pointfs);
+      // Outlines each sub-outline on its own in the hairline pen, so nothing is stroked
+      // between the end of one sub-outline and the start of the next.
+      FillFigures(g);
+      DrawFigures(g);
       // Alpha 0 makes every later fill with this brush leave the pixels beneath unchanged under
       // the default source-over compositing. Only the pen strokes from here on add anything
       // visible.

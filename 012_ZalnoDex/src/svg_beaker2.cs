@@ -16,10 +16,10 @@ namespace ZalnoDex {
             // covered by an even number of runs stays unfilled, so the highlight and the rim
             // interiors show through the white body instead of merging into one solid shape.
             _fm = FillMode.Alternate;
-            // The array holds five closed runs in one polygon: 0–33 the highlight, 34–68 the inner
-            // rim, 69–133 the outer rim ellipse, 134–231 the body, and 232–345 the outer outline.
-            // The length must equal the number of assigned points. A larger array leaves trailing
-            // (0,0) entries that pull the outline to the origin, and a smaller one throws
+            // The array holds five closed runs: 0–33 the highlight, 34–68 the inner rim, 69–133
+            // the outer rim ellipse, 134–231 the body, and 232–345 the outer outline. The length
+            // must equal the number of assigned points. A larger array leaves trailing (0,0)
+            // entries that pull the outline to the origin, and a smaller one throws
             // IndexOutOfRangeException.
             _pointfs = new PointF[346];
             // The highlight run begins and ends on (63,81). A run that does not return to its own
@@ -377,11 +377,9 @@ namespace ZalnoDex {
             _pointfs[343] = new PointF(240F, 35F);
             _pointfs[344] = new PointF(243F, 36F);
             _pointfs[345] = new PointF(246F, 37F);
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon follows the same 346 points in order and closes back to point 0. The
-            // straight hop from the end of one run to the start of the next is stroked along with
-            // the runs themselves.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // Outlines the same 346 points, run by run.
+            DrawFigures(g);
             // Alpha 0 makes every fill from here on invisible. Only the 2-unit black pen strokes
             // show up over the white body drawn above.
             _b.Color = Color.FromArgb(0, 255, 255, 255);

@@ -22,7 +22,7 @@ public class svg_beaker3 : SVG
 		// A pen width of 0 makes GDI+ draw a line one device pixel wide at any scale. This thin
 		// stroke sits underneath the 2-unit strokes drawn later.
 		_p.Width = 0.000000F;
-		// Alternate fill matters here. All four outlines go into one polygon, so a region enclosed
+		// Alternate fill matters here. All four outlines are filled together, so a region enclosed
 		// by two of them is crossed an even number of times and left unfilled. Switching to
 		// Winding could fill areas that Alternate leaves open, depending on the direction each
 		// outline runs.
@@ -98,8 +98,7 @@ public class svg_beaker3 : SVG
 		_pointfs[62] = new PointF(208.000000F, 528.000000F);
 		_pointfs[63] = new PointF(208.000000F, 530.000000F);
 		_pointfs[64] = new PointF(207.000000F, 532.000000F);
-		// Index 65 starts the second outline. Because all the outlines share one polygon, the fill
-		// draws an edge to here from (207,532), the point before.
+		// Index 65 starts the second outline.
 		_pointfs[65] = new PointF(372.000000F, 57.000000F);
 		_pointfs[66] = new PointF(372.000000F, 57.000000F);
 		_pointfs[67] = new PointF(371.000000F, 57.000000F);
@@ -294,8 +293,7 @@ public class svg_beaker3 : SVG
 		_pointfs[256] = new PointF(372.000000F, 71.000000F);
 		_pointfs[257] = new PointF(372.000000F, 64.000000F);
 		_pointfs[258] = new PointF(372.000000F, 57.000000F);
-		// Index 259 starts the third outline, at (246,429). It is also joined by an edge from
-		// (372,57), where the outline before it ends.
+		// Index 259 starts the third outline, at (246,429).
 		_pointfs[259] = new PointF(246.000000F, 429.000000F);
 		_pointfs[260] = new PointF(246.000000F, 415.000000F);
 		_pointfs[261] = new PointF(246.000000F, 402.000000F);
@@ -522,7 +520,6 @@ public class svg_beaker3 : SVG
 		_pointfs[482] = new PointF(245.000000F, 436.000000F);
 		_pointfs[483] = new PointF(246.000000F, 429.000000F);
 		// Index 484 starts the fourth outline, the rim opening, and ends the array at index 548.
-		// It is joined by an edge from (246,429).
 		_pointfs[484] = new PointF(313.000000F, 33.000000F);
 		_pointfs[485] = new PointF(318.000000F, 33.000000F);
 		_pointfs[486] = new PointF(323.000000F, 34.000000F);
@@ -590,14 +587,11 @@ public class svg_beaker3 : SVG
 		// The last index, 548, closes the rim outline where it started, at (313,33). It must stay
 		// at 548 while the array size is 549.
 		_pointfs[548] = new PointF(313.000000F, 33.000000F);
-		// One FillPolygon call treats the 549 points as a single polygon, so it also adds edges
-		// that jump from the last point of one outline to the first point of the next. For
-		// example, it joins (207,532) at index 64 to (372,57) at index 65. Those joining edges
-		// affect the fill and show up in the outline drawn next.
-		g.FillPolygon(_b, _pointfs, _fm);
-		// DrawPolygon closes the shape back to index 0, and it strokes the joining edges between
-		// outlines with the zero-width pen.
-		g.DrawPolygon(_p, _pointfs);
+		// Each outline closes on its own first point and is filled as a figure of its own, so
+		// no edge joins the last point of one outline to the first point of the next.
+		FillFigures(g);
+		// Outlines the four outlines one by one with the zero-width pen.
+		DrawFigures(g);
 
 		// ===============
 		_b.Color = Color.FromArgb(0, 255, 255, 255);

@@ -612,11 +612,10 @@ namespace ZalnoDex
 
             // The fill and the outline use the same 576 points, so the thin edge traces exactly
             // the border of the yellow area; any change to the array affects both calls.
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon closes the shape itself, joining the last point back to the first; here
-            // point 575 already repeats point 305, so the closing segment is drawn from there back
-            // to point 0.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // Outlines each closed run on its own; point 575 repeats point 305, which closes the
+            // last run.
+            DrawFigures(g);
 
             // Alpha 0 makes this brush fully transparent, but the brush and fill mode set in this
             // and the later steps are never used, because only DrawLines follows; they have no

@@ -26,10 +26,10 @@ namespace ZalnoDex
             // transform. The outline therefore stays one pixel wide even when the picture is
             // scaled.
             _p.Width = 0F; 
-            // This array holds four closed loops joined end to end, and it is filled as one
-            // polygon. With Alternate, a point is filled only when a ray from it crosses an odd
-            // number of edges. This applies both where loops overlap and where the straight
-            // joining edges cross a loop. Winding would fill those areas in a different way.
+            // This array holds four closed loops one after another, filled together. With
+            // Alternate, a point is filled only when a ray from it crosses an odd number of
+            // edges, so where loops overlap the area stays unfilled. Winding would fill those
+            // areas in a different way.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate; 
             // The length must equal the number of points assigned below. Any slot left unset stays
             // at (0,0), which would add spikes running to the top-left corner.
@@ -104,9 +104,7 @@ namespace ZalnoDex
             _pointfs[63] = new System.Drawing.PointF(778f, 207f); 
             _pointfs[64] = new System.Drawing.PointF(776f, 212f); 
             // Second loop, points 65 to 129: spans x 579 to 636 and y 253 to 499. It starts and
-            // ends at (611, 499). The straight edge from index 64 to index 65 joins it to the
-            // first loop. That edge counts as a polygon edge for the fill and is also drawn by
-            // DrawPolygon.
+            // ends at (611, 499).
             _pointfs[65] = new System.Drawing.PointF(611f, 499f); 
             _pointfs[66] = new System.Drawing.PointF(614f, 492f); 
             _pointfs[67] = new System.Drawing.PointF(616f, 486f); 
@@ -789,8 +787,7 @@ namespace ZalnoDex
             _pointfs[730] = new System.Drawing.PointF(28f, 663f); 
             // Fourth loop, points 731 to 795: spans x 283 to 340 and y 151 to 397. It starts and
             // ends at (315, 397). Index 618 of the main body has the same coordinates, so this
-            // loop touches the body's outline at that point. The FillPolygon call closes the whole
-            // array with an edge from index 795 back to index 0.
+            // loop touches the body's outline at that point.
             _pointfs[731] = new System.Drawing.PointF(315f, 397f); 
             _pointfs[732] = new System.Drawing.PointF(318f, 390f); 
             _pointfs[733] = new System.Drawing.PointF(320f, 384f); 
@@ -856,10 +853,10 @@ namespace ZalnoDex
             _pointfs[793] = new System.Drawing.PointF(311f, 384f); 
             _pointfs[794] = new System.Drawing.PointF(313f, 390f); 
             _pointfs[795] = new System.Drawing.PointF(315f, 397f); 
-            // Fills using the Alternate rule set above, then draws every edge, including the
-            // straight joins between the four loops.
-            g.FillPolygon(_b, _pointfs, _fm); 
-            g.DrawPolygon(_p, _pointfs); 
+            // Fills using the Alternate rule set above, then outlines each of the four loops
+            // on its own.
+            FillFigures(g); 
+            DrawFigures(g); 
             // Second layer: a lighter blue, inset inside the base flame.
             _b.Color = System.Drawing.Color.FromArgb(255, 171, 171, 255); 
             _p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0); 

@@ -1130,9 +1130,8 @@ namespace ZalnoDex
 			g.DrawPolygon(_p, _pointfs);
 			// Dark red mark on the screen, drawn as one path with two rings. Points 0..10 trace
 			// the main outline and close back at 381,234. Points 11..15 trace a small block at
-			// 489..508 by 175..185. The edge 381,234 to 489,185 is walked once out and once back,
-			// so it adds no area. Alternate fill is needed: with it, any area the two rings
-			// overlap is left unfilled. The outline drawn next also strokes that joining edge.
+			// 489..508 by 175..185. Each ring is a figure of its own. Alternate fill is needed:
+			// with it, any area the two rings overlap is left unfilled.
 			_b.Color = Color.FromArgb(255, 127, 0, 0);
 			_p.Color = Color.FromArgb(255, 0, 0, 0);
 			_p.Width = 0F;
@@ -1154,8 +1153,8 @@ namespace ZalnoDex
 			_pointfs[13] = new System.Drawing.PointF(508F, 175F);
 			_pointfs[14] = new System.Drawing.PointF(508F, 185F);
 			_pointfs[15] = new System.Drawing.PointF(489F, 185F);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Small black block at 38..57 by 803..823, above the left cap. Parts of it lie outside
 			// the body.
 			_b.Color = Color.FromArgb(255, 0, 0, 0);

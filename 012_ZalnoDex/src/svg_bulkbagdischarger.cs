@@ -237,16 +237,15 @@ namespace ZalnoDex
 			//Polygon
 			this._b.Color = System.Drawing.Color.FromArgb(255,153,153,153);
 			this._p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
-			// In GDI+ a pen width of 0 draws a one-pixel line at any scale. It keeps the joining
-			// edges of the compound outline below thin, and the polylines that follow draw the
-			// visible 2-unit edges.
+			// In GDI+ a pen width of 0 draws a one-pixel line at any scale. It keeps the edges
+			// of the compound outline below thin, and the polylines that follow draw the visible
+			// 2-unit edges.
 			this._p.Width = 0;
 			// Setup Fill Mode
 			this._fm = FillMode.Alternate;
 
-			// This single list chains six closed outlines (the crossbars at y 808, 637 and 190,
-			// the top frame and the two lower posts). The step from each last point to the next
-			// outline's first point is also an edge of the polygon.
+			// This single list holds six closed outlines (the crossbars at y 808, 637 and 190,
+			// the top frame and the two lower posts), each filled as a figure of its own.
 			this._pointfs = new PointF[34];
 			this._pointfs[0] = new PointF(104,808);
 			this._pointfs[1] = new PointF(619,808);
@@ -263,9 +262,8 @@ namespace ZalnoDex
 			this._pointfs[12] = new PointF(619,207);
 			this._pointfs[13] = new PointF(104,207);
 			this._pointfs[14] = new PointF(104,190);
-			// Here the list jumps from the end of the crossbar outline at (104,190) to the top
-			// frame at (87,258). That jump is a filled edge of the compound shape, not a drawn
-			// frame line.
+			// Here the crossbar outline ends at (104,190) and the top frame starts at
+			// (87,258).
 			this._pointfs[15] = new PointF(87,258);
 			this._pointfs[16] = new PointF(87,87);
 			this._pointfs[17] = new PointF(636,87);
@@ -286,8 +284,8 @@ namespace ZalnoDex
 			this._pointfs[32] = new PointF(87,533);
 			this._pointfs[33] = new PointF(103,533);
 
-                g.FillPolygon(this._b,this._pointfs,this._fm);
-                g.DrawPolygon(this._p, this._pointfs);
+                this.FillFigures(g);
+                this.DrawFigures(g);
 
 			//Polyline
 			this._b.Color = System.Drawing.Color.FromArgb(0,255,255,255);
@@ -1206,8 +1204,7 @@ namespace ZalnoDex
 			this._pointfs[22] = new PointF(656,165);
 			this._pointfs[23] = new PointF(67,165);
 			this._pointfs[24] = new PointF(67,146);
-			// The jump from (67,146) to (47,224) is only a joining edge inside this list, like the
-			// jump in the first compound outline.
+			// The crossbar outline ends at (67,146) and the next outline starts at (47,224).
 			this._pointfs[25] = new PointF(47,224);
 			this._pointfs[26] = new PointF(47,28);
 			this._pointfs[27] = new PointF(676,28);
@@ -1218,8 +1215,8 @@ namespace ZalnoDex
 			this._pointfs[32] = new PointF(67,224);
 			this._pointfs[33] = new PointF(47,224);
 
-                g.FillPolygon(this._b,this._pointfs,this._fm);
-                g.DrawPolygon(this._p, this._pointfs);
+                this.FillFigures(g);
+                this.DrawFigures(g);
 
 			//Polyline
 			this._b.Color = System.Drawing.Color.FromArgb(0,255,255,255);

@@ -24,7 +24,7 @@ namespace ZalnoDex
             // width 2 used for the strokes below.
             _p.Width = 0;
             // Alternate mode matters here: the six bar outlines are packed into one 30-point
-            // array, so each closed five-point run fills as its own parallelogram, and any overlap
+            // array, each closed five-point run fills as its own parallelogram, and any overlap
             // between runs is left unfilled rather than doubled.
             _fm = FillMode.Alternate;
             // Six bars of five points each, every run ending on its own first point, for example
@@ -60,8 +60,8 @@ namespace ZalnoDex
             _pointfs[27] = new PointF(112,11);
             _pointfs[28] = new PointF(73,73);
             _pointfs[29] = new PointF(58,73);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // The brush is set fully transparent here while only lines are drawn, so this colour
             // has no visible effect until it is replaced before the final fill.
             _b.Color = Color.FromArgb(0,255,255,255);

@@ -53,8 +53,8 @@ namespace ZalnoDex
             // fill solid whenever both rings run the same way.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
             // Points 0 to 12 trace the outer outline and points 13 to 21 trace the inner ring.
-            // Point 12 repeats point 0, and the step from 12 to 13 is a joining edge that
-            // DrawPolygon draws as a thin line.
+            // Point 12 repeats point 0, which closes the outer outline before the inner ring
+            // starts.
             _pointfs = new PointF[22];
             _pointfs[0] = new PointF(256, 182);
             _pointfs[1] = new PointF(256, 209);
@@ -78,11 +78,11 @@ namespace ZalnoDex
             _pointfs[19] = new PointF(273, 162);
             _pointfs[20] = new PointF(269, 152);
             _pointfs[21] = new PointF(262, 148);
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
             // The 0 width pen draws a one-pixel line whatever the scale. The two width 2 DrawLines
             // calls that follow then redraw the outer outline and the inner ring as separate open
-            // paths, so the joining edge stays thin.
-            g.DrawPolygon(_p, _pointfs);
+            // paths.
+            DrawFigures(g);
             // A brush color with alpha 0 has no effect here: DrawLines uses only the pen. The
             // brush and fill mode are set only to keep every block alike.
             _b.Color = Color.FromArgb(0, 255, 255, 255);
@@ -173,8 +173,8 @@ namespace ZalnoDex
             _pointfs[36] = new PointF(160, 473);
             _pointfs[37] = new PointF(376, 473);
             _pointfs[38] = new PointF(376, 507);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2;

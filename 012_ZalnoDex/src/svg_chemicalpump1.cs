@@ -18,12 +18,12 @@ namespace ZalnoDex
 			// stay thin when the symbol is enlarged.
 			_p.Width = 0F;
 			// With Alternate, any area that is enclosed an even number of times by the outlines
-			// packed into this one array is left unfilled. Overlapping parts of the concatenated
-			// outlines can therefore show as holes, which Winding would fill instead.
+			// packed into this one array is left unfilled. Overlapping parts of the outlines can
+			// therefore show as holes, which Winding would fill instead.
 			_fm = FillMode.Alternate;
-			// These 89 points string together the outlines that the following DrawLines blocks
-			// trace one by one: the left flange, the right housings, the casing and the top pipe.
-			// They form a single polygon, so GDI+ also joins the last point back to the first.
+			// These 89 points list the outlines that the following DrawLines blocks trace one by
+			// one: the left flange, the right housings, the casing and the top pipe. Each is
+			// filled as a figure of its own.
 			_pointfs = new PointF[89];
 			_pointfs[0] = new PointF(174F, 228F);
 			_pointfs[1] = new PointF(159F, 228F);
@@ -116,11 +116,10 @@ namespace ZalnoDex
 			_pointfs[86] = new PointF(920F, 28F);
 			_pointfs[87] = new PointF(920F, 61F);
 			_pointfs[88] = new PointF(676F, 61F);
-			g.FillPolygon(_b, _pointfs, _fm);
-			// DrawPolygon closes the figure itself. Because the array already ends on its start
-			// point for each piece, the only extra edge is the closing one from the last piece
-			// back to the first.
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			// Outlines each piece on its own; the array already ends each piece on its start
+			// point.
+			DrawFigures(g);
 
 			// This brush has alpha 0 and the block below only calls DrawLines, so the colour and
 			// fill mode set here affect nothing drawn. They are still reassigned each time because

@@ -22,9 +22,8 @@ namespace ZalnoDex
       // with the transform.
       _p.Width = 0.00F;
       // Alternate fill decides inside/outside by parity, and the 1232 points are seven closed
-      // loops laid end to end. Where two loops overlap, the overlap counts twice and is left
-      // unfilled. FillPolygon also joins each loop's last point to the next loop's first point,
-      // for example (186,201) at index 160 to (186,350) at index 161.
+      // loops laid end to end, each filled as a figure of its own. Where two loops overlap, the
+      // overlap counts twice and is left unfilled.
       _fm = FillMode.Alternate;
       // PointF is a struct, so any index left unassigned stays at (0,0) and would pull a spike to
       // the origin. The array length must equal the number of assignments that follow, here
@@ -1273,11 +1272,9 @@ namespace ZalnoDex
       _pointfs[1231] = new PointF(483.00F, 657.00F);
       // Fill before any stroke, so the border and the detail lines land on top of the green and
       // are not covered by it.
-      g.FillPolygon(_b, _pointfs, _fm);
-      // DrawPolygon strokes the same 1232 points with the hairline pen and closes the figure from
-      // index 1231 back to index 0. The segments joining one loop to the next are stroked as well
-      // as filled.
-      g.DrawPolygon(_p, _pointfs);
+      FillFigures(g);
+      // Outlines the same seven loops with the hairline pen, each on its own.
+      DrawFigures(g);
       _b.Color = Color.FromArgb(0, 255, 255, 255);
       // Each detail block sets the pen colour and width again. The blocks do not depend on each
       // other's pen state and can be reordered or removed one at a time.

@@ -480,13 +480,11 @@ namespace ZalnoDex {
 			_pointfs[449] = new PointF(552f, 214f);
 			_pointfs[450] = new PointF(523f, 210f);
 			_pointfs[451] = new PointF(493f, 208f);
-			// One polygon call draws all four rings, so they must share a single path. Separate
-			// calls would lose the even-odd holes.
-			g.FillPolygon(_b, _pointfs, _fm);
-			// The outline also joins the end of each ring to the start of the next. For example,
-			// it draws a short stroke from (497,28) down to (493,68) between the first and second
-			// rings. Those strokes are visible because they use the same pen as the ring edges.
-			g.DrawPolygon(_p, _pointfs);
+			// One fill draws all four rings, so they must share a single path. Separate calls
+			// would lose the even-odd holes.
+			FillFigures(g);
+			// The outline strokes each ring on its own, with the same pen as the ring edges.
+			DrawFigures(g);
 			// An alpha of zero makes this fill invisible, so only the outlines below show. Raising
 			// the alpha would paint white over the cyan bands, because each ellipse covers the
 			// polygon fill beneath it.

@@ -311,11 +311,11 @@ namespace ZalnoDex {
             _pointfs[145] = new PointF(560, 49);
             _pointfs[146] = new PointF(512, 48);
             _pointfs[147] = new PointF(476, 48);
-            // This repeats point 0 to close the outer loop exactly. FillPolygon would close the
-            // figure anyway, but DrawPolygon would then add a stray edge from (476,48).
+            // This repeats point 0 to close the outer loop exactly, before the inner ring
+            // starts.
             _pointfs[148] = new PointF(476, 28);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             // Only DrawLines is called for this shape, so only the pen is used and the brush
             // settings here have no visible effect.

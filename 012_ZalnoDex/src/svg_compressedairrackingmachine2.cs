@@ -16,9 +16,8 @@ namespace ZalnoDex {
 		public override void Paint (Graphics g) {
 _b.Color = Color.FromArgb (255, 224, 224, 224);
 _p.Color = Color.FromArgb (255, 0, 0, 0);
-// A pen width of 0 makes GDI+ draw a one-device-pixel line at any scale. This keeps the seam edges
-// inside this compound polygon faint, and the DrawLines calls after it supply the 2-wide visible
-// outline.
+// A pen width of 0 makes GDI+ draw a one-device-pixel line at any scale. This keeps the edges of
+// this compound shape faint, and the DrawLines calls after it supply the 2-wide visible outline.
 _p.Width = 0;
 // Alternate fill is what leaves a hole. Points 0 to 4 trace the inner rectangle (125..871 by
 // 276..529), and points 5 to 15 trace the outer frame with its legs. Under the even-odd rule the
@@ -31,8 +30,8 @@ _pointfs[1] = new PointF(871, 276);
 _pointfs[2] = new PointF(125, 276);
 _pointfs[3] = new PointF(125, 529);
 _pointfs[4] = new PointF(871, 529);
-// The step from (871,529) to (871,547) joins the inner outline to the outer one. It is an artefact
-// of tracing both in one polygon, which is why the outline is redrawn below without it.
+// The inner outline closes at (871,529) and the outer one starts at (871,547); each is a figure of
+// its own.
 _pointfs[5] = new PointF(871, 547);
 _pointfs[6] = new PointF(871, 685);
 _pointfs[7] = new PointF(892, 685);
@@ -44,8 +43,8 @@ _pointfs[12] = new PointF(103, 685);
 _pointfs[13] = new PointF(125, 685);
 _pointfs[14] = new PointF(125, 547);
 _pointfs[15] = new PointF(871, 547);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 _b.Color = Color.FromArgb (0, 255, 255, 255);
 _p.Color = Color.FromArgb (255, 0, 0, 0);
 _p.Width = 2;
@@ -128,9 +127,9 @@ _pointfs[4] = new PointF(892, 529);
 g.FillPolygon(_b,_pointfs,_fm);
 g.DrawPolygon(_p,_pointfs);
 _b.Color = Color.FromArgb (255, 224, 224, 224);
-// The front frame repeats the rear frame's compound-polygon trick, shifted about 75 left and 75
-// down. For example, the inner corner moves from (125,276) to (49,348). It again relies on
-// Alternate fill and a 0-width pen for the hole and the seams.
+// The front frame repeats the rear frame's compound shape, shifted about 75 left and 75 down.
+// For example, the inner corner moves from (125,276) to (49,348). It again relies on Alternate
+// fill and a 0-width pen for the hole.
 _p.Color = Color.FromArgb (255, 0, 0, 0);
 _p.Width = 0;
 _fm = FillMode.Alternate;
@@ -153,8 +152,8 @@ _pointfs[12] = new PointF(30, 760);
 _pointfs[13] = new PointF(49, 760);
 _pointfs[14] = new PointF(49, 623);
 _pointfs[15] = new PointF(798, 623);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 _b.Color = Color.FromArgb (0, 255, 255, 255);
 _p.Color = Color.FromArgb (255, 0, 0, 0);
 _p.Width = 2;
@@ -372,10 +371,9 @@ _pointfs[6] = new PointF(814, 160);
 _pointfs[7] = new PointF(814, 254);
 _pointfs[8] = new PointF(63, 254);
 _pointfs[9] = new PointF(63, 160);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
-// As with the frames, both rectangles of the ring are stroked separately at width 2, so the
-// joining edge from (92,176) to (63,160) shows only as a hairline.
+FillFigures(g);
+DrawFigures(g);
+// As with the frames, both rectangles of the ring are stroked separately at width 2.
 _b.Color = Color.FromArgb (0, 255, 255, 255);
 _p.Color = Color.FromArgb (255, 0, 0, 0);
 _p.Width = 2;
@@ -415,8 +413,8 @@ _pointfs[6] = new PointF(814, 160);
 _pointfs[7] = new PointF(814, 254);
 _pointfs[8] = new PointF(884, 184);
 _pointfs[9] = new PointF(884, 90);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 _b.Color = Color.FromArgb (0, 255, 255, 255);
 _p.Color = Color.FromArgb (255, 0, 0, 0);
 _p.Width = 2;
@@ -456,8 +454,8 @@ _pointfs[6] = new PointF(814, 160);
 _pointfs[7] = new PointF(889, 87);
 _pointfs[8] = new PointF(135, 87);
 _pointfs[9] = new PointF(63, 160);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 _b.Color = Color.FromArgb (0, 255, 255, 255);
 _p.Color = Color.FromArgb (255, 0, 0, 0);
 _p.Width = 2;

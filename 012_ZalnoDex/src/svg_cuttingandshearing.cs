@@ -98,10 +98,9 @@ namespace ZalnoDex
             _pointfs[74] = new PointF(83, 49);
             _pointfs[75] = new PointF(80, 54);
             _pointfs[76] = new PointF(76, 59);
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon also closes the last point to the first, so 76,59 joins back to 153,152.
-            // The DrawLines passes below draw without that extra edge.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // Outlines each sub-loop on its own, as the DrawLines passes below do.
+            DrawFigures(g);
             //绘制线框
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);

@@ -258,9 +258,9 @@ namespace ZalnoDex
 			_b.Color = Color.FromArgb(255,102,102,102);
 			_p.Color = Color.FromArgb(255,0,0,0);
 			_p.Width = 0;
-			// Three bars, two diagonals and one upright, are joined into one polygon. Alternate
-			// fill uses the even-odd rule, so areas covered by two bars stay unfilled, while
-			// Winding would fill every overlap.
+			// Three bars, two diagonals and one upright, in one list. Alternate fill uses the
+			// even-odd rule, so areas covered by two bars stay unfilled, while Winding would
+			// fill every overlap.
 			_fm = FillMode.Alternate;
 			_pointfs = new PointF[15];
 			_pointfs[0] = new PointF(175,173);
@@ -278,8 +278,8 @@ namespace ZalnoDex
 			_pointfs[12] = new PointF(373,478);
 			_pointfs[13] = new PointF(352,478);
 			_pointfs[14] = new PointF(352,60);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			
 			_b.Color = Color.FromArgb(255,229,229,229);
 			_p.Color = Color.FromArgb(255,0,0,0);
@@ -368,8 +368,8 @@ namespace ZalnoDex
 			_pointfs[12] = new PointF(420,224);
 			_pointfs[13] = new PointF(431,241);
 			_pointfs[14] = new PointF(303,314);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			
 			_b.Color = Color.FromArgb(255,153,153,153);
 			_p.Color = Color.FromArgb(255,0,0,0);

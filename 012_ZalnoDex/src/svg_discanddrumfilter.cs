@@ -488,8 +488,8 @@ namespace ZalnoDex
 			this._pointfs[10]=new PointF(600f, 596f);
 			this._pointfs[11]=new PointF(564f, 663f);
 			this._pointfs[12]=new PointF(502f, 703f);
-			// The jump from point 12 (502, 703) to point 13 (552, 900) joins the two rings into
-			// one figure. DrawPolygon strokes this joining edge too, as a thin seam.
+			// Point 12 (502, 703) closes the first ring and point 13 (552, 900) starts the
+			// second; each ring is a figure of its own.
 			this._pointfs[13]=new PointF(552f, 900f);
 			this._pointfs[14]=new PointF(383f, 900f);
 			this._pointfs[15]=new PointF(235f, 808f);
@@ -503,8 +503,8 @@ namespace ZalnoDex
 			this._pointfs[23]=new PointF(782f, 648f);
 			this._pointfs[24]=new PointF(697f, 808f);
 			this._pointfs[25]=new PointF(552f, 900f);
-			g.FillPolygon(this._b,this._pointfs,this._fm);
-			g.DrawPolygon(this._p,this._pointfs);
+			this.FillFigures(g);
+			this.DrawFigures(g);
 			// The annulus rings are redrawn with the 2-unit pen because the polygon outline above
 			// was hairline width. Without this step the disc edges would look thinner than the
 			// rest of the picture.
@@ -581,8 +581,8 @@ namespace ZalnoDex
 			this._pointfs[23]=new PointF(782f, 648f);
 			this._pointfs[24]=new PointF(697f, 808f);
 			this._pointfs[25]=new PointF(552f, 900f);
-			g.FillPolygon(this._b,this._pointfs,this._fm);
-			g.DrawPolygon(this._p,this._pointfs);
+			this.FillFigures(g);
+			this.DrawFigures(g);
 			this._b.Color=Color.FromArgb(0,255,255,255);
 			this._p.Color=Color.FromArgb(255,0,0,0);
 			this._p.Width=2F;

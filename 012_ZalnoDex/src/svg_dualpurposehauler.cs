@@ -50,7 +50,7 @@ _pointfs = new PointF[120]; _pointfs[0] = new PointF(674f,395f); _pointfs[1] = n
 // This must run before the tyre ellipses below. The 290-wide tyres then cover the middle of each
 // bar, and only the ends reaching past the tyre edge stay visible. For example, a bar spans x
 // 535..840 while its tyre spans x 542..832.
-g.FillPolygon(_b,_pointfs,_fm); g.DrawPolygon(_p,_pointfs);
+FillFigures(g); DrawFigures(g);
 _b.Color = Color.FromArgb(255,51,51,51);
             _p.Color = Color.FromArgb(255, 0, 0, 0); _p.Width = 2f;
             _fm = FillMode.Winding;

@@ -52,14 +52,12 @@ namespace ZalnoDex
 
             // SVG Path: <path d="M780.042,152.05 L152.15,154.3 152.15,780.592 780.042,780.592" data-name="Style 1 2 - Symbol and Tag"></path>
             _fm = FillMode.Winding;
-            // DrawLines does not close the shape itself, so the repeated first point at the end is
-            // what draws the fourth side.
-            _pointfs = new PointF[5];
+            // Left open like the source path, since DrawLines does not close it.
+            _pointfs = new PointF[4];
             _pointfs[0] = new PointF(780.000f, 152.000f);
             _pointfs[1] = new PointF(152.000f, 154.000f);
             _pointfs[2] = new PointF(152.000f, 781.000f);
             _pointfs[3] = new PointF(780.000f, 781.000f);
-            _pointfs[4] = new PointF(780.000f, 152.000f);
             // Only a line is drawn here, so the alpha-0 brush set above is never used in this
             // block.
             g.DrawLines(_p, _pointfs);

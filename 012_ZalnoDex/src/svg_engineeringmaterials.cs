@@ -60,8 +60,8 @@ namespace ZalnoDex
 			_pointfs[41]=new PointF(255f,18f);
 			_pointfs[42]=new PointF(273f,13f);
 			_pointfs[43]=new PointF(292f,11f);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			// Alpha 0 makes the fill invisible, so only the 2px dark outline shows over the cyan
 			// shape.

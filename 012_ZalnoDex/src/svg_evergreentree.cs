@@ -24,18 +24,18 @@ namespace ZalnoDex
             // This keeps the border of the filled body hairline-thin at any display size.
             this._p.Width = 0F;
             // Alternate (even-odd) filling matters because the array below is several closed loops
-            // joined end to end. An inner loop that lies inside the outer outline is crossed an
-            // even number of times, so it is left unfilled and shows as a hole rather than being
+            // filled together. An inner loop that lies inside the outer outline is crossed an even
+            // number of times, so it is left unfilled and shows as a hole rather than being
             // painted solid green. Switching to Winding could fill those loops in, depending on
             // their direction.
             this._fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // One polygon made of consecutive closed loops. Each loop ends by repeating its own
-            // first point, e.g. the outer outline starts and ends at (120, 138). The next loop
-            // then starts, e.g. at (212, 797). The outer outline comes first, followed by the
-            // inner loops starting at (212, 797), (149, 639), (153, 737), (149, 795), (217, 552)
-            // and (212, 444). These same loops are stroked again, in thinned-out form, by the
-            // later passes. If points are edited, keep each loop's closing point equal to its
-            // opening point so the even-odd hole stays sealed.
+            // Consecutive closed loops, each filled as a figure of its own. Each loop ends by
+            // repeating its own first point, e.g. the outer outline starts and ends at (120,
+            // 138). The next loop then starts, e.g. at (212, 797). The outer outline comes
+            // first, followed by the inner loops starting at (212, 797), (149, 639), (153, 737),
+            // (149, 795), (217, 552) and (212, 444). These same loops are stroked again, in
+            // thinned-out form, by the later passes. If points are edited, keep each loop's
+            // closing point equal to its opening point so the even-odd hole stays sealed.
             this._pointfs = new PointF[] {
                 new System.Drawing.PointF(120F, 138F),
                 new System.Drawing.PointF(120F, 140F),
@@ -707,11 +707,9 @@ namespace ZalnoDex
             };
             // Fill first and outline second, so the border is drawn on top of the green and not
             // covered by it.
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            // DrawPolygon also closes the last point back to the first. It strokes the straight
-            // jumps between the joined loops as well, so those connecting segments show as thin
-            // lines in this hairline pass.
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            // Outlines each loop on its own in this hairline pass.
+            this.DrawFigures(g);
             // This brush colour is fully transparent (alpha 0). Nothing after this point fills
             // with it; only the pen is used from here on.
             this._b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);

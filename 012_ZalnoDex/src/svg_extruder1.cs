@@ -141,11 +141,11 @@ namespace ZalnoDex
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 0.0f;
             // Alternate fill is needed here because this outline doubles back over itself. It
-            // starts with the hopper-top rectangle (points 0 to 4), jumps down to the base, and
-            // retraces the machine's lower profile, so some areas are enclosed twice. Under
-            // Alternate, an area crossed an even number of times stays unfilled, which leaves
-            // holes where earlier panels show through. Winding would fill the whole enclosed span
-            // solid red and cover the grey body and the feet slots.
+            // starts with the hopper-top rectangle (points 0 to 4), then the base, and retraces
+            // the machine's lower profile, so some areas are enclosed twice. Under Alternate, an
+            // area crossed an even number of times stays unfilled, which leaves holes where
+            // earlier panels show through. Winding would fill the whole enclosed span solid red
+            // and cover the grey body and the feet slots.
             _fm = FillMode.Alternate;
             _pointfs = new PointF[30];
             _pointfs[0] = new PointF(586.0f, 85.0f);
@@ -153,9 +153,8 @@ namespace ZalnoDex
             _pointfs[2] = new PointF(932.0f, 28.0f);
             _pointfs[3] = new PointF(932.0f, 85.0f);
             _pointfs[4] = new PointF(586.0f, 85.0f);
-            // This point joins the hopper-top rectangle to the base outline with a straight
-            // diagonal edge. Because the polygon is closed and filled, that edge takes part in the
-            // even-odd test. Moving it changes which areas count as holes.
+            // The base outline starts here, after the hopper-top rectangle has closed; each is
+            // filled as a figure of its own.
             _pointfs[5] = new PointF(201.0f, 528.0f);
             _pointfs[6] = new PointF(201.0f, 759.0f);
             _pointfs[7] = new PointF(970.0f, 759.0f);
@@ -181,11 +180,10 @@ namespace ZalnoDex
             _pointfs[27] = new PointF(778.0f, 470.0f);
             _pointfs[28] = new PointF(817.0f, 528.0f);
             _pointfs[29] = new PointF(701.0f, 528.0f);
-            // The polygon is filled and then outlined with a zero-width pen, so this edge outline
-            // also traces the connecting diagonal. The separate DrawLines passes that follow
-            // redraw only the intended edges at 2 px width.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            // The figures are filled and then outlined with a zero-width pen. The separate
+            // DrawLines passes that follow redraw the edges at 2 px width.
+            FillFigures(g);
+            DrawFigures(g);
 
 
             _b.Color = Color.FromArgb(0, 255, 255, 255);

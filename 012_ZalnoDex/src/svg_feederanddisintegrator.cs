@@ -703,11 +703,11 @@ namespace ZalnoDex
 			g.FillPolygon(_b, _pointfs, _fm);
 			g.DrawPolygon(_p, _pointfs);
 
-			// This is one 33-point path made of three loops: the outer frame (points 0 to 20), an
+			// This is one 33-point list made of three loops: the outer frame (points 0 to 20), an
 			// inner slot (21 to 25) and an inner window (26 to 32). Alternate fill mode makes the
 			// areas inside the slot and the window show as holes. With Winding those holes could
-			// fill in, depending on the direction each loop runs. The jumps between loops leave
-			// connecting edges in the outline, so the loops are stroked again one at a time below.
+			// fill in, depending on the direction each loop runs. The loops are stroked again one
+			// at a time below.
 			_b.Color = Color.FromArgb(255,229,229,229);
 			_p.Color = Color.FromArgb(255,0,0,0);
 			_p.Width = 0;
@@ -748,11 +748,10 @@ namespace ZalnoDex
 			_pointfs[30] = new PointF(552,223);
 			_pointfs[31] = new PointF(552,277);
 			_pointfs[32] = new PointF(526,319);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
-			// This restrokes only the outer frame loop with a thick pen. The jump edges from the
-			// combined path are left out here.
+			// This restrokes only the outer frame loop with a thick pen.
 			_b.Color = Color.FromArgb(0,255,255,255);
 			_p.Color = Color.FromArgb(255,0,0,0);
 			_p.Width = 2;
@@ -1061,9 +1060,8 @@ namespace ZalnoDex
 			g.DrawPolygon(_p, _pointfs);
 
 			// This path is two loops, an inner chute (points 0 to 6) and an outer chute (7 to 13).
-			// Alternate fill mode fills only the band between them, which gives a grey rim. The
-			// line at point 6 to 7 joins the two loops, and only the outer loop is restroked
-			// below.
+			// Alternate fill mode fills only the band between them, which gives a grey rim. Only
+			// the outer loop is restroked below.
 			_b.Color = Color.FromArgb(255,127,127,127);
 			_p.Color = Color.FromArgb(255,0,0,0);
 			_p.Width = 0;
@@ -1085,8 +1083,8 @@ namespace ZalnoDex
 			_pointfs[11] = new PointF(470,42);
 			_pointfs[12] = new PointF(486,42);
 			_pointfs[13] = new PointF(518,170);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			_b.Color = Color.FromArgb(0,255,255,255);
 			_p.Color = Color.FromArgb(255,0,0,0);

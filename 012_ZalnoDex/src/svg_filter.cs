@@ -1296,8 +1296,8 @@ namespace ZalnoDex {
 			this._pointfs[15] = new PointF(689, 591);
 			this._pointfs[16] = new PointF(689, 519);
 			this._pointfs[17] = new PointF(710, 498);
-			g.FillPolygon(this._b, this._pointfs, this._fm);
-			g.DrawPolygon(this._p, this._pointfs);
+			this.FillFigures(g);
+			this.DrawFigures(g);
 			#endregion use13665
 			#region svg_filter
 			// Clears any transform on the surface once painting ends, so the host's later drawing

@@ -570,13 +570,11 @@ namespace ZalnoDex
             this._b.Color = System.Drawing.Color.FromArgb(255, 240, 240, 240);
             this._p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
             this._p.Width = 0F;
-            // Alternate (even-odd) fill is needed here. This single 207-point polygon holds
-            // several closed loops one after another: for each of three fittings, an outer outline
-            // and an inner ring. Areas enclosed twice, such as the inside of the ring at points
-            // 36–68 (x 324–357, y 36–68) inside the outline at points 0–35, are left unfilled and
-            // become holes. The loops are joined by straight jumps between them, for example from
-            // point 68 to point 69, and those jumps rely on the hairline pen to stay barely
-            // visible.
+            // Alternate (even-odd) fill is needed here. This single 207-point list holds several
+            // closed loops one after another: for each of three fittings, an outer outline and an
+            // inner ring. Areas enclosed twice, such as the inside of the ring at points 36–68 (x
+            // 324–357, y 36–68) inside the outline at points 0–35, are left unfilled and become
+            // holes. Each loop is filled and outlined as a figure of its own.
             this._fm = FillMode.Alternate;
             this._pointfs = new PointF[207];
             this._pointfs[0] = new PointF((float)349, (float)76);
@@ -786,8 +784,8 @@ namespace ZalnoDex
             this._pointfs[204] = new PointF((float)125, (float)70);
             this._pointfs[205] = new PointF((float)123, (float)73);
             this._pointfs[206] = new PointF((float)121, (float)74);
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            this.DrawFigures(g);
             // The outlines that follow use a transparent brush. Only the 2-unit pen is seen, and
             // it redraws the fitting edges over the hairline fill above with fewer points. Here 18
             // points trace the 36-point outline of the first fitting.

@@ -177,8 +177,7 @@ namespace ZalnoDex
       _pointfs[126] = new PointF(605.0f, 481.0f);
       _pointfs[127] = new PointF(607.0f, 486.0f);
       _pointfs[128] = new PointF(609.0f, 492.0f);
-      // Loop B closes by repeating index 65. The segment from here to index 130 joins it to the
-      // main body.
+      // Loop B closes by repeating index 65.
       _pointfs[129] = new PointF(611.0f, 499.0f);
       // Loop C, indices 130 to 730 (601 points), is the main flame body. It starts at (28,663),
       // the leftmost x in the picture, and runs down the left side and along the bottom near y
@@ -788,8 +787,7 @@ namespace ZalnoDex
       _pointfs[727] = new PointF(30.0f, 641.0f);
       _pointfs[728] = new PointF(29.0f, 648.0f);
       _pointfs[729] = new PointF(28.0f, 655.0f);
-      // Loop C closes by repeating index 130. The segment from here to index 731 joins it to loop
-      // D.
+      // Loop C closes by repeating index 130.
       _pointfs[730] = new PointF(28.0f, 663.0f);
       // Loop D, indices 731 to 795 (65 points), starts and ends at (315,397). It forms a third
       // tongue whose tip is (299,151) at index 763, with x between 283 and 340. The counts add up
@@ -864,10 +862,9 @@ namespace ZalnoDex
 
       // The fill uses the current _fm, which is Alternate for this layer. Filling before stroking
       // keeps the black edge on top of the fill instead of half hidden under it.
-      g.FillPolygon(_b, _pointfs, _fm);
-      // DrawPolygon takes no fill mode and strokes every segment of the array in order, including
-      // the joins between loops and the closing edge.
-      g.DrawPolygon(_p, _pointfs);
+      FillFigures(g);
+      // DrawFigures takes no fill mode and strokes each loop on its own.
+      DrawFigures(g);
       // The second layer is orange-red and painted over the dark red base. Its points span x 49 to
       // 929 and y 417 to 949, inside the base layer's bounding box of x 28 to 970 and y 28 to 950.
       _b.Color = System.Drawing.Color.FromArgb(255, 222, 69, 0);

@@ -821,14 +821,12 @@ namespace ZalnoDex
 		_pointfs[774] = new PointF(431f,89f);
 
 		// The array holds seven closed loops stored back to back (indices 0–64, 65–273, 274–330,
-		// 331–395, 396–460, 461–525 and 526–774), and each loop ends on its own first point.
-		// FillPolygon and DrawPolygon treat the whole array as one polygon. They join the end of
-		// each loop to the start of the next with a straight edge, and they close the last point
-		// back to index 0. Alternate fill leaves any area covered an even number of times
-		// unfilled, so reordering the loops or changing the fill mode changes which areas come out
-		// white.
-		g.FillPolygon(_b,_pointfs,_fm);
-		g.DrawPolygon(_p,_pointfs);
+		// 331–395, 396–460, 461–525 and 526–774), and each loop ends on its own first point. Each
+		// loop is filled and outlined as a figure of its own. Alternate fill leaves any area
+		// covered an even number of times unfilled, so reordering the loops or changing the fill
+		// mode changes which areas come out white.
+		FillFigures(g);
+		DrawFigures(g);
 		// An alpha of 0 makes the following fill fully transparent, so only the stroked outline of
 		// the ellipse is visible. The alpha channel is the first argument of Color.FromArgb.
 		_b.Color = Color.FromArgb(0,255,255,255);

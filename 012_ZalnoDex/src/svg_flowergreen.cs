@@ -19,17 +19,15 @@ namespace ZalnoDex
 			// has. The thin outline therefore stays the same on screen when the drawing is
 			// resized.
 			_p.Width = 0;
-			// Alternate (even-odd) fill matters here because the single polygon's joining edges
-			// cross other parts of the shape. Where areas overlap an even number of times they
-			// stay unfilled. Switching to Winding would change which overlaps get painted.
+			// Alternate (even-odd) fill matters here because the runs cross other parts of the
+			// shape. Where areas overlap an even number of times they stay unfilled. Switching
+			// to Winding would change which overlaps get painted.
 			_fm = FillMode.Alternate;
-			// All green shapes share one 543-point array drawn as a single polygon. Index 0-408 is
-			// the stem and leaves. 409-425, 426-442, 443-475, 476-500, 501-517 and 518-542 are the
-			// small petals. Each run ends on its own first point. Because it is one polygon, the
-			// last point of each run joins the first point of the next with a straight edge, and
-			// that edge is filled and outlined too. Reordering or removing runs moves those
-			// joining edges. The array length must match the highest index plus one, or the
-			// assignments throw IndexOutOfRangeException.
+			// All green shapes share one 543-point array. Index 0-408 is the stem and leaves.
+			// 409-425, 426-442, 443-475, 476-500, 501-517 and 518-542 are the small petals. Each
+			// run ends on its own first point and is filled and outlined as a figure of its own.
+			// The array length must match the highest index plus one, or the assignments throw
+			// IndexOutOfRangeException.
 			_pointfs = new PointF[543];
 			_pointfs[0] = new PointF(36, 690);
 			_pointfs[1] = new PointF(49, 687);
@@ -576,10 +574,9 @@ namespace ZalnoDex
 			_pointfs[542] = new PointF(405, 243);
 			// Fill comes before the outline so that the black edge is drawn over the green.
 			// Swapping the two calls would let the fill cover half of the outline's pixels.
-			g.FillPolygon(_b, _pointfs, _fm);
-			// DrawPolygon closes the figure from point 542 back to point 0. It outlines the same
-			// joined path as the fill, including the straight edges between runs.
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			// Outlines the same runs as the fill, each on its own.
+			DrawFigures(g);
 
 			// This block redraws the stem and leaves with a heavier outline. An alpha of 0 makes
 			// the brush fully transparent, so any fill with it leaves the pixels unchanged. The

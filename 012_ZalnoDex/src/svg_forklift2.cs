@@ -286,8 +286,8 @@ namespace ZalnoDex
                 // ring. Winding fill would fill those overlaps.
                 _fm = System.Drawing.Drawing2D.FillMode.Alternate;
                 // Each bar is a closed run of five points, for example 0 to 4 form the vertical
-                // bar from (135,578) to (150,763). Index 5 starts the next bar, and the joining
-                // edges are part of the same path.
+                // bar from (135,578) to (150,763). Index 5 starts the next bar; each bar is a
+                // figure of its own.
                 _pointfs = new System.Drawing.PointF[60];
                 _pointfs[0]=new System.Drawing.PointF(135f,578f);
                 _pointfs[1]=new System.Drawing.PointF(150f,578f);
@@ -349,8 +349,8 @@ namespace ZalnoDex
                 _pointfs[57]=new System.Drawing.PointF(158f,580f);
                 _pointfs[58]=new System.Drawing.PointF(175f,584f);
                 _pointfs[59]=new System.Drawing.PointF(128f,763f);
-                g.FillPolygon(_b,_pointfs,_fm);
-                g.DrawPolygon(_p,_pointfs);
+                FillFigures(g);
+                DrawFigures(g);
                 _b.Color =System.Drawing.Color.FromArgb(255,51,51,51);
                 _p.Color =System.Drawing.Color.FromArgb(255,0,0,0);
                 _p.Width = 2f;
@@ -584,8 +584,8 @@ namespace ZalnoDex
                 _pointfs[57]=new System.Drawing.PointF(595f,580f);
                 _pointfs[58]=new System.Drawing.PointF(612f,584f);
                 _pointfs[59]=new System.Drawing.PointF(563f,763f);
-                g.FillPolygon(_b,_pointfs,_fm);
-                g.DrawPolygon(_p,_pointfs);
+                FillFigures(g);
+                DrawFigures(g);
                 _b.Color =System.Drawing.Color.FromArgb(255,51,51,51);
                 _p.Color =System.Drawing.Color.FromArgb(255,0,0,0);
                 _p.Width = 2f;

@@ -26,9 +26,9 @@ namespace ZalnoDex
             // a one-pixel line whatever transform is on g, so the contour drawn over the fill
             // stays thin at any display size.
             _b.Color = Color.FromArgb(255,255,255,255);_p.Color = Color.FromArgb(255,0,0,0);_p.Width = 0.0f;
-// Alternate (even-odd) fill matters because the array below holds several closed outlines joined
-// into one polygon. Any area enclosed an even number of times is left unfilled, so the inner rings
-// cut holes in the white shape instead of being painted over.
+// Alternate (even-odd) fill matters because the array below holds several closed outlines filled
+// together. Any area enclosed an even number of times is left unfilled, so the inner rings cut
+// holes in the white shape instead of being painted over.
 _fm = FillMode.Alternate;
             // The length must equal the highest index used plus one. A slot that is never assigned
             // stays at (0,0), and FillPolygon would then pull an edge out to the top-left corner.
@@ -143,9 +143,8 @@ _fm = FillMode.Alternate;
             _pointfs[100] = new PointF(189.0f,308.0f);
             _pointfs[101] = new PointF(177.0f,292.0f);
             _pointfs[102] = new PointF(166.0f,277.0f);
-            // Repeating the first point closes the outer ring before the jump to point 123.
-            // Without it, the fill would get a stray diagonal edge from the left side of the cone
-            // to the inner contour.
+            // Repeating the first point closes the outer ring before the inner contour starts at
+            // point 123.
             _pointfs[103] = new PointF(154.0f,262.0f);
             // Points 123 to 260 trace the inner contour of the cone and spout, which is nested
             // inside the outer ring. It ends on its own starting point (38,83).
@@ -423,10 +422,9 @@ _fm = FillMode.Alternate;
             _pointfs[366] = new PointF(151.0f,161.0f);
             // The fill comes before the outline so that the black contour is painted on top of the
             // white and is not covered by it.
-            g.FillPolygon(_b,_pointfs,_fm);
-// DrawPolygon also draws the connecting edges between the joined rings, for example from (27,75)
-// to (38,83). These short joins show as thin lines.
-g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+// Outlines each ring on its own.
+DrawFigures(g);
 // An alpha of 0 makes the brush fully transparent. From here on only the 2-unit black pen leaves
 // visible marks.
 _b.Color = Color.FromArgb(0,255,255,255);_p.Color = Color.FromArgb(255,0,0,0);_p.Width = 2.0f;

@@ -16,7 +16,7 @@ public class svg_gears : SVG
 	// loop is crossed twice, so it is left unfilled. With Winding the hub could be filled solid,
 	// depending on the direction each loop runs.
 	_fm=FillMode.Alternate;
-		// The single fill covers four closed loops joined end to end: hub of the first gear
+		// The single fill covers four closed loops one after another: hub of the first gear
 		// (0-32), its rim (33-65), hub of the second gear (66-98... through 130), and its rim
 		// (131-163). Each loop repeats its first point as its last so the sub-rings close exactly
 		// before the next begins.
@@ -185,11 +185,9 @@ _pointfs[160]=new PointF(464,595);
 _pointfs[161]=new PointF(434,514);
 _pointfs[162]=new PointF(473,475);
 _pointfs[163]=new PointF(541,505);
-	g.FillPolygon(_b,_pointfs,_fm);
-	// Drawing the same concatenated array as one polygon also strokes the straight jumps between
-	// loops, such as from point 32 to point 33; a width of 0 keeps those joins to a single device
-	// pixel.
-	g.DrawPolygon(_p,_pointfs);
+	FillFigures(g);
+	// Outlines each loop on its own, with a width of 0.
+	DrawFigures(g);
 
 	// An alpha of 0 makes this fill invisible; only the ellipse stroke below shows. The same brush
 	// setting repeats before each later step.

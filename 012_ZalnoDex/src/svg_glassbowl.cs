@@ -26,12 +26,10 @@ namespace ZalnoDex
 			// regions of the combined outline come out white.
 			_fm = FillMode.Alternate;
 			// This one array packs six closed sub-outlines, each of which starts and ends on the
-			// same point: 0..64, 65..118, 119..159, 160..320, 321..465 and 466..594. FillPolygon
-			// and DrawPolygon treat the whole array as a single polygon. The step from the last
-			// point of one sub-outline to the first point of the next, for example (780,318) to
-			// (138,300), is therefore an edge like any other. If points are inserted or removed,
-			// the array length and every later index must shift together, or the unset slots stay
-			// at (0,0) and become part of the shape.
+			// same point: 0..64, 65..118, 119..159, 160..320, 321..465 and 466..594. Each is
+			// filled and outlined as a figure of its own. If points are inserted or removed, the
+			// array length and every later index must shift together, or the unset slots stay at
+			// (0,0) and become part of the shape.
 			_pointfs = new PointF[595];
 			// The first sub-outline runs from (780,318) back to (780,318). The stroke pass at 620
 			// follows it.
@@ -647,11 +645,9 @@ namespace ZalnoDex
 			// odd number of times. This matters where the sub-outlines nest, for example the ring
 			// at 466..594 around the ellipse at 321..465: the band between them crosses once and
 			// is filled, while crossing both leaves the inside to whatever else encloses it.
-			g.FillPolygon(_b, _pointfs, _fm);
-			// DrawPolygon closes the shape itself, drawing the last point back to the first.
-			// Because each sub-outline already ends on its start point, this closing edge here has
-			// zero length.
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			// Outlines each sub-outline on its own.
+			DrawFigures(g);
 			_b.Color = Color.FromArgb(0, 255, 255, 255);
 			// Each stroke pass sets pen, brush and fill mode again rather than relying on the
 			// previous pass. That lets a pass be moved or removed without changing how the others

@@ -609,12 +609,11 @@ namespace ZalnoDex
             _p.Width = 0F;
             _fm = FillMode.Alternate;
             _pointfs = new PointF[28];
-            // The fan symbol is one 28-point path. It holds an outer loop (points 0–8) and three
-            // blade loops (9–14, 15–20, 21–27), all joined into one polygon. With
-            // FillMode.Alternate, any area enclosed an odd number of times is filled and an even
-            // number is left open. The blade areas inside the outer loop are therefore left
-            // unfilled and show what is behind them. Winding mode would fill them black, depending
-            // on which way each loop runs.
+            // The fan symbol is one 28-point list. It holds an outer loop (points 0–8) and three
+            // blade loops (9–14, 15–20, 21–27), filled together. With FillMode.Alternate, any area
+            // enclosed an odd number of times is filled and an even number is left open. The blade
+            // areas inside the outer loop are therefore left unfilled and show what is behind
+            // them. Winding mode would fill them black, depending on which way each loop runs.
             _pointfs[0] = new PointF(433F, 285F);
             _pointfs[1] = new PointF(469F, 299F);
             _pointfs[2] = new PointF(483F, 335F);
@@ -643,8 +642,8 @@ namespace ZalnoDex
             _pointfs[25] = new PointF(433F, 377F);
             _pointfs[26] = new PointF(462F, 364F);
             _pointfs[27] = new PointF(467F, 356F);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2.0F;

@@ -51,9 +51,8 @@ namespace ZalnoDex
 			_pointfs[18]=new PointF(922.000000000F, 91.000000000F);
 			_pointfs[19]=new PointF(913.000000000F, 99.000000000F);
 			_pointfs[20]=new PointF(904.000000000F, 107.000000000F);
-			// Point 21 repeats point 0, closing the outer loop before the list jumps to the inner
-			// loop at point 22. FillPolygon joins point 126 back to point 0 as well, so the join
-			// edges run along the same line in both directions.
+			// Point 21 repeats point 0, closing the outer loop before the inner loop starts at
+			// point 22.
 			_pointfs[21]=new PointF(904.000000000F, 942.000000000F);
 			_pointfs[22]=new PointF(801.000000000F, 197.000000000F);
 			_pointfs[23]=new PointF(789.000000000F, 210.000000000F);
@@ -161,8 +160,8 @@ namespace ZalnoDex
 			_pointfs[125]=new PointF(801.000000000F, 848.000000000F);
 			_pointfs[126]=new PointF(801.000000000F, 197.000000000F);
 			// The fill comes before the outline so the hairline stays visible at the green edge.
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			//path
 			_b.Color=Color.FromArgb(0,255,255,255);
 			_p.Color=Color.FromArgb(255,0,0,0);

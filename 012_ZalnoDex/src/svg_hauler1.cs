@@ -119,9 +119,8 @@ namespace ZalnoDex
             _fm = FillMode.Alternate;
             // The 120 points are 24 closed bars of 5 points each, 12 per wheel. Points 0 to 59 are
             // for the right wheel (center about 716,430) and 60 to 119 for the left wheel (about
-            // 235,430). They form one polygon, so a straight edge joins each bar to the next one.
-            // Those edges are part of both the fill and the outline. The array length has to stay
-            // at 5 per bar.
+            // 235,430). Each bar is filled and outlined as a figure of its own. The array length
+            // has to stay at 5 per bar.
             _pointfs = new PointF[120];
             _pointfs[0] = new PointF(689, 580);
             _pointfs[1] = new PointF(663, 573);
@@ -245,8 +244,8 @@ namespace ZalnoDex
             _pointfs[117] = new PointF(248, 582);
             _pointfs[118] = new PointF(222, 582);
             _pointfs[119] = new PointF(222, 278);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             _b.Color = Color.FromArgb(255, 51, 51, 51);
             _p.Color = Color.FromArgb(255, 0, 0, 0);

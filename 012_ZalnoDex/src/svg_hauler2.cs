@@ -44,7 +44,7 @@ _b.Color=Color.FromArgb(255,0,0,0);
 _p.Color=Color.FromArgb(255,0,0,0);
 _p.Width=0F;
  // Alternate (even-odd) filling is required here because the bars cross at the hub, so each
- // crossing is painted on an odd number of passes only; Winding would fill the joined outline by a
+ // crossing is painted on an odd number of passes only; Winding would fill the crossings by a
  // different rule.
  _fm=System.Drawing.Drawing2D.FillMode.Alternate;
 // Both sets of wheel spokes go into one 120-point polygon of twelve closed five-point bars, six
@@ -172,8 +172,8 @@ _pointfs[116]= new PointF(224F,578F);
 _pointfs[117]= new PointF(297F,301F);
 _pointfs[118]= new PointF(324F,308F);
 _pointfs[119]= new PointF(250F,586F);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 _b.Color=Color.FromArgb(255,51,51,51);
 _p.Color=Color.FromArgb(255,0,0,0);
 _p.Width=2F;
@@ -597,9 +597,9 @@ _b.Color=Color.FromArgb(255,242,191,0);
 _p.Color=Color.FromArgb(255,0,0,0);
 _p.Width=0F;
  _fm=System.Drawing.Drawing2D.FillMode.Alternate;
-// This 25-point polygon joins three separate closed outlines (roof strip, lower frame with step,
-// small box) into one path; Alternate filling is what lets the inner box at points 20 to 24 show
-// as a hole in the frame.
+// These 25 points hold three separate closed outlines (roof strip, lower frame with step, small
+// box), filled together; Alternate filling is what lets the inner box at points 20 to 24 show as
+// a hole in the frame.
 _pointfs=new PointF[25];
 _pointfs[0]= new PointF(94F,131F);
 _pointfs[1]= new PointF(320F,131F);
@@ -626,11 +626,10 @@ _pointfs[21]= new PointF(79F,290F);
 _pointfs[22]= new PointF(120F,295F);
 _pointfs[23]= new PointF(120F,331F);
 _pointfs[24]= new PointF(79F,335F);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
-// The three outline passes below trace the same sub-paths as the filled polygon one at a time with
-// open DrawLines, so no connecting edges between the sub-paths get stroked, which a single
-// DrawPolygon over all 25 points would draw.
+FillFigures(g);
+DrawFigures(g);
+// The three outline passes below trace the same sub-paths as the filled figures one at a time with
+// open DrawLines.
 _b.Color=Color.FromArgb(0,255,255,255);
 _p.Color=Color.FromArgb(255,0,0,0);
 _p.Width=2F;

@@ -60,9 +60,9 @@ namespace ZalnoDex
             _b.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 0.0f;
-            // Alternate (even-odd) mode matters here. The 24 crossing bars below form one polygon,
-            // so where an even number of bars overlap the area is left unfilled. Winding mode
-            // would fill the overlaps solid instead.
+            // Alternate (even-odd) mode matters here. The 24 crossing bars below are filled
+            // together, so where an even number of bars overlap the area is left unfilled. Winding
+            // mode would fill the overlaps solid instead.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
             // 120 points make 24 bars of 5 points each: 4 corners plus the repeated first corner.
             // Points 0 to 59 are 12 bars around the right wheel centre (677, 610), and points 60
@@ -71,8 +71,7 @@ namespace ZalnoDex
             // The bars turn in steps around the wheel. Bar 0 is vertical (x 663 to 691, y 463 to
             // 757), and bar 6 is horizontal (x 531 to 823, y 597 to 623).
             _pointfs[0] = new PointF(663.0f, 463.0f);
-            // Bars in the same array are joined end to end, so DrawPolygon also strokes the short
-            // segment from each bar's last corner to the next bar's first corner.
+            // Each bar is filled and outlined as a figure of its own.
             _pointfs[1] = new PointF(691.0f, 463.0f);
             _pointfs[2] = new PointF(691.0f, 757.0f);
             _pointfs[3] = new PointF(663.0f, 757.0f);
@@ -197,8 +196,8 @@ namespace ZalnoDex
             // This fill must come before the tyre disc that follows. The disc covers the bar
             // interiors, and only the bar ends beyond the tyre edge stay visible. For the right
             // wheel, the bars reach y 757, while the tyre edge is at 610 + 140 = 750.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(255, 51, 51, 51);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2.0f;

@@ -40,7 +40,7 @@ _p.Color = Color.FromArgb(255, 0, 0, 0);
 // leaves this hairline thin.
 _p.Width = 0f;
 _fm = FillMode.Alternate;
-// This outline is one 140-point figure made of several closed loops joined end to end. With
+// This outline is one 140-point list made of several closed loops, filled together. With
 // FillMode.Alternate, any area the loops enclose an even number of times stays unfilled. The loops
 // must therefore stay in one array, and their vertex order does matter. Splitting them into
 // separate FillPolygon calls would fill every loop solid.
@@ -189,11 +189,10 @@ _pointfs[136] = new PointF(779f, 820f);
 _pointfs[137] = new PointF(779f, 897f);
 _pointfs[138] = new PointF(710f, 897f);
 _pointfs[139] = new PointF(710f, 820f);
-g.FillPolygon(_b, _pointfs, _fm);
-// DrawPolygon strokes the whole array as one figure, so it also strokes the short jump edges that
-// link one loop to the next, such as from point 60 to point 61. The zero-width pen keeps them one
-// device pixel thin. The 2f DrawLines passes that follow redraw the real edges over them.
-g.DrawPolygon(_p, _pointfs);
+FillFigures(g);
+// Outlines each loop on its own, with the zero-width pen. The 2f DrawLines passes that follow
+// redraw the real edges over them.
+DrawFigures(g);
 // Alpha 0 makes the brush fully transparent. The DrawLines calls that follow never use the brush,
 // so these blocks only stroke outlines.
 _b.Color = Color.FromArgb(0, 255, 255, 255);
@@ -545,8 +544,8 @@ _pointfs[136] = new PointF(774f, 814f);
 _pointfs[137] = new PointF(774f, 891f);
 _pointfs[138] = new PointF(702f, 891f);
 _pointfs[139] = new PointF(702f, 814f);
-g.FillPolygon(_b, _pointfs, _fm);
-g.DrawPolygon(_p, _pointfs);
+FillFigures(g);
+DrawFigures(g);
 // The strokes from here on outline the light top layer. They use the offset coordinates, not the
 // grey-layer ones.
 _b.Color = Color.FromArgb(0, 255, 255, 255);

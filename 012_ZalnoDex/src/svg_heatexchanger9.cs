@@ -112,8 +112,8 @@ namespace ZalnoDex
 			_pointfs[70] = new PointF(205, 656);
 			_pointfs[71] = new PointF(146, 656);
 
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			// An alpha of 0 makes the brush invisible, and the brush is not used in this step
 			// anyway. Only the 2-wide pen draws here, tracing the outer frame on top of the band.

@@ -16,8 +16,8 @@ namespace ZalnoDex
             _b.Color = Color.FromArgb(255, 0, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 0;
-            // The eight points trace both triangles in one path, and Alternate fill decides which
-            // crossing areas are filled.
+            // The eight points trace both triangles, each closed on its own first point, and
+            // Alternate fill decides which crossing areas are filled.
             _fm = FillMode.Alternate;
             // The order of these points sets the filled shape, so it must not be changed.
             _pointfs = new PointF[8];
@@ -29,8 +29,8 @@ namespace ZalnoDex
             _pointfs[5] = new PointF(257f, 7f);
             _pointfs[6] = new PointF(7f, 257f);
             _pointfs[7] = new PointF(257f, 257f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // Outlines are drawn after the fill so the fill does not cover them.
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);

@@ -62,16 +62,14 @@ namespace ZalnoDex
             _b.Color = Color.FromArgb(255, 127, 127, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             // A pen width of 0 makes GDI+ draw the thinnest line the device allows, whatever the
-            // transform. That keeps the joining edge from 160,208 to 52,112 faint when DrawPolygon
-            // strokes the whole point list.
+            // transform.
             _p.Width = 0f;
             // Alternate fill together with the ten points below draws a frame, not a solid block.
             // Points 0 to 4 trace the inner rectangle (160,208 to 778,689) and points 5 to 9 the
-            // outer one (52,112 to 886,856), joined by the step from 160,208 to 52,112. Under the
-            // alternate rule the region inside both rectangles is crossed twice and stays
-            // unfilled, so the door opening shows the casing drawn earlier. Reordering the points
-            // or switching to Winding can fill the opening, depending on the direction of each
-            // loop.
+            // outer one (52,112 to 886,856). Under the alternate rule the region inside both
+            // rectangles is crossed twice and stays unfilled, so the door opening shows the
+            // casing drawn earlier. Reordering the points or switching to Winding can fill the
+            // opening, depending on the direction of each loop.
             _fm = FillMode.Alternate;
             _pointfs = new PointF[10];
             _pointfs[0] = new PointF(160f, 208f);
@@ -84,12 +82,11 @@ namespace ZalnoDex
             _pointfs[7] = new PointF(886f, 856f);
             _pointfs[8] = new PointF(52f, 856f);
             _pointfs[9] = new PointF(52f, 112f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // The two DrawLines calls below trace the inner and outer edges of the frame again
-            // with a 2-wide pen. Drawing them as separate closed paths leaves the joining edge out
-            // of the heavy outline. DrawLines uses only the pen, so the fill colour set here has
-            // no effect.
+            // with a 2-wide pen. DrawLines uses only the pen, so the fill colour set here has no
+            // effect.
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2f;
@@ -184,8 +181,7 @@ namespace ZalnoDex
             g.DrawPolygon(_p, _pointfs);
             _b.Color = Color.FromArgb(255, 240, 240, 240);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
-            // Width 0 here too, so the step from 184,156 to 190,184 that links the two rings stays
-            // a hairline when the full point list is stroked.
+            // Width 0 here too.
             _p.Width = 0f;
             // This block repeats the frame pattern for the rounded ring. Points 0 to 12 form the
             // outer rounded outline (x 96 to 850, y 156 to 738) and points 13 to 25 the inner one
@@ -220,8 +216,8 @@ namespace ZalnoDex
             _pointfs[23] = new PointF(126f, 244f);
             _pointfs[24] = new PointF(144f, 202f);
             _pointfs[25] = new PointF(190f, 184f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2f;

@@ -215,9 +215,8 @@ namespace ZalnoDex
 			_p.Color = Color.FromArgb(255, 0, 0, 0);
 			_p.Width = 0;
 			// Alternate is the even-odd rule: an area enclosed an odd number of times is filled,
-			// and one enclosed an even number of times stays empty. The segments that jump from
-			// one ring to the next also count as edges. Reordering rings or switching to Winding
-			// can therefore change which areas fill.
+			// and one enclosed an even number of times stays empty. Reordering rings or
+			// switching to Winding can therefore change which areas fill.
 			_fm = FillMode.Alternate;
 			_pointfs = new PointF[61];
 			_pointfs[0] = new PointF(671, 28);
@@ -283,13 +282,12 @@ namespace ZalnoDex
 			_pointfs[58] = new PointF(566, 852);
 			_pointfs[59] = new PointF(621, 852);
 			_pointfs[60] = new PointF(621, 161);
-			g.FillPolygon(_b, _pointfs, _fm);
+			FillFigures(g);
 			// Outlines the whole list with the width-0 pen; the rings are stroked again below with
 			// a wider pen.
-			g.DrawPolygon(_p, _pointfs);
+			DrawFigures(g);
 			// Each ring of the combined shape is stroked again on its own, so its edges read
-			// heavier than the one-pixel outlines. Stroking them one at a time with DrawLines
-			// covers only each ring's own edges, not the jumps between rings.
+			// heavier than the one-pixel outlines.
 			_b.Color = Color.FromArgb(0, 255, 255, 255);
 			_p.Color = Color.FromArgb(255, 0, 0, 0);
 			// Width 2 is in native units, so unlike a width-0 pen it scales with any transform on

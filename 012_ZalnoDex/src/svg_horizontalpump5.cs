@@ -247,9 +247,8 @@ namespace ZalnoDex
             // ring's outline does not scale with the symbol.
             _p.Width = 0;
             _fm = System.Drawing.Drawing2D.FillMode.Winding;
-            // Ring polygon in one path. The outer circle (radius 84, points 0 to 16) runs one way
-            // and the inner circle (radius 63, points 17 to 33) runs the opposite way. The edge at
-            // x = 467 joins them.
+            // Ring in one list. The outer circle (radius 84, points 0 to 16) runs one way and the
+            // inner circle (radius 63, points 17 to 33) runs the opposite way.
             _pointfs = new System.Drawing.PointF[35];
             // The ring shares the wheel's centre (467, 269): outer radius 551 − 467 = 84, inner
             // radius 530 − 467 = 63.
@@ -292,8 +291,8 @@ namespace ZalnoDex
             _pointfs[33] = new System.Drawing.PointF(467f, 206f);
             _pointfs[34] = new System.Drawing.PointF(467f, 185f);
             // Drawn last, so the ring sits on top of the wheel.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // Clears any transform on g, including one the caller set for scaling or placement.
             // Code that draws after Paint with the same Graphics gets the identity transform.
             g.ResetTransform();

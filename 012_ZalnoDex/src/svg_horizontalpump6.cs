@@ -831,7 +831,7 @@ namespace ZalnoDex
 					g.DrawPolygon(_p, _pointfs);
 
 			// This shape traces an outer ring from (316, 81) round and back, then an inner ring
-			// starting at (322, 39). The two rings are joined into one point list.
+			// starting at (322, 39).
 			_b.Color = Color.FromArgb(255, 178, 178, 178);
 			_p.Color = Color.FromArgb(255, 0, 0, 0);
 			_p.Width = 0;
@@ -864,11 +864,10 @@ namespace ZalnoDex
 			_pointfs[21] = new PointF(322, 39);
 
 
-					// This hairline outline also strokes the join between the two rings, from
-					// (316, 81) to (322, 39). The thicker outlines that follow draw each ring on
-					// its own.
-					g.FillPolygon(_b, _pointfs, _fm);
-					g.DrawPolygon(_p, _pointfs);
+					// This hairline outline strokes each ring on its own; the thicker outlines
+					// that follow draw them again.
+					FillFigures(g);
+					DrawFigures(g);
 
 			// The fill colour has alpha 0 and no fill call follows. This block only strokes, using
 			// DrawLines over the outer ring's 13 points, which end on the starting point so the

@@ -655,8 +655,8 @@ namespace ZalnoDex
 			_pointfs[80]=new PointF(182.0f,74.0f);
 			_pointfs[81]=new PointF(182.0f,69.0f);
 			_pointfs[82]=new PointF(182.0f,149.0f);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			_b.Color=Color.FromArgb(255,204,204,204);
 			_p.Color=Color.FromArgb(255,0,0,0);

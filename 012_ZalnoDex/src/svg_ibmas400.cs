@@ -149,12 +149,10 @@ namespace ZalnoDex {
             _pointfs[47] = new PointF(396f,366f);
             _pointfs[48] = new PointF(322f,366f);
             _pointfs[49] = new PointF(322f,396f);
-            // A single FillPolygon and DrawPolygon pass covers all ten bays. DrawPolygon also
-            // strokes the joining segments from each rectangle's closing point to the next one's
-            // start, and closes the last point back to the first, so reordering groups moves those
-            // connecting strokes.
-            g.FillPolygon(_b,_pointfs,_fm);
-            g.DrawPolygon(_p,_pointfs);
+            // A single FillFigures and DrawFigures pass covers all ten bays, each rectangle as a
+            // figure of its own.
+            FillFigures(g);
+            DrawFigures(g);
 
             _b.Color = Color.FromArgb(0,255,255,255);
             _p.Color = Color.FromArgb(255,0,0,0);
@@ -252,7 +250,7 @@ namespace ZalnoDex {
             _fm = FillMode.Alternate;
             // One hundred ten points form twenty-two closed five-point rectangles for the right
             // half's bays and panel marks. The array length must stay a multiple of five, or the
-            // last rectangle is left open and its segments join the closing edge.
+            // last rectangle is left open.
             _pointfs = new PointF[110];
             _pointfs[0] = new PointF(514f,381f);
             _pointfs[1] = new PointF(528f,381f);
@@ -366,8 +364,8 @@ namespace ZalnoDex {
             _pointfs[107] = new PointF(749f,197f);
             _pointfs[108] = new PointF(631f,197f);
             _pointfs[109] = new PointF(631f,227f);
-            g.FillPolygon(_b,_pointfs,_fm);
-            g.DrawPolygon(_p,_pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             _b.Color = Color.FromArgb(0,255,255,255);
             _p.Color = Color.FromArgb(255,0,0,0);

@@ -37,10 +37,10 @@ namespace ZalnoDex
             // unfilled. The hub disc drawn later covers that area (307 to 691 on both axes), so
             // the gaps never show.
             _fm = FillMode.Alternate;
-            // The twelve tread bars are packed into one 60-point polygon. Each bar is a closed run
-            // of five points (12 × 5 = 60), and the last point repeats the first. Changing the
-            // array size without changing the bar count leaves default (0,0) points that pull
-            // edges to the corner.
+            // The twelve tread bars are packed into one 60-point list. Each bar is a closed run of
+            // five points (12 × 5 = 60), and its last point repeats its first. Changing the array
+            // size without changing the bar count leaves default (0,0) points that pull edges to
+            // the corner.
             _pointfs = new PointF[60];
             _pointfs[0] = new PointF(456.0f, 28.0f);
             _pointfs[1] = new PointF(542.0f, 28.0f);
@@ -105,8 +105,8 @@ namespace ZalnoDex
             // Order matters here. The bars go down first, so the dark ring painted next hides
             // them. Only their ends stay visible, reaching out to 28 and 970 against the ring's 50
             // and 948. That leaves roughly 22-unit teeth around the edge.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             _b.Color = Color.FromArgb(255, 51, 51, 51);
             _p.Color = Color.FromArgb(255, 0, 0, 0);

@@ -553,10 +553,9 @@ namespace ZalnoDex {
       _pointfs[513] = new PointF(286, 93);
       _pointfs[514] = new PointF(276, 93);
       // The fill goes first so that the edge drawn next is not painted over.
-      g.FillPolygon(_b, _pointfs, _fm);
-      // DrawPolygon joins consecutive points and then the last point to the first, so it also
-      // strokes the straight steps between the three runs.
-      g.DrawPolygon(_p, _pointfs);
+      FillFigures(g);
+      // Outlines each of the three runs on its own.
+      DrawFigures(g);
       // Alpha 0 makes this brush fully transparent. Any fill with it below leaves the pixels
       // underneath unchanged.
       _b.Color = Color.FromArgb(0, 255, 255, 255);

@@ -546,16 +546,15 @@ namespace ZalnoDex {
 			_pointfs[518] = new System.Drawing.PointF(81.0f, 69.0f);
 			_pointfs[519] = new System.Drawing.PointF(83.0f, 68.0f);
 			_pointfs[520] = new System.Drawing.PointF(85.0f, 67.0f);
-			// FillPolygon treats all 521 points as one polygon, so the seams between sub-shapes
-			// and rings become edges too; with FillMode.Alternate, each region that is crossed an
-			// odd number of times is filled, so overlapping sub-shapes and rings can cut holes in
-			// the cyan fill instead of adding to it. Reordering or merging point runs changes
-			// which areas come out filled.
-			g.FillPolygon(_b, _pointfs, _fm);
+			// FillFigures fills all 521 points as separate figures of one path; with
+			// FillMode.Alternate, each region that is crossed an odd number of times is filled,
+			// so overlapping sub-shapes and rings can cut holes in the cyan fill instead of
+			// adding to it. Reordering or merging point runs changes which areas come out filled.
+			FillFigures(g);
 			// A pen width of 0 makes GDI+ draw one device pixel wide at any scale, so this single
 			// polygon outline stays hairline thin. The later outlines use a width of 2, which does
 			// scale with any transform.
-			g.DrawPolygon(_p, _pointfs);
+			DrawFigures(g);
 			// An alpha of 0 makes this brush fully transparent, so every FillEllipse below paints
 			// nothing visible. The rings show only through DrawEllipse and through the cyan
 			// polygon fill above.

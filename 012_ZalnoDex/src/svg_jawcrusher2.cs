@@ -612,9 +612,9 @@ namespace ZalnoDex
 			_fm = FillMode.Winding;
 			// This point list traces two circles around (576, 287). The inner circle has radius
 			// 144 and runs clockwise on screen. The outer circle has radius 221 and runs the other
-			// way, joined by the segment at x 576 from y 143 to 66. Because the directions are
-			// opposite, winding fill leaves the inner disc unfilled and produces a ring. If both
-			// circles ran the same way, the centre would be filled.
+			// way. Because the directions are opposite, winding fill leaves the inner disc
+			// unfilled and produces a ring. If both circles ran the same way, the centre would be
+			// filled.
 			_pointfs = new PointF[83];
 			_pointfs[0] = new PointF(576f, 143f);
 			_pointfs[1] = new PointF(607f, 146f);
@@ -649,8 +649,8 @@ namespace ZalnoDex
 			_pointfs[30] = new PointF(520f, 154f);
 			_pointfs[31] = new PointF(547f, 146f);
 			_pointfs[32] = new PointF(576f, 143f);
-			// This is the bridge from the inner contour to the outer one. The last point returns
-			// along it, so the seam adds no area.
+			// The outer contour starts here, after the inner one has closed; the last point
+			// returns to the first point of all and adds nothing.
 			_pointfs[33] = new PointF(576f, 66f);
 			_pointfs[34] = new PointF(565f, 66f);
 			_pointfs[35] = new PointF(531f, 71f);
@@ -702,8 +702,8 @@ namespace ZalnoDex
 			_pointfs[81] = new PointF(576f, 66f);
 			_pointfs[82] = new PointF(576f, 143f);
 			// fill and borders
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			//35
 			_b.Color = Color.FromArgb(0, 255, 255, 255);

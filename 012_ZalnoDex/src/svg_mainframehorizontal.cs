@@ -22,14 +22,12 @@ namespace ZalnoDex
 
             _p.Width = 2;
 
-            // Alternate fill. Points 0..39 trace several boxes in one polygon, and Alternate
-            // leaves areas crossed an even number of times unfilled. Switching to Winding can fill
-            // those areas too.
+            // Alternate fill. Points 0..39 trace several boxes, and Alternate leaves areas crossed
+            // an even number of times unfilled. Switching to Winding can fill those areas too.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
 
             // Groups of five points each close one box: top bevels and cabinet panels split at x
-            // 216, 405, 593 and 782. The jumps between groups are also polygon edges, so
-            // DrawPolygon strokes them as lines.
+            // 216, 405, 593 and 782. Each box is filled and outlined as a figure of its own.
             _pointfs = new PointF[40];
 
             _pointfs[0] = new PointF(381, 27);
@@ -73,9 +71,9 @@ namespace ZalnoDex
             _pointfs[38] = new PointF(782, 62);
             _pointfs[39] = new PointF(782, 435);
 
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
 
-            g.DrawPolygon(_p, _pointfs);
+            DrawFigures(g);
 
             _b.Color = System.Drawing.Color.FromArgb(255, 128, 128, 128);
 
@@ -85,8 +83,8 @@ namespace ZalnoDex
 
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
 
-            // Seven 12 x 12 squares packed in one polygon. Six are feet at y 435..447 and one is
-            // at 487..499, 132..144, inside the 475..523 box drawn next.
+            // Seven 12 x 12 squares in one list. Six are feet at y 435..447 and one is at
+            // 487..499, 132..144, inside the 475..523 box drawn next.
             _pointfs = new PointF[35];
 
             _pointfs[0] = new PointF(381, 447);
@@ -126,9 +124,9 @@ namespace ZalnoDex
             _pointfs[34] = new PointF(487, 144);
 
             // Fill then outline, so the black edges of each small square stay visible.
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
 
-            g.DrawPolygon(_p, _pointfs);
+            DrawFigures(g);
 
             _b.Color = System.Drawing.Color.FromArgb(255, 128, 128, 128);
 
@@ -138,9 +136,9 @@ namespace ZalnoDex
 
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
 
-            // Four boxes packed in one polygon. The first, 475..523 by 120..156, encloses the
-            // small square from the previous block. Under Alternate fill it may leave that
-            // square's area unfilled, showing what lies beneath.
+            // Four boxes in one list. The first, 475..523 by 120..156, encloses the small
+            // square from the previous block. Under Alternate fill it may leave that square's
+            // area unfilled, showing what lies beneath.
             _pointfs = new PointF[20];
 
             _pointfs[0] = new PointF(475, 156);
@@ -164,9 +162,9 @@ namespace ZalnoDex
             _pointfs[18] = new PointF(605, 156);
             _pointfs[19] = new PointF(605, 202);
 
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
 
-            g.DrawPolygon(_p, _pointfs);
+            DrawFigures(g);
 
             // Brush alpha is 0 and the brush is not used by DrawLines. Only the pen affects the
             // line segments that follow.

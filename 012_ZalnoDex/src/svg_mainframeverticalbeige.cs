@@ -28,15 +28,15 @@ namespace ZalnoDex {
 			// A zero width pen in GDI+ still draws a one pixel line, so the rails and slots keep a
 			// hairline outline at any scale.
 			_p.Width = 0.0F;
-			// Alternate fill leaves any region covered twice unfilled, so rails and slots packed
-			// into one polygon cut holes where their outlines overlap.
+			// Alternate fill leaves any region covered twice unfilled, so rails and slots filled
+			// together cut holes where their outlines overlap.
 			_fm = FillMode.Alternate;
-			// The slot rectangles are chained by their closing points so the whole set fills and
+			// Each slot rectangle closes on its own first point, so the whole set fills and
 			// outlines in one call; changing a corner means changing the point that closes its
 			// rectangle too.
 			_pointfs = new PointF[62] {new PointF(381.0F, 892.0F), new PointF(420.0F, 892.0F), new PointF(420.0F, 101.0F), new PointF(381.0F, 101.0F), new PointF(381.0F, 892.0F), new PointF(239.0F, 892.0F), new PointF(249.0F, 892.0F), new PointF(249.0F, 77.0F), new PointF(420.0F, 77.0F), new PointF(420.0F, 67.0F), new PointF(239.0F, 67.0F), new PointF(239.0F, 892.0F), new PointF(58.0F, 892.0F), new PointF(195.0F, 892.0F), new PointF(195.0F, 872.0F), new PointF(58.0F, 872.0F), new PointF(58.0F, 892.0F), new PointF(58.0F, 852.0F), new PointF(195.0F, 852.0F), new PointF(195.0F, 833.0F), new PointF(58.0F, 833.0F), new PointF(58.0F, 852.0F), new PointF(58.0F, 813.0F), new PointF(195.0F, 813.0F), new PointF(195.0F, 793.0F), new PointF(58.0F, 793.0F), new PointF(58.0F, 813.0F), new PointF(58.0F, 774.0F), new PointF(195.0F, 774.0F), new PointF(195.0F, 754.0F), new PointF(58.0F, 754.0F), new PointF(58.0F, 774.0F), new PointF(58.0F, 735.0F), new PointF(195.0F, 735.0F), new PointF(195.0F, 715.0F), new PointF(58.0F, 715.0F), new PointF(58.0F, 735.0F), new PointF(58.0F, 695.0F), new PointF(195.0F, 695.0F), new PointF(195.0F, 676.0F), new PointF(58.0F, 676.0F), new PointF(58.0F, 695.0F), new PointF(58.0F, 656.0F), new PointF(195.0F, 656.0F), new PointF(195.0F, 636.0F), new PointF(58.0F, 636.0F), new PointF(58.0F, 656.0F), new PointF(58.0F, 617.0F), new PointF(195.0F, 617.0F), new PointF(195.0F, 597.0F), new PointF(58.0F, 597.0F), new PointF(58.0F, 617.0F), new PointF(58.0F, 578.0F), new PointF(195.0F, 578.0F), new PointF(195.0F, 558.0F), new PointF(58.0F, 558.0F), new PointF(58.0F, 578.0F), new PointF(58.0F, 97.0F), new PointF(116.0F, 97.0F), new PointF(116.0F, 67.0F), new PointF(58.0F, 67.0F), new PointF(58.0F, 97.0F)};
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Clears any scaling set up before Paint so the next shape starts from identity.
 			g.ResetTransform();
 		}

@@ -62,10 +62,9 @@ namespace ZalnoDex {
             this._pointfs[4] = new PointF(313F, 205F);
             g.FillPolygon(this._b, this._pointfs, this._fm);
             g.DrawPolygon(this._p, this._pointfs);
-            // One polygon of 122 points holds every wall piece: the long bar and right post, the
-            // ring round the bays, the open inner rectangles, and three posts on the left. Because
-            // it is drawn as a single path, the pen also draws the connecting segments from the
-            // end of one piece to the start of the next.
+            // One list of 122 points holds every wall piece: the long bar and right post, the ring
+            // round the bays, the open inner rectangles, and three posts on the left. Each piece
+            // is filled and outlined as a figure of its own.
             this._b.Color = Color.FromArgb(255, 224, 224, 224);
             this._p.Color = Color.FromArgb(255, 0, 0, 0);
             this._p.Width = 0;
@@ -211,8 +210,8 @@ namespace ZalnoDex {
             this._pointfs[121] = new PointF(307F, 199F);
             // After this the pen is 0 wide, so the grey shape has thin edges; the width-2 passes
             // below draw the main edges again in a heavier line.
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            this.DrawFigures(g);
             // The brush alpha is 0 and this step only calls DrawLines, so the brush has no visible
             // effect here. Every width-2 DrawLines step below repeats one piece of the grey
             // polygon so that its edges come out heavier.

@@ -129,11 +129,11 @@ namespace ZalnoDex
 		  _pointfs[19] = new PointF(409f,71f);
 		  _pointfs[20] = new PointF(402f,50f);
 		  _pointfs[21] = new PointF(384f,45f);
-		  g.FillPolygon(_b, _pointfs, _fm);
-		  g.DrawPolygon(_p, _pointfs);
+		  FillFigures(g);
+		  DrawFigures(g);
 		  // The brush is transparent and DrawLines uses only the pen, so nothing is filled. This
 		  // pass retraces the eye's outer ring with a 2 pixel pen over the hairline edge left by
-		  // the previous DrawPolygon.
+		  // the previous outline.
 		  _b.Color = Color.FromArgb(0,255,255,255);
 		  _p.Color = Color.FromArgb(255,0,0,0);
 		  _p.Width = 2f;

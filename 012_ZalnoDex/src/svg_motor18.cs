@@ -128,12 +128,10 @@ g.DrawPolygon(_p, _pointfs);
 _b.Color = System.Drawing.Color.FromArgb(255,224,224,224);
 _p.Color = System.Drawing.Color.FromArgb(255,0,0,0);
 _p.Width = 0f;
-// Alternate fill is needed here because this one array chains several closed outlines: the fin
+// Alternate fill is needed here because this one array holds several closed outlines: the fin
 // strips, the left end band, a shaft stripe and a small notched outline at 435..467, 88..107.
-// Under Alternate, areas covered an even number of times stay unfilled. DrawPolygon also strokes
-// the straight jump from the last point of each outline to the first point of the next, such as
-// 684,278 to 488,107. Reordering the points therefore changes the lines that are visible, not just
-// the fill.
+// Under Alternate, areas covered an even number of times stay unfilled. Each outline is filled and
+// outlined as a figure of its own.
 _fm = System.Drawing.Drawing2D.FillMode.Alternate;
 _pointfs = new System.Drawing.PointF[81];
 _pointfs[0] = new System.Drawing.PointF(684f,278f);
@@ -217,8 +215,8 @@ _pointfs[77] = new System.Drawing.PointF(799f,246f);
 _pointfs[78] = new System.Drawing.PointF(799f,262f);
 _pointfs[79] = new System.Drawing.PointF(968f,262f);
 _pointfs[80] = new System.Drawing.PointF(968f,246f);
-g.FillPolygon(_b, _pointfs, _fm);
-g.DrawPolygon(_p, _pointfs);
+FillFigures(g);
+DrawFigures(g);
 // The strips below come in pairs split at x 684 and 693, with a 9-unit gap. The long strip runs
 // from 245 to 684 and the short one from 693 to 755, which matches the spacing of the strips in
 // the Alternate array above.

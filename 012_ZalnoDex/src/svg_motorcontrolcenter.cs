@@ -71,8 +71,8 @@ namespace ZalnoDex {
  _pointfs[17] = new PointF(252F,363F);
  _pointfs[18] = new PointF(39F,363F);
  _pointfs[19] = new PointF(39F,77F);
- // Each ring starts where the previous one ended, with a straight jump between them. DrawPolygon
- // strokes these jump edges too, so the order of the rings decides which connecting lines appear.
+ // Each ring ends on its own first point and the next starts right after it; DrawFigures outlines
+ // each ring on its own.
  _pointfs[20] = new PointF(529F,107F);
  _pointfs[21] = new PointF(540F,107F);
  _pointfs[22] = new PointF(550F,111F);
@@ -348,8 +348,8 @@ namespace ZalnoDex {
  _pointfs[287] = new PointF(904F,214F);
  // This is a single fill and outline call for all 288 points, so the whole ring set shares one
  // colour.
- g.FillPolygon(_b,_pointfs,_fm);
- g.DrawPolygon(_p,_pointfs);
+ FillFigures(g);
+ DrawFigures(g);
 
  _b.Color = Color.FromArgb(255,255,255,255);
  _p.Color = Color.FromArgb(255,0,0,0);
@@ -540,8 +540,8 @@ namespace ZalnoDex {
  _pointfs[32] = new PointF(101F,390F);
  _pointfs[33] = new PointF(60F,390F);
  _pointfs[34] = new PointF(60F,376F);
- g.FillPolygon(_b,_pointfs,_fm);
- g.DrawPolygon(_p,_pointfs);
+ FillFigures(g);
+ DrawFigures(g);
 
  // This side face runs from the front edge at x 919 out to 970. It is drawn after the front so its
  // outline lies over the front panel's right edge.
@@ -768,8 +768,8 @@ namespace ZalnoDex {
  _pointfs[182] = new PointF(910F,45F);
  _pointfs[183] = new PointF(912F,45F);
  _pointfs[184] = new PointF(914F,43F);
- g.FillPolygon(_b,_pointfs,_fm);
- g.DrawPolygon(_p,_pointfs);
+ FillFigures(g);
+ DrawFigures(g);
 
  // The grey corner triangles are drawn after the white boxes so that they overlay the boxes'
  // corners. Drawn earlier, the boxes would hide them.

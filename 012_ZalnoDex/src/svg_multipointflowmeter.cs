@@ -717,7 +717,7 @@ namespace ZalnoDex
    _b.Color=Color.FromArgb(255,204,204,204);
    _p.Color=Color.FromArgb(255,0,0,0); _p.Width=(float)0;
 
-   // Alternate fill is needed here. This one array chains the thin bars, the arrow-shaped brackets
+   // Alternate fill is needed here. This one array holds the thin bars, the arrow-shaped brackets
    // for both sensors, and the lines that join them. Where regions overlap an even number of
    // times, Alternate leaves them unfilled instead of flooding the joined area.
    _fm=System.Drawing.Drawing2D.FillMode.Alternate;
@@ -764,8 +764,8 @@ namespace ZalnoDex
  _pointfs[36]=new PointF((float)65,(float)231);
  _pointfs[37]=new PointF((float)65,(float)229);
 
- // DrawPolygon closes the whole chained path, so the last point, 65,229, links back to 70,480.
- g.FillPolygon(_b,_pointfs,_fm);g.DrawPolygon(_p,_pointfs);
+ // Outlines each closed run of the list on its own.
+ FillFigures(g);DrawFigures(g);
  }
  {
   //polygon points="70,480 87,480 87,481 70,481 70,480 " style="fill:none;stroke:#000000;stroke-width:2" /

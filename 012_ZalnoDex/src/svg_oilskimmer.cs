@@ -175,7 +175,7 @@ namespace ZalnoDex
 	_p.Width=0;
 	_fm = FillMode.Alternate;
 
-	// FillMode.Alternate is needed here because this one path holds four closed loops: three inner
+	// FillMode.Alternate is needed here because this one list holds four closed loops: three inner
 	// panels, then the outer lid rim. Under even-odd filling, areas covered by two loops are left
 	// unfilled, so the panels show as openings through the lid. Under Winding, loops running the
 	// same way would fill solid instead.
@@ -203,8 +203,8 @@ namespace ZalnoDex
 	new PointF(108,153)
 	};
 
-	g.FillPolygon(_b,_pointfs,_fm);
-	g.DrawPolygon(_p, _pointfs);
+	FillFigures(g);
+	DrawFigures(g);
 	
 	// These four outlines trace the same loops as the even-odd path above with a 2-wide pen. That
 	// path's own outline was a hairline.

@@ -137,8 +137,8 @@ namespace ZalnoDex
 			_pointfs[7] = new PointF(733.0f,908.0f);
 			_pointfs[8] = new PointF(49.0f,908.0f);
 			_pointfs[9] = new PointF(49.0f,426.0f);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Outer and inner edges of the door frame, restroked at width 2 because the filled
 			// ring above uses a zero-width pen. The fill mode set here has no effect on DrawLines.
 			_b.Color = Color.FromArgb(0,255,255,255);

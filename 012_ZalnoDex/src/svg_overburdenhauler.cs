@@ -110,8 +110,8 @@ namespace ZalnoDex
 			// Winding fills those crossings in.
 			_fm=FillMode.Alternate;
 			// There are 120 points: 12 closed bars of 5 points each per wheel, 60 for the rear
-			// wheel and then 60 for the front. Each bar starts and ends on the same point, so the
-			// whole array is one path of separate loops.
+			// wheel and then 60 for the front. Each bar starts and ends on the same point and is
+			// a figure of its own.
 			_pointfs=new PointF[120];
 			_pointfs[0]=new PointF((float)344,(float)277);
 			_pointfs[1]=new PointF((float)320,(float)277);
@@ -236,8 +236,8 @@ namespace ZalnoDex
 			_pointfs[118]=new PointF((float)693,(float)284);
 			_pointfs[119]=new PointF((float)769,(float)563);
 			
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			_b.Color = Color.FromArgb(255,51,51,51);
 			_p.Color = Color.FromArgb(255,0,0,0);
 			_p.Width = 2;

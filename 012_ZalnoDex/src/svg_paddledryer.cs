@@ -1028,17 +1028,14 @@ namespace ZalnoDex
 			// direction to the outer ring.
 			_b.Color = Color.FromArgb (255, 127, 127, 255);
 			_p.Color = Color.FromArgb (255, 0, 0, 0);
-			// Because the three rings are passed as a single path, the outline also draws the
-			// joining strokes from (28,310) to (464,505) and from (464,505) to (424,341). The
-			// one-pixel width keeps those strokes thin. The separate thick DrawLines calls that
-			// follow then trace each ring on its own.
+			// The three rings are filled and outlined as figures of their own, with the one-
+			// pixel pen. The separate thick DrawLines calls that follow then trace each ring
+			// again.
 			_p.Width = 0f;
 			_fm = FillMode.Alternate;
 			_pointfs = new PointF[15];
-			// Point 0 and point 4 are the same, and the second ring is entered directly from point
-			// 4. The filled area depends on every ring ending on its own first point: (28,310),
-			// (464,505) and (424,341). If a ring does not close this way, the even-odd test
-			// changes around the joining edges.
+			// Point 0 and point 4 are the same, and the second ring starts right after point 4.
+			// Each ring ends on its own first point: (28,310), (464,505) and (424,341).
 			_pointfs [0] = new PointF (28f, 310f);
 			_pointfs [1] = new PointF (939f, 310f);
 			_pointfs [2] = new PointF (939f, 536f);
@@ -1054,8 +1051,8 @@ namespace ZalnoDex
 			_pointfs [12] = new PointF (167f, 505f);
 			_pointfs [13] = new PointF (167f, 341f);
 			_pointfs [14] = new PointF (424f, 341f);
-			g.FillPolygon (_b, _pointfs, _fm);
-			g.DrawPolygon (_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// These three DrawLines calls repeat the ring coordinates from the filled panel above,
 			// this time with a 2-unit pen. They must stay in step with those points, or the thick
 			// frame and the fill will no longer line up.
@@ -1116,8 +1113,8 @@ namespace ZalnoDex
 			_pointfs [12] = new PointF (155f, 294f);
 			_pointfs [13] = new PointF (155f, 169f);
 			_pointfs [14] = new PointF (473f, 169f);
-			g.FillPolygon (_b, _pointfs, _fm);
-			g.DrawPolygon (_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// These outlines retrace the three rings of the upper panel with a 2-unit pen, for the
 			// same reason as the outlines of the lower panel.
 			_b.Color = Color.FromArgb (0, 255, 255, 255);

@@ -30,14 +30,12 @@ namespace ZalnoDex
             // point covered an even number of times is left unfilled. Switching to Winding could
             // fill areas that Alternate leaves open.
             _fm = FillMode.Alternate;
-            // This is one polygon made of several closed runs joined end to end. Each run starts
-            // and ends on the same point: 464,311 for the first, 310,386 for the second, 281,347
-            // for the third and 344,315 for the last. The blank lines mark where one run ends and
-            // the next begins. The step from one run's last point to the next run's first point is
-            // also an edge of the polygon. That joining edge is filled and outlined like any other
-            // edge. Reordering or splitting the runs changes both the fill and the border. Every
-            // coordinate lies between 28 and 675 in x and between 28 and 970 in y, which fits
-            // inside the 703 by 999 size set in the constructor.
+            // This is one list of several closed runs. Each run starts and ends on the same point:
+            // 464,311 for the first, 310,386 for the second, 281,347 for the third and 344,315 for
+            // the last, and is filled and outlined as a figure of its own. The blank lines mark
+            // where one run ends and the next begins. Every coordinate lies between 28 and 675 in
+            // x and between 28 and 970 in y, which fits inside the 703 by 999 size set in the
+            // constructor.
             _pointfs = new PointF[]
             {
                 new PointF(464, 311),
@@ -1096,12 +1094,9 @@ namespace ZalnoDex
                 new PointF(343, 305),
                 new PointF(343, 310),
                 new PointF(344, 315)
-            }; g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon closes the figure by joining the last point back to the first. The array
-            // already ends on 344,315, where the last run began, so the closing edge goes from
-            // 344,315 back to 464,311. That edge is the join between the last run and the first,
-            // and it is drawn as part of the thin border.
-            g.DrawPolygon(_p, _pointfs);
+            }; FillFigures(g);
+            // Outlines each run on its own; the array ends on 344,315, where the last run began.
+            DrawFigures(g);
             // This traces the first run of the fill on its own, in black at width 2. It keeps only
             // some of the fill's points; for example, it goes straight from 464,311 to 458,319 and
             // skips 461,315. The last point repeats the first because DrawLines, unlike

@@ -907,8 +907,7 @@ namespace ZalnoDex
             _pointfs[875]=new PointF(231.0f, 336.0f);
             _pointfs[876]=new PointF(227.0f, 342.0f);
             _pointfs[877]=new PointF(225.0f, 347.0f);
-            // This loop runs from point 878 to point 926 and closes at (325, 333). Point 926 is
-            // also where DrawPolygon's closing edge back to point 0 starts.
+            // This loop runs from point 878 to point 926 and closes at (325, 333).
             _pointfs[878]=new PointF(325.0f, 333.0f);
             _pointfs[879]=new PointF(324.0f, 336.0f);
             _pointfs[880]=new PointF(323.0f, 340.0f);
@@ -958,15 +957,12 @@ namespace ZalnoDex
             _pointfs[924]=new PointF(331.0f, 327.0f);
             _pointfs[925]=new PointF(328.0f, 330.0f);
             _pointfs[926]=new PointF(325.0f, 333.0f);
-            // The fill treats all 927 points as a single polygon, so each loop is joined to the
-            // next one by a straight edge. With the Alternate (even-odd) rule, any area covered an
-            // even number of times is left unfilled. Reordering loops or changing the fill rule
-            // changes which areas turn green.
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon strokes every pair of neighbouring points. That includes the joins
-            // between loops, such as from point 81 to point 82, and the closing edge from point
-            // 926 back to point 0.
-            g.DrawPolygon(_p, _pointfs);
+            // Each loop is filled as a figure of its own. With the Alternate (even-odd) rule, any
+            // area covered an even number of times is left unfilled. Reordering loops or changing
+            // the fill rule changes which areas turn green.
+            FillFigures(g);
+            // Outlines each loop on its own.
+            DrawFigures(g);
             _b.Color=Color.FromArgb(0, 255, 255, 255);
             _p.Color=Color.FromArgb(255, 0, 0, 0);
             // A 2.0 width is in world units, so it grows and shrinks with any scale applied to g.

@@ -1193,8 +1193,8 @@ namespace ZalnoDex
             _pointfs[8]      = new PointF(550f, 233f);
             _pointfs[9]      = new PointF(514f, 278f);
 
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             // Clears every transform on g, including one the caller set before calling Paint, so
             // the caller has to reapply any scaling for later drawing.

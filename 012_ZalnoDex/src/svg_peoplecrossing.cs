@@ -26,9 +26,9 @@ namespace ZalnoDex
 			// stays thin when the host scales the symbol.
 			_p.Width = 0f;
 
-			// Alternate (even-odd) fill matters because all the shapes below share one polygon.
-			// Where two pieces overlap, the overlap is left unfilled, so each piece is filled
-			// correctly only while it overlaps none of the others.
+			// Alternate (even-odd) fill matters because all the shapes below are filled
+			// together. Where two pieces overlap, the overlap is left unfilled, so each piece
+			// is filled correctly only while it overlaps none of the others.
 			_fm = FillMode.Alternate;
 
 			// 212 points: two small quads (0-4, 5-9), a head circle (10-74), the body outline
@@ -258,11 +258,10 @@ namespace ZalnoDex
 			_pointfs[211] = new PointF(131f, 208f);
 			// Vertices are in original-size units (762 x 999); the host is expected to have set a
 			// scaling transform on g before calling.
-			g.FillPolygon(_b,_pointfs,_fm);
+			FillFigures(g);
 
-			// DrawPolygon also joins the last point to the first, but here both are 664,375
-			// already, so no extra edge appears.
-			g.DrawPolygon(_p,_pointfs);
+			// Outlines each piece on its own.
+			DrawFigures(g);
 
 			// Alpha 0 makes this brush fully transparent, so the fills that follow leave no
 			// visible colour; only the black strokes show.

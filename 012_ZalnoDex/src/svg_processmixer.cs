@@ -600,14 +600,12 @@ namespace ZalnoDex
             _p.Width = 0f;
 
             // The 326-point array holds ten closed outlines one after another: the top-right rim
-            // (points 0–74), the top-left rim (75–149), the lower-left rim (150–222), the
-            // lower-right rim (223–295) and six rectangles of five points each (296–325).
-            // FillPolygon treats the whole array as one polygon, so the edge from one outline's
-            // last point to the next outline's first point is part of it and is both filled and
-            // stroked. Keep the outlines in this order, and keep each outline's first and last
-            // point equal. With several outlines in one polygon, Alternate uses the even-odd rule:
-            // an area is filled only where a ray from it crosses an odd number of edges, and that
-            // decides which overlapping areas stay unfilled.
+            // (points 0–74), the top-left rim (75–149), the lower-left rim (150–222), the lower-
+            // right rim (223–295) and six rectangles of five points each (296–325). Each outline
+            // is filled and stroked as a figure of its own. Keep each outline's first and last
+            // point equal. With several outlines filled together, Alternate uses the even-odd
+            // rule: an area is filled only where a ray from it crosses an odd number of edges, and
+            // that decides which overlapping areas stay unfilled.
             _fm = FillMode.Alternate;
             _pointfs = new PointF[326];
 
@@ -1276,8 +1274,8 @@ namespace ZalnoDex
 
             _pointfs[325] = new PointF(597, 617);
 
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // From here the rims and rectangles are traced again with a 2-unit pen. A non-zero pen
             // width is in world units, so unlike the width-0 edges these lines scale with the
             // transform on g. DrawLines does not close a figure, so each array ends on its own

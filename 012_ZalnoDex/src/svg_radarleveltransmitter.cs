@@ -326,14 +326,13 @@ _pointfs[18] = new System.Drawing.PointF(261F, 58F);
 			
             
             // Alternate is needed here: the 99 points trace three closed loops around (251, 271)
-            // at radii of about 20, 25 and 30, joined at the top. Even-odd filling then paints
-            // only the bands between alternate loops, leaving the dial as rings. Winding would
-            // fill the whole disc black.
+            // at radii of about 20, 25 and 30. Even-odd filling then paints only the bands
+            // between alternate loops, leaving the dial as rings. Winding would fill the whole
+            // disc black.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
             // Points 0 to 32 form the inner loop, starting and ending at (251, 250). Points 33 to
             // 65 form the middle loop at (251, 245), and 66 to 98 the outer loop at (251, 240).
-            // Each loop must close on its own start point before the next one begins. The short
-            // vertical joins then cancel out under even-odd filling.
+            // Each loop must close on its own start point before the next one begins.
             _pointfs = new System.Drawing.PointF[99];
 _pointfs[0] = new System.Drawing.PointF(251F, 250F);
 _pointfs[1] = new System.Drawing.PointF(255F, 251F);
@@ -435,8 +434,8 @@ _pointfs[96] = new System.Drawing.PointF(239F, 243F);
 _pointfs[97] = new System.Drawing.PointF(244F, 241F);
 _pointfs[98] = new System.Drawing.PointF(251F, 240F);
 
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             // An alpha of 0 makes this fill invisible, so only the black outline of the circle
             // shows. These circles, at diameters 40, 50 and 60, sit on the edges of the ring bands

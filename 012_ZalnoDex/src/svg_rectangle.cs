@@ -28,8 +28,9 @@ namespace ZalnoDex
             _p.Color = Color.FromArgb( 255, 0, 0, 0 );
             _p.Width = 2;
             _fm = FillMode.Alternate;
-			// One closed path traces three offset outlines, each shifted about 10 units right and
-			// down; Alternate fill lets overlaps cancel into a layered edge.
+			// One list traces three offset outlines, each shifted about 10 units right and down
+			// and closed on its own first point; Alternate fill lets overlaps cancel into a
+			// layered edge.
 			_pointfs = new PointF[ 19 ];
 			_pointfs[ 0 ] = new PointF( 27, 489 );
 			_pointfs[ 1 ] = new PointF( 950, 489 );
@@ -50,8 +51,8 @@ namespace ZalnoDex
 			_pointfs[ 16 ] = new PointF( 960, 48 );
 			_pointfs[ 17 ] = new PointF( 960, 499 );
 			_pointfs[ 18 ] = new PointF( 48, 499 );
-			g.FillPolygon( _b, _pointfs, _fm );
-            g.DrawPolygon( _p, _pointfs );
+			FillFigures(g);
+            DrawFigures(g);
             // Clears any transform applied before Paint, so the caller must reapply scaling before
             // the next draw.
             g.ResetTransform();

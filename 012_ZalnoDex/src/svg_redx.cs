@@ -17,17 +17,16 @@ namespace ZalnoDex
 			_b.Color = Color.FromArgb(255,255,0,0);
 			_p.Color = Color.FromArgb(255,0,0,0);
 			// A pen width of 0 makes GDI+ draw the thinnest line the device supports, whatever the
-			// scale. This hairline follows the whole combined polygon, joining segments included.
+			// scale. This hairline follows each sub-shape of the list.
 			_p.Width = 0.000000F;
 			// Alternate (even-odd) filling is what makes the combined polygon work. The band
 			// between the outer and inner squares is filled, the inner square's interior is left
 			// empty, and the cross area inside both squares is filled again. Winding mode would
 			// give a different result here.
 			_fm = FillMode.Alternate;
-			// A single 187-point polygon holds three sub-shapes in sequence: the inner square
-			// (0-4), the outer square (5-9) and the cross outline (10-186). The points from one
-			// sub-shape to the next are joined by straight segments, which become part of the
-			// filled shape and of its outline.
+			// A single 187-point list holds three sub-shapes in sequence: the inner square
+			// (0-4), the outer square (5-9) and the cross outline (10-186), each filled and
+			// outlined as a figure of its own.
 			_pointfs = new PointF[187];
 			_pointfs[0] = new PointF(139.000000F,868.000000F);
 			_pointfs[1] = new PointF(858.000000F,868.000000F);
@@ -218,8 +217,8 @@ namespace ZalnoDex
 			_pointfs[186] = new PointF(495.000000F,617.000000F);
 			// The fill and hairline use the same point array and must stay together. Reassigning
 			// _pointfs before these two calls would draw the wrong shape.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// The brush and fill mode are reset here but no fill follows. Only the pen settings
 			// affect the three DrawLines calls below.
 			_b.Color = Color.FromArgb(0,255,255,255);

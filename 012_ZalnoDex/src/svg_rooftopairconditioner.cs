@@ -174,9 +174,8 @@ namespace ZalnoDex
 				// The last five points outline the dark backdrop behind the vent slats, from x 572
 				// to 754 and y 59 to 268.
 				_fm=System.Drawing.Drawing2D.FillMode.Alternate;
-				// FillPolygon and DrawPolygon treat all 65 points as one polygon, so each
-				// sub-outline joins the next one with an edge. Adding or reordering points changes
-				// both the holes and those joining edges.
+				// Each sub-outline of the 65 points is filled and outlined as a figure of its own.
+				// Adding or reordering points changes the holes.
 				_pointfs=new PointF[65];
 				_pointfs[0]=new PointF(779.0f,123.0f);
 				_pointfs[1]=new PointF(789.0f,123.0f);
@@ -243,8 +242,8 @@ namespace ZalnoDex
 				_pointfs[62]=new PointF(572.0f,268.0f);
 				_pointfs[63]=new PointF(754.0f,268.0f);
 				_pointfs[64]=new PointF(754.0f,59.0f);
-				g.FillPolygon(_b,_pointfs,_fm);
-				g.DrawPolygon(_p,_pointfs);
+				FillFigures(g);
+				DrawFigures(g);
 				// The rim ellipse covers x 855 to 911 and y 32 to 42. It is painted before the
 				// fitting body below, so the body overlaps its lower half.
 				_b.Color=Color.FromArgb(255,240,240,240);
@@ -664,8 +663,8 @@ namespace ZalnoDex
 				// cap, and the rectangle becomes a hole in the cap. The lugs sit at the four top
 				// corners of the box, on both the front and back top edges.
 				_fm=System.Drawing.Drawing2D.FillMode.Alternate;
-				// All 52 points form one polygon, so the four lugs are joined by edges in the
-				// order listed here.
+				// The 52 points hold the four lugs, in the order listed here, each a figure
+				// of its own.
 				_pointfs=new PointF[52];
 				_pointfs[0]=new PointF(70.0f,39.0f);
 				_pointfs[1]=new PointF(78.0f,39.0f);
@@ -719,8 +718,8 @@ namespace ZalnoDex
 				_pointfs[49]=new PointF(914.0f,57.0f);
 				_pointfs[50]=new PointF(914.0f,51.0f);
 				_pointfs[51]=new PointF(916.0f,47.0f);
-				g.FillPolygon(_b,_pointfs,_fm);
-				g.DrawPolygon(_p,_pointfs);
+				FillFigures(g);
+				DrawFigures(g);
 				// The lug polygons above were drawn with hairline borders. The steps that follow
 				// draw each lug rectangle and cap again at width 2, two steps per lug.
 				_b.Color=Color.FromArgb(0,255,255,255);

@@ -166,12 +166,11 @@ namespace ZalnoDex
 			_p.Width = 0f;
 			_fm = FillMode.Winding;
 			_pointfs = new PointF[51];
-			// This ring is one polygon. The outer circle runs one way (indices 0-24), then the
-			// path steps in at 25 and runs the inner circle the other way (25-49). Under
-			// FillMode.Winding the two opposite turns cancel, so the space inside the inner circle
-			// is left unfilled and the disc drawn earlier shows through. If either circle is
-			// reversed so both turn the same way, the centre is filled and the ring covers the
-			// disc.
+			// This ring is one list. The outer circle runs one way (indices 0-24), then the inner
+			// circle runs the other way (25-49). Under FillMode.Winding the two opposite turns
+			// cancel, so the space inside the inner circle is left unfilled and the disc drawn
+			// earlier shows through. If either circle is reversed so both turn the same way, the
+			// centre is filled and the ring covers the disc.
 			_pointfs[0] = new PointF(435f,27f);
 			_pointfs[1] = new PointF(316f,60f);
 			_pointfs[2] = new PointF(209f,122f);
@@ -223,8 +222,8 @@ namespace ZalnoDex
 			_pointfs[48] = new PointF(346f,78f);
 			_pointfs[49] = new PointF(450f,46f);
 			_pointfs[50] = new PointF(435f,27f);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			// Heavy outer edge of the ring, drawn over the ring's hairline border.
 			_b.Color = Color.FromArgb(0x00,0xff,0xff,0xff);

@@ -225,8 +225,8 @@ _pointfs[189] = new PointF (862, 417);
 _pointfs[190] = new PointF (849, 409);
 // The fill comes before the outline so that the outline is drawn on top and stays visible along
 // the edges of the cyan area.
-g.FillPolygon(_b, _pointfs, _fm); 
-g.DrawPolygon(_p, _pointfs); 
+FillFigures(g); 
+DrawFigures(g); 
 // Only the pen is used by DrawLines, so the brush and fill mode set in this block and the blocks
 // below have no effect on what is drawn here.
 _b.Color = Color.FromArgb(0, 255, 255, 255);

@@ -314,9 +314,9 @@ namespace ZalnoDex {
 			// 214 and 215 to 279 trace the holes in the same clockwise screen direction as the
 			// outer outline. Under Winding the holes would add to the count and be filled solid
 			// like the handle.
-			g.FillPolygon(_b, _pointfs, _fm);
+			FillFigures(g);
 // Gleichbehandlung der Kontur, nur Linie ist gesetzt, unabh. von Path oder Polygon - no pentity - only one polygon!
-			g.DrawPolygon(_p, _pointfs);
+			DrawFigures(g);
 			// Later shapes paint over earlier ones. This blade overlaps the handle near (586,
 			// 390), so it must come after the handle to show on top.
 			_b.Color = Color.FromArgb(255,224,224,255);

@@ -31,8 +31,8 @@ g.FillPolygon(_b,_pointfs,_fm); g.DrawPolygon(_p,_pointfs);
  // would be filled in, not cut out. Pen width 0 is drawn by GDI+ as a line one device pixel wide,
  // whatever the scale.
  _b.Color=Color.FromArgb(255,0,0,0); _p.Color=Color.FromArgb(255,0,0,0); _p.Width=0.00000000F; _fm=FillMode.Alternate;
- // One polygon holds eleven closed rings. Points 0 to 6 trace the outer frame, and then ten rings
- // of 33 points each follow (7 + 10 × 33 = 337). Each ring starts and ends on the same point. For
+ // One list holds eleven closed rings. Points 0 to 6 trace the outer frame, and then ten rings of
+ // 33 points each follow (7 + 10 × 33 = 337). Each ring starts and ends on the same point. For
  // example, points 7 to 39 trace the ring around x 727 to 756, y 882 to 911. Changing a ring's
  // point count means shifting every later index and the array size.
  _pointfs=new PointF[337]; _pointfs[0]=new PointF(42,28); _pointfs[1]=new PointF(42,970); _pointfs[2]=new PointF(278,970); _pointfs[3]=new PointF(278,852); _pointfs[4]=new PointF(779,852); _pointfs[5]=new PointF(779,28); _pointfs[6]=new PointF(42,28); _pointfs[7]=new PointF(741,882); _pointfs[8]=new PointF(744,882); _pointfs[9]=new PointF(747,883); _pointfs[10]=new PointF(750,884); _pointfs[11]=new PointF(752,886)
@@ -57,7 +57,7 @@ g.FillPolygon(_b,_pointfs,_fm); g.DrawPolygon(_p,_pointfs);
 ; _pointfs[291]=new PointF(378,907); _pointfs[292]=new PointF(376,904); _pointfs[293]=new PointF(374,902); _pointfs[294]=new PointF(374,899); _pointfs[295]=new PointF(373,896); _pointfs[296]=new PointF(374,893); _pointfs[297]=new PointF(374,891); _pointfs[298]=new PointF(376,888); _pointfs[299]=new PointF(378,886); _pointfs[300]=new PointF(380,884); _pointfs[301]=new PointF(382,883); _pointfs[302]=new PointF(385,882); _pointfs[303]=new PointF(388,882); _pointfs[304]=new PointF(344,882); _pointfs[305]=new PointF(347,882); _pointfs[306]=new PointF(350,883)
 ; _pointfs[307]=new PointF(353,884); _pointfs[308]=new PointF(355,886); _pointfs[309]=new PointF(357,888); _pointfs[310]=new PointF(358,891); _pointfs[311]=new PointF(359,893); _pointfs[312]=new PointF(359,896); _pointfs[313]=new PointF(359,899); _pointfs[314]=new PointF(358,902); _pointfs[315]=new PointF(357,904); _pointfs[316]=new PointF(355,907); _pointfs[317]=new PointF(353,909); _pointfs[318]=new PointF(350,910); _pointfs[319]=new PointF(347,910); _pointfs[320]=new PointF(344,911); _pointfs[321]=new PointF(341,910); _pointfs[322]=new PointF(339,910); _pointfs[323]=new PointF(336,909)
 ; _pointfs[324]=new PointF(334,907); _pointfs[325]=new PointF(332,904); _pointfs[326]=new PointF(331,902); _pointfs[327]=new PointF(330,899); _pointfs[328]=new PointF(330,896); _pointfs[329]=new PointF(330,893); _pointfs[330]=new PointF(331,891); _pointfs[331]=new PointF(332,888); _pointfs[332]=new PointF(334,886); _pointfs[333]=new PointF(336,884); _pointfs[334]=new PointF(339,883); _pointfs[335]=new PointF(341,882); _pointfs[336]=new PointF(344,882);
-g.FillPolygon(_b,_pointfs,_fm); g.DrawPolygon(_p,_pointfs);
+FillFigures(g); DrawFigures(g);
  // The brush has alpha 0, so any fill with it leaves the pixels unchanged. Only the pen's stroke
  // shows in the steps that use this brush.
  _b.Color=Color.FromArgb(0,255,255,255); _p.Color=Color.FromArgb(255,0,0,0); _p.Width=2.00000000F; _fm=FillMode.Winding;

@@ -344,9 +344,7 @@ namespace ZalnoDex
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
 
             // Point 32 repeats point 0 to close the inner ring. Point 89 repeats point 33 to close
-            // the outer ring. The jump from 32 to 33 and from 89 to 90 adds connecting edges, and
-            // Alternate counts these as well. Moving any of these joining points changes which
-            // areas are left as holes.
+            // the outer ring. Each ring is filled and outlined as a figure of its own.
             _pointfs = new System.Drawing.PointF[110];
             _pointfs[0].X = 499.0F;
             _pointfs[0].Y = 503.0F;
@@ -575,8 +573,8 @@ namespace ZalnoDex
             _pointfs[109].X = 94.0F;
             _pointfs[109].Y = 486.0F;
 
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             #endregion
 
             #region Handling of shape 10

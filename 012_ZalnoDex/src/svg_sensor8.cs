@@ -46,10 +46,9 @@ namespace ZalnoDex
 			_pointfs[25] = new PointF((float)(231), (float)(970));
 			_pointfs[26] = new PointF((float)(231), (float)(949));
 			// Winding fill keeps the two eight-point loops filled, since they are traced inside
-			// the frame; points 8 to 9 and 23 to 24 are bridge edges that join the loops to the
-			// rectangle as one outline.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			// the frame; the loops and the rectangle are figures of their own.
+			FillFigures(g);
+			DrawFigures(g);
 			// Alpha is zero, so this brush colour has no effect; only the pen strokes in the next
 			// three shapes show.
 			_b.Color = Color.FromArgb((int)(0), (int)(255), (int)(255), (int)(255));

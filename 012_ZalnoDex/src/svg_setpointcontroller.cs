@@ -190,8 +190,8 @@ namespace ZalnoDex {
 			_pointfs[5]= new PointF(309f,748f);
 			_pointfs[6]= new PointF(185f,748f);
 			_pointfs[7]= new PointF(246f,685f);
-			g.FillPolygon(_b, _pointfs,_fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 	
 			// The alpha of 0 makes this brush fully transparent, but only DrawLines is called
 			// here, so the brush is not used. This block traces the outer edge of the band again
@@ -236,8 +236,8 @@ namespace ZalnoDex {
 			_pointfs[5]= new PointF(549f,797f);
 			_pointfs[6]= new PointF(423f,797f);
 			_pointfs[7]= new PointF(486f,863f);
-			g.FillPolygon(_b, _pointfs,_fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 	
 			_b.Color = Color.FromArgb(0,255,255,255);
 			_p.Color = Color.FromArgb(255,0,0,0);

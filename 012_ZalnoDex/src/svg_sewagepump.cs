@@ -81,8 +81,8 @@ _pointfs[17]=new PointF(461f,100f);
 _pointfs[18]=new PointF(451f,72f);
 _pointfs[19]=new PointF(463f,42f);
 _pointfs[20]=new PointF(495f,28f);
-g.FillPolygon(_b,_pointfs,_fm);
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+DrawFigures(g);
 // Alpha 0 makes this brush fully transparent; it is set only to keep each block in the same form,
 // since DrawLines never uses the brush or fill mode.
 _b.Color =Color.FromArgb(0,255,255,255);

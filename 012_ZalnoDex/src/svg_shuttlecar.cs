@@ -50,8 +50,8 @@ namespace ZalnoDex
 			_fm = FillMode.Alternate;
 
 			// Two spoke sets of thin closed strips crossing near the wheel centres, about (680,
-			// 136) and (366, 136). Each strip repeats its first point so the next strip starts
-			// from a closed figure within the one polygon.
+			// 136) and (366, 136). Each strip repeats its first point, so each is a figure of
+			// its own.
 			_pointfs = new PointF[]{
 					new PointF(673F, 58F),
 					new PointF(687F, 58F),
@@ -177,10 +177,10 @@ namespace ZalnoDex
 			};
 
 			// Fill the interior of polygon.
-			g.FillPolygon(_b, _pointfs, _fm);
+			FillFigures(g);
 
 			// Draw polygon curve to screen.
-			g.DrawPolygon(_p, _pointfs);
+			DrawFigures(g);
 
 			_b.Color = Color.FromArgb(255, 51, 51, 51);
 			_p.Color = Color.FromArgb(255, 0, 0, 0);

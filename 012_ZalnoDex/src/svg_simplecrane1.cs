@@ -39,9 +39,9 @@ namespace ZalnoDex
 		// stays hairline while the 2-pixel lines drawn after it scale with the transform.
 		_p.Width=0;
 		_fm=System.Drawing.Drawing2D.FillMode.Alternate ;
-		// Points 0 to 4 close a small rectangle, and point 5 then jumps to the body outline
-		// without lifting the pen. Alternate fill leaves the overlapping region unfilled. The next
-		// two steps stroke both shapes again at width 2.
+		// Points 0 to 4 close a small rectangle, and the body outline starts at point 5. Alternate
+		// fill leaves the overlapping region unfilled. The next two steps stroke both shapes again
+		// at width 2.
 		_pointfs=new PointF[45];
 		_pointfs[0]=new PointF(650,135);
 		_pointfs[1]=new PointF(650,150);
@@ -90,8 +90,8 @@ namespace ZalnoDex
 		_pointfs[42]=new PointF(906,714);
 		_pointfs[43]=new PointF(886,735);
 		_pointfs[44]=new PointF(371,735);
-		g.FillPolygon(_b,_pointfs,_fm);
-		g.DrawPolygon(_p,_pointfs);
+		FillFigures(g);
+		DrawFigures(g);
 		_b.Color=Color.FromArgb(0,255,255,255);
 		_p.Color=Color.FromArgb(255,0,0,0);
 		_p.Width=2;

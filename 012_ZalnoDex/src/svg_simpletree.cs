@@ -660,10 +660,9 @@ namespace ZalnoDex
 			_pointfs[621] = new PointF(332.0000f,81.0000f);
 			_pointfs[622] = new PointF(339.0000f,79.0000f);
 			_pointfs[623] = new PointF(347.0000f,77.0000f);
-			// Loop two, entries 624 to 680, starts and ends on (303,612). FillPolygon joins it to
-			// the end of the outline with a straight edge. Under even-odd filling it becomes a
-			// hole, and the stroke drawn later in the 42-point block traces a subset of these same
-			// points.
+			// Loop two, entries 624 to 680, starts and ends on (303,612). Under even-odd filling
+			// it becomes a hole, and the stroke drawn later in the 42-point block traces a subset
+			// of these same points.
 			_pointfs[624] = new PointF(303.0000f,612.0000f);
 			_pointfs[625] = new PointF(312.0000f,621.0000f);
 			_pointfs[626] = new PointF(320.0000f,631.0000f);
@@ -952,11 +951,9 @@ namespace ZalnoDex
 			_pointfs[893] = new PointF(401.0000f,323.0000f);
 			// The fill uses _fm, which was set to Alternate above. Changing the mode changes which
 			// of the inner loops show as holes.
-			g.FillPolygon(_b,_pointfs,_fm);
-			// DrawPolygon strokes every edge of the array with the zero-width pen. That includes
-			// the straight joins between consecutive loops and the closing edge, not only the
-			// loops themselves.
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			// Outlines each loop with the zero-width pen, each on its own.
+			DrawFigures(g);
 			// From here on each block resets brush, pen and fill mode before it draws, so a block
 			// can be moved or removed without inheriting settings from the one before it.
 			// DrawLines uses only the pen.

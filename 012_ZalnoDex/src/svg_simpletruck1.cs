@@ -76,8 +76,8 @@ namespace ZalnoDex
 			_pointfs[24] = new PointF(154F,438F); 
 			_pointfs[25] = new PointF(151F,432F); 
 			_pointfs[26] = new PointF(148F,425F); 
-			// Index 68 at (400,213) steps back up to the box top at y 28. This joins the cab
-			// outline to the cargo box outline.
+			// Index 68 at (400,213) closes the cab outline; the cargo box outline starts at
+			// the next point.
 			_pointfs[27] = new PointF(147F,418F); 
 			_pointfs[28] = new PointF(146F,411F); 
 			_pointfs[29] = new PointF(146F,403F); 
@@ -176,8 +176,8 @@ namespace ZalnoDex
 			_pointfs[120] = new PointF(296F,116F); 
 			// The fill must come before the outline so the stroke stays visible on top of the
 			// grey.
-			g.FillPolygon(_b,_pointfs,_fm); 
-			g.DrawPolygon(_p,_pointfs); 
+			FillFigures(g); 
+			DrawFigures(g); 
 			_b.Color = Color.FromArgb(0,255,255,255); 
 			_p.Color = Color.FromArgb(255,0,0,0); 
 			// The outline drawn below uses a 2-pixel pen, so it stands out over the thin edge left

@@ -26,15 +26,15 @@ namespace ZalnoDex
             // In GDI+ a pen of width 0 draws one-pixel lines at any scale. This keeps the outline
             // of the combined polygon below hairline-thin.
             _p.Width = 0f;
-            // Alternate fill mode decides overlaps by parity. The three outlines joined in the
-            // next array are filled as separate regions rather than merged by winding direction.
+            // Alternate fill mode decides overlaps by parity. The three outlines in the next
+            // array are filled as separate regions rather than merged by winding direction.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
-            // Three closed outlines are chained into one array: the motor column (17 points), the
-            // base plates (13 points) and the side nozzle (9 points). One FillPolygon call then
-            // fills all three with cyan.
+            // Three closed outlines, one after another in one array: the motor column (17
+            // points), the base plates (13 points) and the side nozzle (9 points). One
+            // FillFigures call then fills all three with cyan.
             _pointfs = new System.Drawing.PointF[39] { new System.Drawing.PointF(263f, 475f), new System.Drawing.PointF(169f, 452f), new System.Drawing.PointF(169f, 311f), new System.Drawing.PointF(193f, 311f), new System.Drawing.PointF(217f, 287f), new System.Drawing.PointF(217f, 193f), new System.Drawing.PointF(263f, 193f), new System.Drawing.PointF(263f, 28f), new System.Drawing.PointF(358f, 28f), new System.Drawing.PointF(358f, 193f), new System.Drawing.PointF(405f, 193f), new System.Drawing.PointF(405f, 287f), new System.Drawing.PointF(429f, 311f), new System.Drawing.PointF(452f, 311f), new System.Drawing.PointF(452f, 452f), new System.Drawing.PointF(358f, 475f), new System.Drawing.PointF(263f, 475f), new System.Drawing.PointF(28f, 970f), new System.Drawing.PointF(28f, 899f), new System.Drawing.PointF(122f, 899f), new System.Drawing.PointF(122f, 829f), new System.Drawing.PointF(169f, 829f), new System.Drawing.PointF(169f, 593f), new System.Drawing.PointF(452f, 593f), new System.Drawing.PointF(452f, 829f), new System.Drawing.PointF(499f, 829f), new System.Drawing.PointF(499f, 899f), new System.Drawing.PointF(593f, 899f), new System.Drawing.PointF(593f, 970f), new System.Drawing.PointF(28f, 970f), new System.Drawing.PointF(523f, 829f), new System.Drawing.PointF(452f, 829f), new System.Drawing.PointF(452f, 711f), new System.Drawing.PointF(523f, 711f), new System.Drawing.PointF(523f, 735f), new System.Drawing.PointF(593f, 735f), new System.Drawing.PointF(593f, 805f), new System.Drawing.PointF(523f, 805f), new System.Drawing.PointF(523f, 829f), };
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
             _p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2f;

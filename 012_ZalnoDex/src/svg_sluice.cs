@@ -52,9 +52,8 @@ namespace ZalnoDex
                      _pointfs[18] = new PointF(71F,145F);
                      _pointfs[19] = new PointF(71F,259F);
                      _pointfs[20] = new PointF(9F,259F);
-                     // The connecting edges from (9,259) to (77,259) and from (77,259) to
-                     // (201,259) run along the bottom edge y=259 and add no area, so the door
-                     // holes stay separate and no stray edge shows at the base.
+                     // Each door outline closes on its own first point, so the door holes
+                     // stay separate and no stray edge shows at the base.
                      _pointfs[21] = new PointF(77F,259F);
                      _pointfs[22] = new PointF(130F,259F);
                      _pointfs[23] = new PointF(130F,191F);
@@ -67,10 +66,9 @@ namespace ZalnoDex
                      _pointfs[30] = new PointF(201F,259F);
             // Drawn first, so the later 2-pixel outlines and the handle shapes land on top of the
             // cyan fill.
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon joins the last point back to the first, so the connecting edges along
-            // the base are stroked too; here they are covered by the thicker lines drawn next.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // Outlines each closed run on its own; the thicker lines drawn next cover them.
+            DrawFigures(g);
             // This brush has alpha 0 and is never used for a fill in the next three passes; only
             // the pen is used.
             _b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);

@@ -416,11 +416,11 @@ namespace ZalnoDex
             g.FillPolygon(_b,_pointfs,_fm); 
             g.DrawPolygon(_p,_pointfs); 
              
-            // One polygon holds three figures. Points 0 to 6 form the bottom and right bevel band,
+            // One list holds three figures. Points 0 to 6 form the bottom and right bevel band,
             // points 7 to 11 form the keypad window (144 to 378 by 306 to 379), and points 12 to
-            // 16 form the lower strip (100 to 422 by 466 to 524). GDI+ also joins the figures with
-            // connecting edges. Alternate (even-odd) filling leaves any area enclosed an even
-            // number of times unfilled, so Winding could fill a different set of regions here.
+            // 16 form the lower strip (100 to 422 by 466 to 524). Alternate (even-odd) filling
+            // leaves any area enclosed an even number of times unfilled, so Winding could fill a
+            // different set of regions here.
             _b.Color = Color.FromArgb(255,204,204,204); 
             _p.Color = Color.FromArgb(255,0,0,0); 
             _p.Width = 0.0F; 
@@ -460,11 +460,10 @@ namespace ZalnoDex
             _pointfs[14].Y = 524.0f; 
             _pointfs[15].Y = 524.0f; 
             _pointfs[16].Y = 466.0f; 
-            g.FillPolygon(_b,_pointfs,_fm); 
-            g.DrawPolygon(_p,_pointfs); 
+            FillFigures(g); 
+            DrawFigures(g); 
              
-            // These three outlines stroke the parts of the combined polygon above, one figure at a
-            // time, so no connecting edges between the figures appear in the stroke.
+            // These three outlines stroke the figures above again, one figure at a time.
             _b.Color = Color.FromArgb(0,255,255,255); 
             _p.Color = Color.FromArgb(255,0,0,0); 
             _p.Width = 2.0F; 

@@ -32,8 +32,8 @@ namespace ZalnoDex{
 			_pointfs[15]=new PointF(188f, 167f);
 			_pointfs[16]=new PointF(49f, 167f);
 			_pointfs[17]=new PointF(24f, 143f);
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 
 			// This clears any transform on g, so later drawing is not scaled or offset.
 			g.ResetTransform();

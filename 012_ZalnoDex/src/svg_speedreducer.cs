@@ -31,8 +31,8 @@ namespace ZalnoDex
 			// shows whatever was drawn before. Winding fill would fill it solid.
 			_fm = System.Drawing.Drawing2D.FillMode.Alternate;
 			// The 66 points are thirteen closed rings placed back to back, each ending on its own
-			// first point, and filled as one polygon. Changing the array length without changing
-			// the point list leaves default (0,0) points, which pull edges to the top-left corner.
+			// first point, and filled together. Changing the array length without changing the
+			// point list leaves default (0,0) points, which pull edges to the top-left corner.
 			_pointfs = new System.Drawing.PointF[66];
 			_pointfs[0] = new System.Drawing.PointF(311f, 750f);
 			_pointfs[1] = new System.Drawing.PointF(728f, 750f);
@@ -101,8 +101,8 @@ namespace ZalnoDex
 			_pointfs[64] = new System.Drawing.PointF(28f, 638f);
 			_pointfs[65] = new System.Drawing.PointF(28f, 50f);
 			// The fill comes before the outline, so the outline stays visible along the edges.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			_b.Color = System.Drawing.Color.FromArgb(0, 255, 255, 255);
 			// Only the pen matters in these stroke-only blocks. Setting the brush and fill mode
 			// again keeps each block the same shape as the others.
@@ -245,7 +245,7 @@ namespace ZalnoDex
 			_p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
 			_p.Width = 0f;
 			_fm = System.Drawing.Drawing2D.FillMode.Alternate;
-			// The 46 points form six closed rings filled as one polygon with Alternate fill. The
+			// The 46 points form six closed rings filled together with Alternate fill. The
 			// rounded ring (points 10 to 30, x 93 to 248, y 407 to 506) sits inside the rectangle
 			// x 75 to 263, y 353 to 557, so it is left as a hollow cut-out.
 			_pointfs = new System.Drawing.PointF[46];
@@ -297,8 +297,8 @@ namespace ZalnoDex
 			_pointfs[45] = new System.Drawing.PointF(712f, 530f);
 			// The fill comes before the outline. Swapping them would let the fill cover half of
 			// each outline pixel.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// These are light green single rectangles drawn with Winding fill. Each has one ring,
 			// so the fill mode makes no difference to them.
 			_b.Color = System.Drawing.Color.FromArgb(255, 130, 224, 130);

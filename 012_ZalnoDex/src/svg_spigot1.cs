@@ -18,9 +18,9 @@ namespace ZalnoDex {
 			// scale. These thin outlines keep the same thickness at any display size, unlike the
 			// width 2 outlines below.
 			_p.Width = 0.0F;
-			// This one polygon strings several closed outlines together: the side pipe, the body
-			// and the handle. Alternate mode decides whether areas where these outlines overlap
-			// are filled or left empty. Winding would fill them, so changing the mode changes the
+			// This one list holds several closed outlines: the side pipe, the body and the
+			// handle. Alternate mode decides whether areas where these outlines overlap are
+			// filled or left empty. Winding would fill them, so changing the mode changes the
 			// picture.
 			_fm = FillMode.Alternate;
 			// Each closed outline ends on its own start point. Points 0 and 4 close the side pipe,
@@ -62,8 +62,8 @@ namespace ZalnoDex {
 			_pointfs[33] = new PointF(28.0F,243.0F);
 			_pointfs[34] = new PointF(28.0F,458.0F);
 			// Fill before outline, so the outline stays on top of the fill edge.
-			g.FillPolygon(_b,_pointfs,_fm);
-			g.DrawPolygon(_p,_pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// The lighter bands drawn next sit on top of the grey base, so they must come after
 			// it.
 			_b.Color = Color.FromArgb(255,204,204,204);

@@ -73,8 +73,8 @@ namespace ZalnoDex
 			_pointfs[39] = new System.Drawing.PointF(488.0f,28.0f);
 			_pointfs[40] = new System.Drawing.PointF(328.0f,28.0f);
 			_pointfs[41] = new System.Drawing.PointF(328.0f,49.0f);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			
 			
 			// These strokes retrace the housing outline at width 2 and leave out the terminal

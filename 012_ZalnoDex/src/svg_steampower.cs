@@ -24,8 +24,8 @@ namespace ZalnoDex
       _pointfs[3] = new PointF(331F, 217F);
       _pointfs[4] = new PointF(326F, 224F);
       // The outline runs around the wheel's outer rim, along the factory body and chimneys, and
-      // then comes back to (294, 237), so the same polygon continues into the wheel hole without
-      // lifting the pen.
+      // then comes back to (339, 192), where it started; the wheel hole follows as a figure of
+      // its own.
       _pointfs[5] = new PointF(319F, 229F);
       _pointfs[6] = new PointF(312F, 233F);
       _pointfs[7] = new PointF(303F, 236F);
@@ -93,8 +93,7 @@ namespace ZalnoDex
       _pointfs[67] = new PointF(335F, 174F);
       _pointfs[68] = new PointF(338F, 183F);
       _pointfs[69] = new PointF(339F, 192F);
-      // From here the points trace the spokes and the lower arc. They join the earlier outline at
-      // (339, 192) with a straight edge, and that edge is also drawn by the hairline DrawPolygon.
+      // From here the points trace the spokes and the lower arc, as a figure of its own.
       _pointfs[70] = new PointF(325F, 210F);
       _pointfs[71] = new PointF(316F, 214F);
       _pointfs[72] = new PointF(324F, 184F);
@@ -127,10 +126,10 @@ namespace ZalnoDex
       // Alternate fill makes the wheel spokes (points 70-98), which trace a second closed loop
       // inside the wheel hole, fill again as a solid shape, while the ring between the outer rim
       // and the hole at points 45-69 stays unfilled.
-      g.FillPolygon(_b, _pointfs, _fm);
+      FillFigures(g);
       // Width 0 draws a one-pixel line whatever the scale of g, so this first outline stays
       // hairline even when the icon is enlarged.
-      g.DrawPolygon(_p, _pointfs);
+      DrawFigures(g);
       // The brush is set to zero alpha here, but the brush is never used again in this method.
       // Only the pen settings matter for the two DrawLines calls below.
       _b.Color = Color.FromArgb(0, 255, 255, 255);

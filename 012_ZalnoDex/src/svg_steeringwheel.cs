@@ -30,11 +30,10 @@ namespace ZalnoDex
             // direction.
             _fm = FillMode.Alternate;
 
-            // One flat array holds five closed sub-loops joined end to end. The fill has to see
-            // them as a single polygon so the even-odd rule can punch the holes. Each loop ends on
-            // its own start point: 0 and 128, 129 and 161, 162 and 244, 245 and 327, 328 and 410
-            // both lie at (481,607). Any new loop must follow the same rule, and the array length
-            // must match the last index plus one.
+            // One flat array holds five closed sub-loops, filled together so the even-odd rule can
+            // punch the holes. Each loop ends on its own start point: 0 and 128, 129 and 161, 162
+            // and 244, 245 and 327, 328 and 410 all lie at (481,607). Any new loop must follow the
+            // same rule, and the array length must match the last index plus one.
             _pointfs = new System.Drawing.PointF[411];
             // Points 0–128 are the outer rim, from the top (499,28) clockwise back to the same
             // point. They span 28 to 970 on both axes, which matches the 942-wide rim ellipse
@@ -466,10 +465,9 @@ namespace ZalnoDex
 
             // The fill must come before the outline so the hairline is not painted over. It uses
             // the even-odd mode set above.
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon closes the shape from point 410 back to point 0 by itself, so the array
-            // does not repeat point 0 at the end.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // Outlines each loop on its own; each ends on its own start point.
+            DrawFigures(g);
 
             // Alpha 0 makes this brush fully transparent. The FillEllipse calls that use it leave
             // the grey body showing, and only the matching black strokes are visible.

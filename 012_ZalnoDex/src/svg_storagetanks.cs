@@ -193,7 +193,6 @@ namespace ZalnoDex
             _pointfs[156] = new PointF(238, 185);
             _pointfs[157] = new PointF(238, 807);
             // The right tank body loop starts here and ends back at (585, 807) at index 211.
-            // FillPolygon then adds a closing edge back to point 0.
             _pointfs[158] = new PointF(585, 807);
             _pointfs[159] = new PointF(689, 807);
             _pointfs[160] = new PointF(689, 185);
@@ -248,10 +247,9 @@ namespace ZalnoDex
             _pointfs[209] = new PointF(514, 185);
             _pointfs[210] = new PointF(585, 185);
             _pointfs[211] = new PointF(585, 807);
-            g.FillPolygon(_b, _pointfs, _fm);
-            // DrawPolygon closes the shape itself, so the 212 point path is stroked with the
-            // hairline pen, including the edges that join the loops.
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            // Outlines each loop of the 212 points with the hairline pen, each on its own.
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             // The heavier outlines below go over the hairline. Their point lists are thinned

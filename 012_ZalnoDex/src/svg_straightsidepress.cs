@@ -28,9 +28,8 @@ _p.Width=0;
 // inside the two foot outlines, so they are crossed twice and stay unfilled as holes in the black
 // shape. With Winding they would fill solid black too.
 _fm=FillMode.Alternate;
-// One path holds both foot outlines and the four slot rectangles, 38 points in all. The runs are
-// joined end to end, so the step between them, such as 244,499 to 597,499, also becomes an edge of
-// the polygon.
+// One list holds both foot outlines and the four slot rectangles, 38 points in all, each closed on
+// its own first point.
 _pointfs=new PointF[38];
 _pointfs[0]=new PointF(244,499);
 _pointfs[1]=new PointF(244,450);
@@ -70,10 +69,9 @@ _pointfs[34]=new PointF(578,420);
 _pointfs[35]=new PointF(578,499);
 _pointfs[36]=new PointF(572,499);
 _pointfs[37]=new PointF(572,420);
-g.FillPolygon(_b,_pointfs,_fm);
-// DrawPolygon closes the path from the last point back to the first and outlines every sub-run in
-// one-pixel black, including the joining steps.
-g.DrawPolygon(_p,_pointfs);
+FillFigures(g);
+// Outlines every sub-run in one-pixel black, each on its own.
+DrawFigures(g);
 // Alpha 0 makes this brush invisible, and it is not used here anyway. Only the pen draws the
 // outline below. The same holds for every block that ends in DrawLines.
 _b.Color=Color.FromArgb(0,255,255,255);

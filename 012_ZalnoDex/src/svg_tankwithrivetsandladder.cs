@@ -707,12 +707,11 @@ namespace ZalnoDex
 				g.FillPolygon(_b,_pointfs,_fm);
 				g.DrawPolygon(_p,_pointfs);
 
-				// The ladder is one polygon holding the left rail with its hooked top (points 0 to
+				// The ladder is one list holding the left rail with its hooked top (points 0 to
 				// 44), the right rail (45 to 89) and eleven rungs of 79 by 19 or 20 units (90 to
 				// 144). With Alternate fill, a region is filled only when a ray from it crosses an
-				// odd number of edges, so overlapping pieces of this single point list cancel
-				// instead of adding up. Changing the mode to Winding would change which areas come
-				// out yellow.
+				// odd number of edges, so overlapping pieces cancel instead of adding up. Changing
+				// the mode to Winding would change which areas come out yellow.
 				_b.Color = Color.FromArgb(255,255,204,0);
 				_p.Color = Color.FromArgb(255,0,0,0);
 				_p.Width = 0f;
@@ -866,8 +865,8 @@ namespace ZalnoDex
 				_pointfs[142] = new PointF(833f,126f);
 				_pointfs[143] = new PointF(754f,126f);
 				_pointfs[144] = new PointF(754f,106f);
-				g.FillPolygon(_b,_pointfs,_fm);
-				g.DrawPolygon(_p,_pointfs);
+				FillFigures(g);
+				DrawFigures(g);
 
 				// These heavier outlines retrace the ladder with fewer points than the fill uses.
 				// The hook curve therefore shows as straight segments over the smooth yellow edge.

@@ -55,12 +55,11 @@ namespace ZalnoDex
 			// meant to fill the panels, not to show their edges.
 			_p.Width = 0.0f;
 			// Alternate fills only the areas enclosed an odd number of times. This matters because
-			// the panels below are packed into one point array.
+			// the panels below are filled together.
 			_fm = System.Drawing.Drawing2D.FillMode.Alternate;
 
-			// All inner panels form one array, so one FillPolygon call fills them all. Each group
-			// of points returns to its own first point before the next group starts. The step from
-			// one group to the next adds joining segments that fall inside the tower body.
+			// All inner panels form one array, so one FillFigures call fills them all. Each group
+			// of points returns to its own first point before the next group starts.
 			_pointfs = new PointF[83];
 			_pointfs[0] = new PointF(307.0f, 803.0f);
 			_pointfs[1] = new PointF(393.0f, 803.0f);
@@ -163,8 +162,8 @@ namespace ZalnoDex
 
 			// The gray fill sits above the teal outline fill. These two calls must keep this
 			// order, or the panels would be covered.
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Alpha 0 makes this brush invisible. The passes below only stroke lines and never
 			// fill with it.
 			_b.Color = Color.FromArgb(0,255,255,255);

@@ -309,10 +309,10 @@ namespace ZalnoDex
 			_b.Color=System.Drawing.Color.FromArgb( 255, 101, 101, 229);
 			_p.Color=System.Drawing.Color.FromArgb( 255, 0, 0, 0);
 			_p.Width=0;
-			// The rotor fan is one polygon that returns to the hub point (499, 28) many times.
-			// Several triangles overlap, and Alternate leaves areas that are covered an even
-			// number of times unfilled. Switching to Winding would fill those areas and change how
-			// the blades look.
+			// The rotor fan is one list that returns to the hub point (499, 28) many times,
+			// closing one blade each time. Several triangles overlap, and Alternate leaves areas
+			// that are covered an even number of times unfilled. Switching to Winding would fill
+			// those areas and change how the blades look.
 			_fm=System.Drawing.Drawing2D.FillMode.Alternate;
 			_pointfs= new PointF[36];
 			// Every blade starts at (499, 28). This is the hub, which is later covered by the
@@ -353,8 +353,8 @@ namespace ZalnoDex
 			_pointfs[33]= new System.Drawing.PointF(   71,  152);
 			_pointfs[34]= new System.Drawing.PointF(  499,   28);
 			_pointfs[35]= new System.Drawing.PointF(   38,  123);
-			g.FillPolygon( _b,_pointfs, _fm);
-			g.DrawPolygon( _p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// Eight closed triangles follow, all drawn with the same width-2 pen. Each one
 			// outlines a single blade of the fan above with a heavier edge. Their brush is
 			// transparent and unused, since only DrawLines is called.

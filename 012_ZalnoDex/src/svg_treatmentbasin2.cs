@@ -547,10 +547,9 @@ namespace ZalnoDex
             // each loop runs, so changing this mode or reversing a loop can fill the panels solid.
             _fm = System.Drawing.Drawing2D.FillMode.Alternate;
 
-            // Points 0 to 16 trace the outer rail. Each later group of five steps along y = 90 to
-            // the next panel, then runs round it. Those connecting steps lie on panel bottoms and
-            // enclose no area, so all the loops can share one polygon without extra fill. Any new
-            // panel must start and end on y = 90 in the same way.
+            // Points 0 to 16 trace the outer rail. Each later group of five runs round the next
+            // panel, starting and ending on y = 90. Any new panel must start and end on y = 90 in
+            // the same way.
             _pointfs = new PointF[65];
             _pointfs[0] = new PointF((float)   69,(float)   90);
             _pointfs[1] = new PointF((float)   28,(float)   90);
@@ -618,8 +617,8 @@ namespace ZalnoDex
             _pointfs[63] = new PointF((float)  960,(float)   69);
             _pointfs[64] = new PointF((float)  960,(float)   90);
 
-            g.FillPolygon(_b,_pointfs,_fm);
-            g.DrawPolygon(_p,_pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             _b.Color = Color.FromArgb(    0,  255,  255,  255);
             _p.Color = Color.FromArgb(  255,    0,    0,    0);

@@ -296,7 +296,7 @@ namespace ZalnoDex
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 0;
             _fm = FillMode.Winding;
-            // The frame fill is one path with two loops. The inner rectangle runs down, right, up
+            // The frame fill is one list with two loops. The inner rectangle runs down, right, up
             // and left, and the outer one runs right, down, left and up. Under FillMode.Winding
             // these opposite turns give the inner area a winding number of 1 − 1 = 0, so it stays
             // unfilled and the blades drawn earlier remain visible. Running both loops the same
@@ -307,16 +307,16 @@ namespace ZalnoDex
             _pointfs[2] = new PointF(931, 871);
             _pointfs[3] = new PointF(931, 65);
             _pointfs[4] = new PointF(67, 65);
-            // The jump from (67,65) to (27,27) here is traced back by the last point, so the
-            // joining segment runs both ways and adds no area to the fill.
+            // The outer loop starts here at (27,27); the last point returns to (67,65), the
+            // first point of all, and adds nothing.
             _pointfs[5] = new PointF(27, 27);
             _pointfs[6] = new PointF(971, 27);
             _pointfs[7] = new PointF(971, 891);
             _pointfs[8] = new PointF(27, 891);
             _pointfs[9] = new PointF(27, 27);
             _pointfs[10] = new PointF(67, 65);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             _b.Color = Color.FromArgb(0, 255, 255, 255);
             _p.Color = Color.FromArgb(255, 0, 0, 0);
             _p.Width = 2;

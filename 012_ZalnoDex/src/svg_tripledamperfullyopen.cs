@@ -20,9 +20,9 @@ namespace ZalnoDex
             _fm = System.Drawing.Drawing2D.FillMode.Winding;
          
             // The 11 points trace the inner rectangle one way and the outer one the other way,
-            // joined at (67, 65). Under Winding fill, the area inside the inner rectangle gets a
-            // winding number of 0, so only the frame ring between the two is filled. If either
-            // loop is reversed, the whole 27..971 by 27..891 area is filled.
+            // each closed on its own first point. Under Winding fill, the area inside the inner
+            // rectangle gets a winding number of 0, so only the frame ring between the two is
+            // filled. If either loop is reversed, the whole 27..971 by 27..891 area is filled.
             _pointfs = new PointF[11];
             _pointfs[0]=new PointF(67, 65);
             _pointfs[1]=new PointF(67, 872);
@@ -36,8 +36,8 @@ namespace ZalnoDex
             _pointfs[9]=new PointF(27, 27);
             _pointfs[10]=new PointF(67, 65);
 
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
 
             // This brush has alpha 0 and is not used by DrawLines. Only the pen settings affect
             // this step.

@@ -7,12 +7,11 @@ namespace ZalnoDex {
 /// </summary>
 public class svg_tripledamperpartiallyopen : SVG {
     public override void Paint(Graphics g)   {
-    // The frame ring is one 11-point polygon: the inner rectangle (67,65)-(931,871), then the
-    // outer one (27,27)-(971,891), joined at (67,65). The two rings run in opposite directions, so
-    // under Winding fill the inner area has a winding number of 0 and stays unfilled. Only the
-    // 40-unit-wide band between them is painted. Reversing either ring's point order would fill
-    // the whole inner area.
-    _b.Color = Color.FromArgb(255, 229, 229, 203); _p.Color = Color.FromArgb(255, 0, 0, 0); _p.Width =  0.0f; _fm = System.Drawing.Drawing2D.FillMode.Winding;  _pointfs = new PointF[11]; _pointfs[0] = new PointF(67.0f,65.0f);_pointfs[1] = new PointF(67.0f,871.0f);_pointfs[2] = new PointF(931.0f,871.0f);_pointfs[3] = new PointF(931.0f,65.0f);_pointfs[4] = new PointF(67.0f,65.0f);_pointfs[5] = new PointF(27.0f,27.0f);_pointfs[6] = new PointF(971.0f,27.0f);_pointfs[7] = new PointF(971.0f,891.0f);_pointfs[8] = new PointF(27.0f,891.0f);_pointfs[9] = new PointF(27.0f,27.0f);_pointfs[10] = new PointF(67.0f,65.0f); g.FillPolygon(_b, _pointfs, _fm); g.DrawPolygon(_p, _pointfs); 
+    // The frame ring is one 11-point list: the inner rectangle (67,65)-(931,871), then the outer
+    // one (27,27)-(971,891). The two rings run in opposite directions, so under Winding fill the
+    // inner area has a winding number of 0 and stays unfilled. Only the 40-unit-wide band between
+    // them is painted. Reversing either ring's point order would fill the whole inner area.
+    _b.Color = Color.FromArgb(255, 229, 229, 203); _p.Color = Color.FromArgb(255, 0, 0, 0); _p.Width =  0.0f; _fm = System.Drawing.Drawing2D.FillMode.Winding;  _pointfs = new PointF[11]; _pointfs[0] = new PointF(67.0f,65.0f);_pointfs[1] = new PointF(67.0f,871.0f);_pointfs[2] = new PointF(931.0f,871.0f);_pointfs[3] = new PointF(931.0f,65.0f);_pointfs[4] = new PointF(67.0f,65.0f);_pointfs[5] = new PointF(27.0f,27.0f);_pointfs[6] = new PointF(971.0f,27.0f);_pointfs[7] = new PointF(971.0f,891.0f);_pointfs[8] = new PointF(27.0f,891.0f);_pointfs[9] = new PointF(27.0f,27.0f);_pointfs[10] = new PointF(67.0f,65.0f); FillFigures(g); DrawFigures(g); 
     // A pen width of 0 in GDI+ draws a one-pixel line at any scale. This step uses width 2, so the
     // outer border scales with the drawing. The brush alpha is 0, and only DrawLines is called, so
     // nothing here is filled.

@@ -741,8 +741,9 @@ g.DrawLines(_p, _pointfs);
 // Paint path element 40 within group "图层 0 副本 7"
 
 _b.Color = System.Drawing.Color.FromArgb(255, 178, 204, 204);
-// Element 40 is the front panel with a circular opening. It is one polygon: first the circle, then
-// a cut from (546,92) up to (546,28), then the square frame, then back down the same cut.
+// Element 40 is the front panel with a circular opening. It is one list: first the circle, then
+// the square frame from (546,28), each closed on its own first point; the last point returns to
+// the first point of all.
 _p.Color = System.Drawing.Color.FromArgb(255, 0, 0, 0);
 _p.Width = 0;
 // The winding fill leaves the circle empty only because the circle (points 0–24) runs clockwise on
@@ -788,8 +789,8 @@ _pointfs[29] = new System.Drawing.PointF(970, 28);
 _pointfs[30] = new System.Drawing.PointF(546, 28);
 _pointfs[31] = new System.Drawing.PointF(546, 92);
 
-g.FillPolygon(_b, _pointfs, _fm);
-g.DrawPolygon(_p, _pointfs);
+FillFigures(g);
+DrawFigures(g);
 
 // path element 40 painted
 

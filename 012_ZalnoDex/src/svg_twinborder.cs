@@ -17,14 +17,13 @@ namespace ZalnoDex
             this._b.Color = Color.FromArgb(255, 0, 255, 255);
             this._p.Color = Color.FromArgb(255, 0, 0, 0);
             this._p.Width = 2F;
-            // Alternate fill toggles inside and outside at each ring the single polygon crosses,
-            // so stacked rings leave gaps between them. Winding would fill those gaps whenever the
-            // rings run the same way.
+            // Alternate fill toggles inside and outside at each ring, so stacked rings leave gaps
+            // between them. Winding would fill those gaps whenever the rings run the same way.
             this._fm = FillMode.Alternate;
-            // The 96 points form four closed rings chained into one polygon, and each ring ends on
-            // its own first point. Points 0–36 are the outer rounded frame and 37–69 the inner
-            // rounded frame. Points 70–82 and 83–95 are the outer and inner notched outlines.
-            // Changing a ring's length means resizing the array and renumbering every later index.
+            // The 96 points form four closed rings, and each ring ends on its own first point.
+            // Points 0–36 are the outer rounded frame and 37–69 the inner rounded frame. Points
+            // 70–82 and 83–95 are the outer and inner notched outlines. Changing a ring's length
+            // means resizing the array and renumbering every later index.
             this._pointfs = new PointF[96];
             this._pointfs[0] = new PointF(122F, 744F);
             this._pointfs[1] = new PointF(876F, 744F);
@@ -63,8 +62,7 @@ namespace ZalnoDex
             this._pointfs[34] = new PointF(100F, 740F);
             this._pointfs[35] = new PointF(111F, 743F);
             this._pointfs[36] = new PointF(122F, 744F);
-            // Starting a new ring here joins it to the previous one with a short segment, from y
-            // 744 up to 725. DrawPolygon outlines that join as well.
+            // A new ring starts here.
             this._pointfs[37] = new PointF(122F, 725F);
             this._pointfs[38] = new PointF(876F, 725F);
             this._pointfs[39] = new PointF(884F, 724F);
@@ -126,8 +124,8 @@ namespace ZalnoDex
             this._pointfs[93] = new PointF(47F, 669F);
             this._pointfs[94] = new PointF(141F, 669F);
             this._pointfs[95] = new PointF(141F, 763F);
-            g.FillPolygon(this._b, this._pointfs, this._fm);
-            g.DrawPolygon(this._p, this._pointfs);
+            this.FillFigures(g);
+            this.DrawFigures(g);
             // This drops any transform the caller set on g, so the caller must set it again before
             // drawing more with it.
             g.ResetTransform();

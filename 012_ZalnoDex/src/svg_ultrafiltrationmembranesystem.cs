@@ -78,8 +78,8 @@ namespace ZalnoDex {
 			// drawn at 51 visible through the gaps. Under Winding those quarters would be filled
 			// red as well.
 			_pointfs = new PointF[] { new PointF(191F, 644F), new PointF(199F, 646F), new PointF(203F, 656F), new PointF(191F, 656F), new PointF(191F, 644F), new PointF(203F, 658F), new PointF(199F, 669F), new PointF(191F, 671F), new PointF(191F, 658F), new PointF(203F, 658F), new PointF(187F, 671F), new PointF(178F, 669F), new PointF(174F, 658F), new PointF(187F, 658F), new PointF(187F, 671F), new PointF(174F, 656F), new PointF(178F, 646F), new PointF(187F, 644F), new PointF(187F, 656F), new PointF(174F, 656F), new PointF(189F, 640F), new PointF(201F, 644F), new PointF(207F, 658F), new PointF(201F, 671F), new PointF(189F, 677F), new PointF(176F, 671F), new PointF(170F, 658F), new PointF(176F, 644F), new PointF(189F, 640F) };
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			_b.Color = Color.FromArgb(0, 255,255,255);
 			_p.Color = Color.FromArgb(255, 0,0,0);
 			_p.Width = 2;

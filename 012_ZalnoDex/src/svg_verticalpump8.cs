@@ -30,13 +30,11 @@ namespace ZalnoDex
             // fill those overlaps, which changes the blue base coat that shows wherever later
             // parts leave gaps.
             _fm = FillMode.Alternate;
-            // This one list is the later outline blocks strung end to end, in the same order they
-            // are stroked below. It starts with the base from (202,837) down to (332,970) and ends
-            // with the band 163..328 by 330..340. Because it is a single polygon, each jump from
-            // the end of one piece to the start of the next is an edge too. GDI+ also closes it
-            // with an edge from (163,340) back to (202,837). Moving a part's coordinates below
-            // without changing them here leaves the blue coat out of step with that part's
-            // outline.
+            // This one list is the later outline blocks one after another, in the same order they
+            // are stroked below, each closed on its own first point. It starts with the base from
+            // (202,837) down to (332,970) and ends with the band 163..328 by 330..340. Moving a
+            // part's coordinates below without changing them here leaves the blue coat out of step
+            // with that part's outline.
             _pointfs = new PointF[]
             {
                 new PointF(202f, 837f), new PointF(286f, 837f), new PointF(288f, 874f), new PointF(295f, 909f), new PointF(309f, 942f),
@@ -84,11 +82,11 @@ namespace ZalnoDex
             // The fill comes before the outline so the fill cannot paint over the edge. This
             // opaque blue coat is the lowest layer, and every later block paints on top of it.
             // Moving a block earlier in the method puts it under the fills that follow.
-            g.FillPolygon(_b, _pointfs, _fm);
+            FillFigures(g);
             // A pen width of 0 makes GDI+ draw one device pixel wide at any transform. These edges
             // therefore stay hairline when the caller scales the symbol up, unlike the 2-unit
             // outlines, which scale with it.
-            g.DrawPolygon(_p, _pointfs);
+            DrawFigures(g);
 
             // Alpha 0 makes this brush fully transparent. DrawLines takes only the pen, so the
             // brush and fill mode set in this block and the outline-only blocks after it do not

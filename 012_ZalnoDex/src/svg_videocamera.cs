@@ -304,8 +304,8 @@ namespace ZalnoDex
             _pointfs[61] = new PointF(382,282);
             _pointfs[62] = new PointF(380,289);
             _pointfs[63] = new PointF(379,295);
-            g.FillPolygon(_b,_pointfs,_fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
             // Alpha 0 makes this brush fully transparent, but nothing here is filled. This shape
             // is only stroked with DrawLines.
             _b.Color = Color.FromArgb(0,255,255,255);

@@ -147,13 +147,12 @@ namespace ZalnoDex
             _pointfs[119] = new PointF(95, 527);
             _pointfs[120] = new PointF(102, 513);
             _pointfs[121] = new PointF(110, 499);
-            // Both loops share one array joined by the edge from point 40 to point 41, and
-            // FillPolygon also closes 121 back to 0. With FillMode.Alternate, the area inside the
-            // inner loop is crossed by two boundaries, so it is left unfilled. The highlight
-            // therefore shows as a hole in the cyan body. With Winding, it could be filled
-            // depending on the direction of each loop.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            // Both loops share one array, each closed on its own first point. With
+            // FillMode.Alternate, the area inside the inner loop is crossed by two boundaries, so
+            // it is left unfilled. The highlight therefore shows as a hole in the cyan body. With
+            // Winding, it could be filled depending on the direction of each loop.
+            FillFigures(g);
+            DrawFigures(g);
 
             // The brush is made fully transparent (A=0) here, and nothing below fills with it.
             // Only the pen drawings below are visible.

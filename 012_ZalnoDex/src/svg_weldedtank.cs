@@ -421,8 +421,8 @@ namespace ZalnoDex
 			_pointfs[37] = new PointF(52f, 97f);
 			_pointfs[38] = new PointF(361f, 28f);
 			_pointfs[39] = new PointF(52f, 107f);
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
+			FillFigures(g);
+			DrawFigures(g);
 			// The weld seams start here. All of them are stroked with a 2-wide olive pen, and
 			// every one uses DrawLines, so the transparent brush and fill mode set in each block
 			// have no effect.
