@@ -24,9 +24,8 @@ namespace ZalnoDex
             // In GDI+ a pen width of 0 draws a one-pixel line whatever the transform, so this
             // outline stays hairline thin when the picture is scaled.
             _p.Width = 0f;
-            // Alternate is needed because this one polygon strings many closed rung outlines and
-            // the two rails into a single point list. With Winding, the areas where they overlap
-            // would fill differently.
+            // Alternate is needed because this one list holds many closed rung outlines and the
+            // two rails. With Winding, the areas where they overlap would fill differently.
             _fm = FillMode.Alternate;
 
 
@@ -301,8 +300,7 @@ namespace ZalnoDex
             _pointfs[263] = new PointF(262f,46f);
             _pointfs[264] = new PointF(264f,45f);
             // The last ten points close the strip with its two long rails. 265..269 run to
-            // (20,195) and back to (269,48); 270..274 run to (16,188) and back to (266,41). The
-            // rails therefore meet the rung chain at its upper end.
+            // (20,195) and back to (269,48); 270..274 run to (16,188) and back to (266,41).
             _pointfs[265] = new PointF(269f,48f);
             _pointfs[266] = new PointF(271f,50f);
             _pointfs[267] = new PointF(20f,195f);
@@ -315,8 +313,8 @@ namespace ZalnoDex
             _pointfs[274] = new PointF(266f,41f);
             // This strip is drawn before the roof and the front wall, so those fills paint over it
             // wherever they overlap it.
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
               
             // The brush is fully transparent, and only the pen is used by the DrawLines calls that
             // follow. Each rung of the first strip is re-outlined with a 2-unit black pen, so the
@@ -2046,8 +2044,8 @@ namespace ZalnoDex
             _pointfs[272] = new PointF(20f,189f);
             _pointfs[273] = new PointF(21f,187f);
             _pointfs[274] = new PointF(272f,331f);
-            g.FillPolygon(_b, _pointfs, _fm);
-            g.DrawPolygon(_p, _pointfs);
+            FillFigures(g);
+            DrawFigures(g);
               
             // Re-outlines each rung of the second strip with a 2-unit pen, the same way as the
             // first strip.
