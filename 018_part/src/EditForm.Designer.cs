@@ -24,7 +24,7 @@ namespace 公式编辑器
 
         private void InitializeComponent()
         {
-            this.txt_1 = new System.Windows.Forms.TextBox();
+            this.txt_formula = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.btn_check = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
@@ -39,9 +39,9 @@ namespace 公式编辑器
             this.btn_mod = new System.Windows.Forms.Button();
             this.btn_not = new System.Windows.Forms.Button();
             this.btn_Xor = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btn_redo = new System.Windows.Forms.Button();
             this.btn_instvar = new System.Windows.Forms.Button();
-            this.btn_del = new System.Windows.Forms.Button();
+            this.btn_undo = new System.Windows.Forms.Button();
             this.btn_cos = new System.Windows.Forms.Button();
             this.btn_div = new System.Windows.Forms.Button();
             this.btn_left = new System.Windows.Forms.Button();
@@ -57,7 +57,7 @@ namespace 公式编辑器
             this.btn_9 = new System.Windows.Forms.Button();
             this.btn_sin = new System.Windows.Forms.Button();
             this.btn_5 = new System.Windows.Forms.Button();
-            this.btn_pl = new System.Windows.Forms.Button();
+            this.btn_mul = new System.Windows.Forms.Button();
             this.btn_point = new System.Windows.Forms.Button();
             this.btn_tan = new System.Windows.Forms.Button();
             this.btn_4 = new System.Windows.Forms.Button();
@@ -77,15 +77,15 @@ namespace 公式编辑器
             this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // txt_1
+            // txt_formula
             // 
-            this.txt_1.Location = new System.Drawing.Point(152, 28);
-            this.txt_1.Multiline = true;
-            this.txt_1.Name = "txt_1";
-            this.txt_1.Size = new System.Drawing.Size(211, 24);
-            this.txt_1.TabIndex = 0;
-            this.txt_1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_1_KeyUp);
-            this.txt_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_1_KeyPress);
+            this.txt_formula.Location = new System.Drawing.Point(152, 28);
+            this.txt_formula.Multiline = true;
+            this.txt_formula.Name = "txt_formula";
+            this.txt_formula.Size = new System.Drawing.Size(211, 24);
+            this.txt_formula.TabIndex = 0;
+            this.txt_formula.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_formula_KeyUp);
+            this.txt_formula.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_formula_KeyPress);
             // 
             // label1
             // 
@@ -161,9 +161,9 @@ namespace 公式编辑器
             this.groupBox2.Controls.Add(this.btn_mod);
             this.groupBox2.Controls.Add(this.btn_not);
             this.groupBox2.Controls.Add(this.btn_Xor);
-            this.groupBox2.Controls.Add(this.button1);
+            this.groupBox2.Controls.Add(this.btn_redo);
             this.groupBox2.Controls.Add(this.btn_instvar);
-            this.groupBox2.Controls.Add(this.btn_del);
+            this.groupBox2.Controls.Add(this.btn_undo);
             this.groupBox2.Controls.Add(this.btn_cos);
             this.groupBox2.Controls.Add(this.btn_div);
             this.groupBox2.Controls.Add(this.btn_left);
@@ -179,7 +179,7 @@ namespace 公式编辑器
             this.groupBox2.Controls.Add(this.btn_9);
             this.groupBox2.Controls.Add(this.btn_sin);
             this.groupBox2.Controls.Add(this.btn_5);
-            this.groupBox2.Controls.Add(this.btn_pl);
+            this.groupBox2.Controls.Add(this.btn_mul);
             this.groupBox2.Controls.Add(this.btn_point);
             this.groupBox2.Controls.Add(this.btn_tan);
             this.groupBox2.Controls.Add(this.btn_4);
@@ -257,16 +257,16 @@ namespace 公式编辑器
             this.btn_Xor.UseVisualStyleBackColor = true;
             this.btn_Xor.Click += new System.EventHandler(this.btn_Xor_Click);
             // 
-            // button1
+            // btn_redo
             // 
-            this.button1.Enabled = false;
-            this.button1.Location = new System.Drawing.Point(111, 49);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(40, 25);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "恢复";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_redo.Enabled = false;
+            this.btn_redo.Location = new System.Drawing.Point(111, 49);
+            this.btn_redo.Name = "btn_redo";
+            this.btn_redo.Size = new System.Drawing.Size(40, 25);
+            this.btn_redo.TabIndex = 9;
+            this.btn_redo.Text = "恢复";
+            this.btn_redo.UseVisualStyleBackColor = true;
+            this.btn_redo.Click += new System.EventHandler(this.btn_redo_Click);
             // 
             // btn_instvar
             // 
@@ -278,16 +278,16 @@ namespace 公式编辑器
             this.btn_instvar.UseVisualStyleBackColor = true;
             this.btn_instvar.Click += new System.EventHandler(this.btn_instvar_Click);
             // 
-            // btn_del
+            // btn_undo
             // 
-            this.btn_del.Enabled = false;
-            this.btn_del.Location = new System.Drawing.Point(67, 49);
-            this.btn_del.Name = "btn_del";
-            this.btn_del.Size = new System.Drawing.Size(40, 25);
-            this.btn_del.TabIndex = 8;
-            this.btn_del.Text = "撤销";
-            this.btn_del.UseVisualStyleBackColor = true;
-            this.btn_del.Click += new System.EventHandler(this.button2_Click);
+            this.btn_undo.Enabled = false;
+            this.btn_undo.Location = new System.Drawing.Point(67, 49);
+            this.btn_undo.Name = "btn_undo";
+            this.btn_undo.Size = new System.Drawing.Size(40, 25);
+            this.btn_undo.TabIndex = 8;
+            this.btn_undo.Text = "撤销";
+            this.btn_undo.UseVisualStyleBackColor = true;
+            this.btn_undo.Click += new System.EventHandler(this.btn_undo_Click);
             // 
             // btn_cos
             // 
@@ -439,15 +439,15 @@ namespace 公式编辑器
             this.btn_5.UseVisualStyleBackColor = true;
             this.btn_5.Click += new System.EventHandler(this.btn_5_Click);
             // 
-            // btn_pl
+            // btn_mul
             // 
-            this.btn_pl.Location = new System.Drawing.Point(184, 135);
-            this.btn_pl.Name = "btn_pl";
-            this.btn_pl.Size = new System.Drawing.Size(31, 25);
-            this.btn_pl.TabIndex = 2;
-            this.btn_pl.Text = "*";
-            this.btn_pl.UseVisualStyleBackColor = true;
-            this.btn_pl.Click += new System.EventHandler(this.btn_pl_Click);
+            this.btn_mul.Location = new System.Drawing.Point(184, 135);
+            this.btn_mul.Name = "btn_mul";
+            this.btn_mul.Size = new System.Drawing.Size(31, 25);
+            this.btn_mul.TabIndex = 2;
+            this.btn_mul.Text = "*";
+            this.btn_mul.UseVisualStyleBackColor = true;
+            this.btn_mul.Click += new System.EventHandler(this.btn_mul_Click);
             // 
             // btn_point
             // 
@@ -585,7 +585,7 @@ namespace 公式编辑器
             this.groupBox3.Controls.Add(this.txt_refreshtime);
             this.groupBox3.Controls.Add(this.label5);
             this.groupBox3.Controls.Add(this.label3);
-            this.groupBox3.Controls.Add(this.txt_1);
+            this.groupBox3.Controls.Add(this.txt_formula);
             this.groupBox3.Controls.Add(this.label1);
             this.groupBox3.Controls.Add(this.btn_check);
             this.groupBox3.Controls.Add(this.btn_selectvar);
@@ -630,7 +630,7 @@ namespace 公式编辑器
 
         #endregion
 
-        private System.Windows.Forms.TextBox txt_1;
+        private System.Windows.Forms.TextBox txt_formula;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button btn_check;
         private System.Windows.Forms.Label label4;
@@ -656,7 +656,7 @@ namespace 公式编辑器
         private System.Windows.Forms.Button btn_xpf;
         private System.Windows.Forms.Button btn_add;
         private System.Windows.Forms.Button btn_5;
-        private System.Windows.Forms.Button btn_pl;
+        private System.Windows.Forms.Button btn_mul;
         private System.Windows.Forms.Button btn_point;
         private System.Windows.Forms.Button btn_pf;
         private System.Windows.Forms.Button btn_right;
@@ -667,9 +667,9 @@ namespace 公式编辑器
         private System.Windows.Forms.Button btn_tan;
         private System.Windows.Forms.Button btn_OK;
         private System.Windows.Forms.Button btn_cancel;
-        private System.Windows.Forms.Button btn_del;
+        private System.Windows.Forms.Button btn_undo;
         private System.Windows.Forms.Button btn_instvar;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btn_redo;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.Button btn_not;

@@ -21,16 +21,16 @@ namespace 公式编辑器
         /// <summary>
         /// Undo stack of whole-formula snapshots. After each edit its top is the text being shown.
         /// </summary>
-        private Stack<string> stkcx = new Stack<string>();
+        private Stack<string> stk_undo = new Stack<string>();
         /// <summary>
         /// Redo stack. Every new insertion clears it, so redo is only possible straight after a run
         /// of undos.
         /// </summary>
-        private Stack<string> stkhf = new Stack<string>();
+        private Stack<string> stk_redo = new Stack<string>();
         /// <summary>
-        /// Scratch stack, used only by check1.
+        /// Scratch stack, used only by check_brackets.
         /// </summary>
-        private Stack<char> stkforcheck = new Stack<char>();
+        private Stack<char> stk_brackets = new Stack<char>();
         /// <summary>
         /// 最后输入的字符，用来验证功能镇键
         /// </summary>
@@ -56,10 +56,10 @@ namespace 公式编辑器
         public EditForm()
         {
             InitializeComponent();
-            txt_1.Focus();
-            txt_1.SelectionStart = 0;
-            txt_1.SelectionLength = txt_1.Text.Length;
-            txt_1.Focus();
+            txt_formula.Focus();
+            txt_formula.SelectionStart = 0;
+            txt_formula.SelectionLength = txt_formula.Text.Length;
+            txt_formula.Focus();
             
         }
         /// <summary>
@@ -67,32 +67,32 @@ namespace 公式编辑器
         /// </summary>
         /// <param name="strtocheck"></param>
         /// <returns></returns>
-        private bool check1(string strtocheck)
+        private bool check_brackets(string strtocheck)
         {
             // Only '(' is ever pushed. A ')' that arrives with the stack empty fails at once, and
             // any '(' left over fails at the end. For example, ")(" fails on its first character,
             // "((a)" ends with one left and fails, and an empty string passes. The stack is a
             // field, so it is cleared on every call.
-            stkforcheck.Clear();
+            stk_brackets.Clear();
             foreach (char tmpchar in strtocheck.ToCharArray())
             {
                 if (tmpchar == '(')
                 {
-                    stkforcheck.Push(tmpchar);
+                    stk_brackets.Push(tmpchar);
                 }
                 if (tmpchar == ')')
                 {
-                    if (stkforcheck.Count == 0)
+                    if (stk_brackets.Count == 0)
                     {
                         return false;
                     }
-                    if (stkforcheck.Pop() != '(')
+                    if (stk_brackets.Pop() != '(')
                     {
                         return false;
                     }
                 }
             }
-            return stkforcheck.Count == 0;
+            return stk_brackets.Count == 0;
         }
         /// <summary>
         /// 检验公式正确性的按钮
@@ -102,8 +102,8 @@ namespace 公式编辑器
         private void btn_check_Click(object sender, EventArgs e)
         {
             
-            string strgs = txt_1.Text;
-            string strtocheck = txt_1.Text;
+            string strgs = txt_formula.Text;
+            string strtocheck = txt_formula.Text;
             int intl = 0;
             // Each pass takes the first bracketed variable and replaces it, and every identical
             // copy of it, with the number 0.05. The syntax check then sees only plain numbers. For
@@ -141,7 +141,7 @@ namespace 公式编辑器
             strtocheck = "v1=" + strtocheck;
             // checkevent must have a handler attached, because it is invoked directly.
             bool booln = checkevent(strtocheck);
-            bool boolm = check1(strtocheck);
+            bool boolm = check_brackets(strtocheck);
             string strk = "";
             if (booln==false||strgs.IndexOf('=')!=-1)
             {
@@ -174,14 +174,14 @@ namespace 公式编辑器
 
         private void btn_C_Click(object sender, EventArgs e)
         {
-            txt_1.Text = "";
+            txt_formula.Text = "";
             lastinputstr = "";
             // Clearing is itself an undo step. The empty text is pushed so that undo brings the
             // previous formula back.
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
         /// <summary>
         /// 插入变量
@@ -197,541 +197,541 @@ namespace 公式编辑器
         {
             
             //判断有没有光标定位
-            txt_1.SelectedText = "";
+            txt_formula.SelectedText = "";
             // Clearing the selection first makes the insert replace any selected text. A caret at
             // 0 in an unfocused box is taken to mean no position was set, so the text is appended.
             // Otherwise the text goes in at the caret. Every insert button below follows the same
             // steps.
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "1";
+                txt_formula.Text += "1";
             }
             else
             {
                 // Assigning Text moves the caret, so the position is saved first and the caret is
                 // then put just after the inserted text.
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "1");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "1");
+                txt_formula.SelectionStart = inti + 1;
             }
             // Each insert pushes the new full text, drops the redo history, enables undo and
             // disables redo.
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_2_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "2";
+                txt_formula.Text += "2";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "2");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "2");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_3_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "3";
+                txt_formula.Text += "3";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "3");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "3");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_4_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "4";
+                txt_formula.Text += "4";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "4");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "4");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_5_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "5";
+                txt_formula.Text += "5";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "5");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "5");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_6_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "6";
+                txt_formula.Text += "6";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "6");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "6");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_7_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "7";
+                txt_formula.Text += "7";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "7");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "7");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_8_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "8";
+                txt_formula.Text += "8";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "8");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "8");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_9_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "9";
+                txt_formula.Text += "9";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "9");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "9");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_0_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "0";
+                txt_formula.Text += "0";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "0");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "0");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_point_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += ".";
+                txt_formula.Text += ".";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, ".");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, ".");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_left_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "(";
+                txt_formula.Text += "(";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "(");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "(");
+                txt_formula.SelectionStart = inti + 1;
 
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_right_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += ")";
+                txt_formula.Text += ")";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, ")");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, ")");
+                txt_formula.SelectionStart = inti + 1;
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_add_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "+";
+                txt_formula.Text += "+";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "+");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "+");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_sub_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "-";
+                txt_formula.Text += "-";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "-");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "-");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
-        private void btn_pl_Click(object sender, EventArgs e)
+        private void btn_mul_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
+            txt_formula.SelectedText = "";
             int inti;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                inti = txt_1.SelectionStart;
-                txt_1.Text += "*";
+                inti = txt_formula.SelectionStart;
+                txt_formula.Text += "*";
             }
             else
             {
-                inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "*");
-                txt_1.SelectionStart = inti + 1;
+                inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "*");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_div_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "/";
+                txt_formula.Text += "/";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "/");
-                txt_1.SelectionStart = inti + 1;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "/");
+                txt_formula.SelectionStart = inti + 1;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_pf_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "^2";
+                txt_formula.Text += "^2";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "^2");
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "^2");
                 // The caret moves past both characters of "^2".
-                txt_1.SelectionStart = inti + 2;
+                txt_formula.SelectionStart = inti + 2;
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_xpf_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            btn_del.Enabled = true;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            btn_undo.Enabled = true;
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // The placeholder "N次方" is left selected so the next keystroke replaces it. When
                 // appended it is the last 3 characters. When inserted it starts one position after
                 // the caret, just past the '^'.
-                txt_1.Text += "^N次方";
-                txt_1.Focus();
-                txt_1.SelectionStart = txt_1.Text.Length - 3;
-                txt_1.SelectionLength = 3;
+                txt_formula.Text += "^N次方";
+                txt_formula.Focus();
+                txt_formula.SelectionStart = txt_formula.Text.Length - 3;
+                txt_formula.SelectionLength = 3;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "^N次方");
-                txt_1.Focus();
-                txt_1.SelectionStart = inti + 1;
-                txt_1.SelectionLength = 3;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "^N次方");
+                txt_formula.Focus();
+                txt_formula.SelectionStart = inti + 1;
+                txt_formula.SelectionLength = 3;
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
 
         private void btn_sqr_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            btn_del.Enabled = true;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            btn_undo.Enabled = true;
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // " sqr(开方数)" is 9 characters long. The 3-character placeholder starts at index 5
                 // and is followed only by ')'. That gives Length-4 when appended and caret+5 when
                 // inserted.
-                txt_1.Text += " sqr(开方数)";
-                txt_1.Focus();
-                txt_1.SelectionStart = txt_1.Text.Length - 4;
-                txt_1.SelectionLength = 3;
+                txt_formula.Text += " sqr(开方数)";
+                txt_formula.Focus();
+                txt_formula.SelectionStart = txt_formula.Text.Length - 4;
+                txt_formula.SelectionLength = 3;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " sqr(开方数)");
-                txt_1.Focus();
-                txt_1.SelectionStart = inti + 5;
-                txt_1.SelectionLength = 3;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " sqr(开方数)");
+                txt_formula.Focus();
+                txt_formula.SelectionStart = inti + 5;
+                txt_formula.SelectionLength = 3;
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
 
         private void btn_sin_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "sin()";
+                txt_formula.Text += "sin()";
                 // The caret lands between the parentheses. "sin(" is 4 characters, so the inserted
                 // case uses caret+4.
-                txt_1.SelectionStart = txt_1.Text.Length - 1;
+                txt_formula.SelectionStart = txt_formula.Text.Length - 1;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "sin()");
-                txt_1.SelectionStart = inti + 4;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "sin()");
+                txt_formula.SelectionStart = inti + 4;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_cos_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "cos()";
-                txt_1.SelectionStart = txt_1.Text.Length - 1;
+                txt_formula.Text += "cos()";
+                txt_formula.SelectionStart = txt_formula.Text.Length - 1;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "cos()");
-                txt_1.SelectionStart = inti + 4;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "cos()");
+                txt_formula.SelectionStart = inti + 4;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_tan_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += "tan()";
-                txt_1.SelectionStart = txt_1.Text.Length - 1;
+                txt_formula.Text += "tan()";
+                txt_formula.SelectionStart = txt_formula.Text.Length - 1;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "tan()");
-                txt_1.SelectionStart = inti + 4;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "tan()");
+                txt_formula.SelectionStart = inti + 4;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_and_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // The surrounding spaces keep the keyword apart from its operands. The caret moves
                 // past all 5 characters.
-                txt_1.Text += " And ";
+                txt_formula.Text += " And ";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " And ");
-                txt_1.SelectionStart = inti + 5;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " And ");
+                txt_formula.SelectionStart = inti + 5;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_or_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += " Or ";
+                txt_formula.Text += " Or ";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Or ");
-                txt_1.SelectionStart = inti + 4;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Or ");
+                txt_formula.SelectionStart = inti + 4;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
         /// <summary>
         /// 确定
@@ -740,7 +740,7 @@ namespace 公式编辑器
         /// <param name="e"></param>
         private void btn_OK_Click(object sender, EventArgs e)
         {
-            string strtocheck = txt_1.Text;
+            string strtocheck = txt_formula.Text;
             //检验数据
             bool boolok = true;
             string strmessage = "";
@@ -775,8 +775,8 @@ namespace 公式编辑器
                     vartoset = txt_var.Text;
                 }
 
-                string strgs = txt_1.Text;
-                string strcs = txt_1.Text;
+                string strgs = txt_formula.Text;
+                string strcs = txt_formula.Text;
                 //检验公式
                 int intl = 0;
                 while (strcs.IndexOf('[') != -1)
@@ -805,7 +805,7 @@ namespace 公式编辑器
 
                 strcs = "v1=" + strcs;
                 bool booln = checkevent(strcs);
-                bool boolm = check1(strcs);
+                bool boolm = check_brackets(strcs);
                 if (booln == false || strgs.IndexOf('=') != -1)
                 {
                     boolok = false;
@@ -822,7 +822,7 @@ namespace 公式编辑器
                 if (boolok)
                 {
                     //保存XML文档
-                    str_gs = txt_1.Text;
+                    str_gs = txt_formula.Text;
                     FileInfo fi = new FileInfo(Path.Combine(Environment.SystemDirectory, "hmi_save.xml"));
                     // A missing file is first created holding just an empty XMLRoot element, so
                     // that Load has a root to parse.
@@ -851,7 +851,7 @@ namespace 公式编辑器
                     // already in the file.
                     if (nodeadd != null)
                     {
-                        ((XmlElement)nodeadd).SetAttribute("vartoset", vartoset.ToString());
+                        ((XmlElement)nodeadd).SetAttribute("vartoset", vartoset);
                         ((XmlElement)nodeadd).SetAttribute("str_gs", str_gs);
                         ((XmlElement)nodeadd).SetAttribute("refreshtime", refreshtime.ToString());
                     }
@@ -881,51 +881,51 @@ namespace 公式编辑器
         private void btn_instvar_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
+            txt_formula.SelectedText = "";
             string strk = viewevent();
             int inti;
             // When no variable is chosen, nothing is inserted and no snapshot is pushed.
             if (strk != "")
             {
-                if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+                if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
                 {
 
                     // Variables are written into the formula inside square brackets. The caret
                     // goes after the closing bracket, at strk.Length + 2 past the insert point.
-                    txt_1.Text += "[" + strk + "]";
+                    txt_formula.Text += "[" + strk + "]";
                 }
                 else
                 {
-                    inti = txt_1.SelectionStart;
-                    txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "[" + strk + "]");
-                    txt_1.SelectionStart = inti + strk.Length + 2;
+                    inti = txt_formula.SelectionStart;
+                    txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "[" + strk + "]");
+                    txt_formula.SelectionStart = inti + strk.Length + 2;
                 }
-                stkcx.Push(txt_1.Text);
-                stkhf.Clear();
-                button1.Enabled = false;
+                stk_undo.Push(txt_formula.Text);
+                stk_redo.Clear();
+                btn_redo.Enabled = false;
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_undo_Click(object sender, EventArgs e)
         {
             //撤销操作
-            string strk = stkcx.Pop();
+            string strk = stk_undo.Pop();
             // The popped top is the text currently shown. It moves to the redo stack, and the new
-            // top becomes the display. This handler only runs while btn_del is enabled, and
-            // btn_del is switched off when the stack empties.
-            stkhf.Push(strk);
-            button1.Enabled = true;
-            if (stkcx.Count != 0)
+            // top becomes the display. This handler only runs while btn_undo is enabled, and
+            // btn_undo is switched off when the stack empties.
+            stk_redo.Push(strk);
+            btn_redo.Enabled = true;
+            if (stk_undo.Count != 0)
             {
-                txt_1.Text = stkcx.Peek(); ;
+                txt_formula.Text = stk_undo.Peek();
               
             }
             else
             {
                 // With no snapshot left, the box is blanked. This matches the state before the
                 // first edit when the form opened empty.
-                txt_1.Text = "";
-                btn_del.Enabled = false;
+                txt_formula.Text = "";
+                btn_undo.Enabled = false;
             }
             
         }
@@ -937,18 +937,18 @@ namespace 公式编辑器
             // vartoset, refreshtime and str_gs are read here, so the caller must set them before
             // showing the form.
             txt_refreshtime.Text = refreshtime.ToString();
-            txt_1.Text = str_gs;
-            if (txt_1.Text != "")
+            txt_formula.Text = str_gs;
+            if (txt_formula.Text != "")
             {
                 // The loaded formula becomes the base of the undo stack. An empty formula pushes
                 // nothing, so undoing past the first edit gives an empty box.
-                stkcx.Push(txt_1.Text);
+                stk_undo.Push(txt_formula.Text);
             }
             
-            txt_1.Focus();
-            txt_1.SelectionStart = 0;
-            txt_1.SelectionLength = txt_1.Text.Length;
-            txt_1.Focus();
+            txt_formula.Focus();
+            txt_formula.SelectionStart = 0;
+            txt_formula.SelectionLength = txt_formula.Text.Length;
+            txt_formula.Focus();
             // The offsets are roughly half the window size, so the dialog opens near the middle of
             // the primary screen.
             this.Location = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Width / 2 - 230, Screen.PrimaryScreen.Bounds.Height / 2 - 170);
@@ -969,220 +969,220 @@ namespace 公式编辑器
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_redo_Click(object sender, EventArgs e)
         {
             //恢复撤销操作
-            string strk = stkhf.Pop();
+            string strk = stk_redo.Pop();
             // Redo takes the most recently undone snapshot and pushes it back as the current top.
-            // button1 is switched off once there is nothing left to redo.
-            txt_1.Text = strk;
-            stkcx.Push(strk);
-            btn_del.Enabled = true;
-            if (stkhf.Count == 0)
+            // btn_redo is switched off once there is nothing left to redo.
+            txt_formula.Text = strk;
+            stk_undo.Push(strk);
+            btn_undo.Enabled = true;
+            if (stk_redo.Count == 0)
             {
-                button1.Enabled = false;
+                btn_redo.Enabled = false;
             }
         }
 
-        private void txt_1_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_formula_KeyPress(object sender, KeyPressEventArgs e)
         {
 
         }
 
-        private void txt_1_KeyUp(object sender, KeyEventArgs e)
+        private void txt_formula_KeyUp(object sender, KeyEventArgs e)
         {
             // Typed edits are recorded as undo snapshots on each key release that changed the text.
-            if (txt_1.Text != (stkcx.Count == 0 ? "" : stkcx.Peek()))
+            if (txt_formula.Text != (stk_undo.Count == 0 ? "" : stk_undo.Peek()))
             {
-                stkcx.Push(txt_1.Text);
-                stkhf.Clear();
-                btn_del.Enabled = true;
-                button1.Enabled = false;
+                stk_undo.Push(txt_formula.Text);
+                stk_redo.Clear();
+                btn_undo.Enabled = true;
+                btn_redo.Enabled = false;
             }
         }
 
         private void btn_Xor_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += " Xor ";
+                txt_formula.Text += " Xor ";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Xor ");
-                txt_1.SelectionStart = inti + 5;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Xor ");
+                txt_formula.SelectionStart = inti + 5;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_not_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += " Not ";
+                txt_formula.Text += " Not ";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Not ");
-                txt_1.SelectionStart = inti + 5;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Not ");
+                txt_formula.SelectionStart = inti + 5;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_mod_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
-                txt_1.Text += " Mod ";
+                txt_formula.Text += " Mod ";
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Mod ");
-                txt_1.SelectionStart = inti + 5;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Mod ");
+                txt_formula.SelectionStart = inti + 5;
             }
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            btn_del.Enabled = true;
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_undo.Enabled = true;
+            btn_redo.Enabled = false;
         }
 
         private void btn_exp_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            btn_del.Enabled = true;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            btn_undo.Enabled = true;
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // " Exp(e的N次方)" is 11 characters long, and its 5-character placeholder starts at
                 // index 5. That gives Length-6 when appended and caret+5 when inserted.
-                txt_1.Text += " Exp(e的N次方)";
-                txt_1.Focus();
-                txt_1.SelectionStart = txt_1.Text.Length - 6;
-                txt_1.SelectionLength = 5;
+                txt_formula.Text += " Exp(e的N次方)";
+                txt_formula.Focus();
+                txt_formula.SelectionStart = txt_formula.Text.Length - 6;
+                txt_formula.SelectionLength = 5;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Exp(e的N次方)");
-                txt_1.Focus();
-                txt_1.SelectionStart = inti + 5;
-                txt_1.SelectionLength = 5;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Exp(e的N次方)");
+                txt_formula.Focus();
+                txt_formula.SelectionStart = inti + 5;
+                txt_formula.SelectionLength = 5;
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
 
         private void btn_log_Click(object sender, EventArgs e)
         {
             //判断有没有光标定位
-            txt_1.SelectedText = "";
-            btn_del.Enabled = true;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            btn_undo.Enabled = true;
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // " Ln(计算值)" is 8 characters long. The 3-character placeholder starts at index 4,
                 // just before ')'.
-                txt_1.Text += " Ln(计算值)";
-                txt_1.Focus();
-                txt_1.SelectionStart = txt_1.Text.Length - 4;
-                txt_1.SelectionLength = 3;
+                txt_formula.Text += " Ln(计算值)";
+                txt_formula.Focus();
+                txt_formula.SelectionStart = txt_formula.Text.Length - 4;
+                txt_formula.SelectionLength = 3;
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Ln(计算值)");
-                txt_1.Focus();
-                txt_1.SelectionStart = inti + 4;
-                txt_1.SelectionLength = 3;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Ln(计算值)");
+                txt_formula.Focus();
+                txt_formula.SelectionStart = inti + 4;
+                txt_formula.SelectionLength = 3;
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
 
         private void btn_1x_Click(object sender, EventArgs e)
         {
-            txt_1.SelectedText = "";
+            txt_formula.SelectedText = "";
 
-            btn_del.Enabled = true;
+            btn_undo.Enabled = true;
             // The whole formula is wrapped, wherever the caret is. For example, "a+b" becomes
             // "1/(a+b)", and the caret goes to the end.
-            txt_1.Text = "1/(" + txt_1.Text + ")";
-            txt_1.Focus();
-            txt_1.SelectionStart = txt_1.Text.Length ;
+            txt_formula.Text = "1/(" + txt_formula.Text + ")";
+            txt_formula.Focus();
+            txt_formula.SelectionStart = txt_formula.Text.Length ;
            
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
 
         private void btn_E_Click(object sender, EventArgs e)
         {
-            txt_1.SelectedText = "";
-            btn_del.Enabled = true;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            btn_undo.Enabled = true;
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // " Exp(1)" is 7 characters, and the caret ends up after it.
-                txt_1.Text += " Exp(1)";
-                txt_1.Focus();
-                txt_1.SelectionStart = txt_1.Text.Length;
+                txt_formula.Text += " Exp(1)";
+                txt_formula.Focus();
+                txt_formula.SelectionStart = txt_formula.Text.Length;
                 
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, " Exp(1)");
-                txt_1.Focus();
-                txt_1.SelectionStart = inti + 7;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, " Exp(1)");
+                txt_formula.Focus();
+                txt_formula.SelectionStart = inti + 7;
         
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
 
         private void btn_pi_Click(object sender, EventArgs e)
         {
-            txt_1.SelectedText = "";
-            btn_del.Enabled = true;
-            if (txt_1.SelectionStart == 0 && txt_1.Focused != true)
+            txt_formula.SelectedText = "";
+            btn_undo.Enabled = true;
+            if (txt_formula.SelectionStart == 0 && txt_formula.Focused != true)
             {
                 // Pi goes in as a 9-character literal, and the caret moves past it.
-                txt_1.Text += "3.1415926";
-                txt_1.Focus();
-                txt_1.SelectionStart = txt_1.Text.Length;
+                txt_formula.Text += "3.1415926";
+                txt_formula.Focus();
+                txt_formula.SelectionStart = txt_formula.Text.Length;
 
             }
             else
             {
-                int inti = txt_1.SelectionStart;
-                txt_1.Text = txt_1.Text.Insert(txt_1.SelectionStart, "3.1415926");
-                txt_1.Focus();
-                txt_1.SelectionStart = inti + 9;
+                int inti = txt_formula.SelectionStart;
+                txt_formula.Text = txt_formula.Text.Insert(txt_formula.SelectionStart, "3.1415926");
+                txt_formula.Focus();
+                txt_formula.SelectionStart = inti + 9;
 
             }
 
-            stkcx.Push(txt_1.Text);
-            stkhf.Clear();
-            button1.Enabled = false;
+            stk_undo.Push(txt_formula.Text);
+            stk_redo.Clear();
+            btn_redo.Enabled = false;
         }
     }
 

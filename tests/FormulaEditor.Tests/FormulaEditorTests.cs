@@ -134,7 +134,7 @@ public class FormulaEditorTests : IDisposable
             {
                 Assert.Equal("[T]", Field<TextBox>(edit, "txt_var").Text);
                 Assert.Equal("[T]", Saved("c1_T").GetAttribute("str_gs"));
-                Field<TextBox>(edit, "txt_1").Text = "[T]+1";
+                Field<TextBox>(edit, "txt_formula").Text = "[T]+1";
                 Field<TextBox>(edit, "txt_refreshtime").Text = "200";
                 Click(edit, "btn_OK");
             });
@@ -165,12 +165,12 @@ public class FormulaEditorTests : IDisposable
             Action<Form> closeMessage = box => { messages.Add(MessageText(box)); box.Close(); };
             WithDialogs(() => Click(form, "btn_edit"), edit =>
             {
-                Assert.Equal("[P]*2", Field<TextBox>(edit, "txt_1").Text);
+                Assert.Equal("[P]*2", Field<TextBox>(edit, "txt_formula").Text);
                 Field<TextBox>(edit, "txt_refreshtime").Text = "50";
                 Click(edit, "btn_OK");
                 resetTo = Field<TextBox>(edit, "txt_refreshtime").Text;
                 Assert.Equal("300", Saved("c1_P").GetAttribute("refreshtime"));
-                Field<TextBox>(edit, "txt_1").Text = "sqr([P])";
+                Field<TextBox>(edit, "txt_formula").Text = "sqr([P])";
                 Field<TextBox>(edit, "txt_refreshtime").Text = "250";
                 Click(edit, "btn_OK");
             }, closeMessage, closeMessage);
@@ -227,7 +227,7 @@ public class FormulaEditorTests : IDisposable
             doubleClickRow(grid.NewRowIndex, new Action<Form>[0]);
             doubleClickRow(1, new Action<Form>[] { edit =>
             {
-                Assert.Equal("[P]*2", Field<TextBox>(edit, "txt_1").Text);
+                Assert.Equal("[P]*2", Field<TextBox>(edit, "txt_formula").Text);
                 Click(edit, "btn_cancel");
             } });
         }
@@ -246,7 +246,7 @@ public class FormulaEditorTests : IDisposable
             var messages = new List<string>();
             Action<Form> closeMessage = box => { messages.Add(MessageText(box)); box.Close(); };
             WithDialogs(() => Click(form, "btn_check"), closeMessage);
-            form.Controls.Find("txt_1", true)[0].Text = "([T]+1)";
+            form.Controls.Find("txt_formula", true)[0].Text = "([T]+1)";
             WithDialogs(() => Click(form, "btn_check"), closeMessage);
             Assert.Equal(new[] { "括号匹配错误", "检验通过" }, messages);
             Assert.Equal(new[] { "v1=(0.05+1", "v1=(0.05+1)" }, checkedStatements);
@@ -263,20 +263,20 @@ public class FormulaEditorTests : IDisposable
         var form = ShownEditForm("[T]");
         try
         {
-            var text = Field<TextBox>(form, "txt_1");
+            var text = Field<TextBox>(form, "txt_formula");
             text.Select(text.Text.Length, 0);
             Click(form, "btn_add");
             Click(form, "btn_1");
             Assert.Equal("[T]+1", text.Text);
-            Click(form, "btn_del");
+            Click(form, "btn_undo");
             Assert.Equal("[T]+", text.Text);
-            Click(form, "btn_del");
+            Click(form, "btn_undo");
             Assert.Equal("[T]", text.Text);
-            Click(form, "button1");
+            Click(form, "btn_redo");
             Assert.Equal("[T]+", text.Text);
-            Click(form, "button1");
+            Click(form, "btn_redo");
             Assert.Equal("[T]+1", text.Text);
-            Assert.False(Field<Button>(form, "button1").Enabled);
+            Assert.False(Field<Button>(form, "btn_redo").Enabled);
         }
         finally
         {
@@ -290,17 +290,17 @@ public class FormulaEditorTests : IDisposable
         var form = ShownEditForm("[T]");
         try
         {
-            var text = Field<TextBox>(form, "txt_1");
+            var text = Field<TextBox>(form, "txt_formula");
             var onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
             text.Select(text.Text.Length, 0);
             Click(form, "btn_add");
             onKeyUp.Invoke(text, new object[] { new KeyEventArgs(Keys.Right) });
-            Click(form, "btn_del");
+            Click(form, "btn_undo");
             Assert.Equal("[T]", text.Text);
             text.AppendText("5");
             onKeyUp.Invoke(text, new object[] { new KeyEventArgs(Keys.D5) });
-            Assert.False(Field<Button>(form, "button1").Enabled);
-            Click(form, "btn_del");
+            Assert.False(Field<Button>(form, "btn_redo").Enabled);
+            Click(form, "btn_undo");
             Assert.Equal("[T]", text.Text);
         }
         finally
