@@ -86,12 +86,12 @@ namespace 公式编辑器
 
         private void btn_add_Click(object sender, EventArgs e)
         {
-            string VariableName = viewevent();
-            if (VariableName != "")
+            string bareName = viewevent();
+            if (bareName != "")
             {
                 // Grid rows and attributes store the name in brackets, and the element is named
                 // ctrlid_name; "Temp" on control "c1" gives "[Temp]" and <c1_Temp>.
-                string variableName = "[" + VariableName + "]";
+                string variableName = "[" + bareName + "]";
                 bool b_exist = false;
                 // Duplicates are checked against the grid rows, not against the file.
                 foreach (DataRow drone in dt_tobind.Rows)
@@ -105,11 +105,11 @@ namespace 公式编辑器
                 if (!b_exist)
                 {
                     DataRow aNewRow = dt_tobind.NewRow();
-                    aNewRow["变量"] = "[" + VariableName + "]";
+                    aNewRow["变量"] = "[" + bareName + "]";
                     // A new variable starts with a refresh time of 100 and a formula that is just
                     // the variable itself.
                     aNewRow["刷新时间"] = "100";
-                    aNewRow["公式"] = "[" + VariableName + "]" ;
+                    aNewRow["公式"] = "[" + bareName + "]" ;
 
                     dt_tobind.Rows.Add(aNewRow);
                     string aSysDir = Environment.SystemDirectory;
@@ -137,7 +137,7 @@ namespace 公式编辑器
                     }
                     XmlNode root = document.SelectSingleNode("//" + ctrlid);
                     // The combined name must be a valid XML name, or CreateElement throws.
-                    XmlNode node3 = document.CreateElement(ctrlid + "_" + VariableName);
+                    XmlNode node3 = document.CreateElement(ctrlid + "_" + bareName);
                     ((XmlElement)node3).SetAttribute("vartoset", variableName);
                     ((XmlElement)node3).SetAttribute("refreshtime", "100");
                     ((XmlElement)node3).SetAttribute("str_gs", variableName);
@@ -149,7 +149,7 @@ namespace 公式编辑器
                     XmlDocument document2 = new XmlDocument();
                     document2.XmlResolver = null;
                     document2.Load(Path.Combine(aSysDir, "hmi_save.xml"));
-                    XmlNode nodef = document2.SelectSingleNode("//" + ctrlid + "_" + VariableName);
+                    XmlNode nodef = document2.SelectSingleNode("//" + ctrlid + "_" + bareName);
                     if (nodef != null)
                     {
                         EditForm ef = new EditForm();
@@ -157,7 +157,7 @@ namespace 公式编辑器
         Screen.PrimaryScreen.Bounds.Height / 2 - 170);
                         ef.ctrlid = this.ctrlid;
                         ef.vartoset = variableName;
-                        ef.refreshtime = Convert.ToInt32(100);
+                        ef.refreshtime = 100;
                         ef.str_gs = variableName;
                         ef.checkevent += new checkhandler(ef1_checkevent);
                         ef.viewevent += new viewhandler(ef1_viewevent);
@@ -256,14 +256,12 @@ namespace 公式编辑器
         /// </summary>
         private string ef1_viewevent()
         {
-            string varstr = viewevent();
-            return varstr;
+            return viewevent();
         }
 
         private bool ef1_checkevent(string str1)
         {
-            bool bl1 = checkevent(str1);
-            return bl1;
+            return checkevent(str1);
         }
 
         private void btn_del_Click(object sender, EventArgs e)
