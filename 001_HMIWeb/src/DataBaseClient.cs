@@ -44,33 +44,27 @@ namespace HMIWeb
         /// </summary>
         public byte[] I2B(int i)
         {
-            byte[] d = System.BitConverter.GetBytes(i);
-            return d;
+            return System.BitConverter.GetBytes(i);
         }
         public byte[] S2B(short s)
         {
-            byte[] d = System.BitConverter.GetBytes(s);
-            return d;
+            return System.BitConverter.GetBytes(s);
         }
         public byte[] U162B(ushort u16)
         {
-            byte[] d = System.BitConverter.GetBytes(u16);
-            return d;
+            return System.BitConverter.GetBytes(u16);
         }
         public byte[] U322B(uint u32)
         {
-            byte[] d = System.BitConverter.GetBytes(u32);
-            return d;
+            return System.BitConverter.GetBytes(u32);
         }
         public byte[] F2B(float f)
         {
-            byte[] d = System.BitConverter.GetBytes(f);
-            return d;
+            return System.BitConverter.GetBytes(f);
         }
         public byte[] D2B(double d)
         {
-            byte[] data = System.BitConverter.GetBytes(d);
-            return data;
+            return System.BitConverter.GetBytes(d);
         }
         public void Start()
         {
@@ -100,19 +94,19 @@ namespace HMIWeb
         {
             if (!connected)
                 return;
-            byte[] source = new byte[16];
-            source[0] = serviceID;
+            byte[] header = new byte[16];
+            header[0] = serviceID;
             // Total length is the 16-byte header plus the one AllowWrite byte.
-            ushort length = (ushort)17;
-            source[4] = U162B(length)[0];
-            source[5] = U162B(length)[1];
+            ushort length = 17;
+            header[4] = U162B(length)[0];
+            header[5] = U162B(length)[1];
             byte[] request = new byte[length];
-            for (int i = 0; i < source.Length; i++)
+            for (int i = 0; i < header.Length; i++)
             {
-                request[i] = source[i];
+                request[i] = header[i];
             }
             //Add AllowWrite code area
-            request[source.Length] = 1;
+            request[header.Length] = 1;
             // No callback is given, so the send is fire-and-forget and completion is never awaited
             // here.
             client.BeginSend(request, request.Length, null, null);
@@ -130,25 +124,24 @@ namespace HMIWeb
         {
             if (!connected)
                 return;
-            int lengthcount = 0;
-            int lengthcount1 = 0;
-            int lengthcount2 = 0;
+            int total = 0;
+            int lastFit = 0;
+            int fitTotal = 0;
             List<byte[]> allbytes = new List<byte[]>();
             List<int> allbyteslen = new List<int>();
-            int key1;
+            int index;
             foreach (int key in vars.Keys)
             {
-                key1 = key;
-                if (vars[key1].Indatabase)
+                if (vars[key].Indatabase)
                 {
                     // The record is keyed by Id2 here, while Write uses the dictionary key itself
                     // as the wire id.
-                    byte[] source = this.CreateVariable(vars[key1].Id2, (byte)vars[key1].Type, uc.GetValue(vars[key1].Name));
+                    byte[] record = this.CreateVariable(vars[key].Id2, (byte)vars[key].Type, uc.GetValue(vars[key].Name));
                     // A record over 4080 bytes fits in no packet, so it is not sent.
-                    if (source.Length > 4080)
+                    if (record.Length > 4080)
                         continue;
-                    allbytes.Add(source);
-                    allbyteslen.Add(source.Length);
+                    allbytes.Add(record);
+                    allbyteslen.Add(record.Length);
                 }
             }
             if (allbytes.Count == 0)
@@ -157,54 +150,54 @@ namespace HMIWeb
             // within 4080 bytes, then removes that prefix.
             while (allbyteslen.Count > 0)
             {
-                lengthcount = 0;
-                key1 = 0;
-                // After this loop, lengthcount1 is the index of the last record that fits and
-                // lengthcount2 is the byte total up to it. With 11-byte records, 370 fit (4070
+                total = 0;
+                index = 0;
+                // After this loop, lastFit is the index of the last record that fits and
+                // fitTotal is the byte total up to it. With 11-byte records, 370 fit (4070
                 // bytes) and the 371st would give 4081.
-                while (key1 < allbyteslen.Count)
+                while (index < allbyteslen.Count)
                 {
-                    lengthcount = lengthcount + allbyteslen[key1];
+                    total = total + allbyteslen[index];
                     //不可超过4080个字节，实际上不超过1200字节，UDPClient可以适当增加字节长度
-                    if (lengthcount > 4080)
+                    if (total > 4080)
                     {
                         break;
                     }
                     else
                     {
-                        lengthcount2 = lengthcount;
-                        lengthcount1 = key1;
+                        fitTotal = total;
+                        lastFit = index;
                     }
-                    key1++;
+                    index++;
                 }
-                byte[] temparrayBytes = new byte[lengthcount2];
-                lengthcount = 0;
-                for (int i = 0; i <= lengthcount1; i++)
+                byte[] body = new byte[fitTotal];
+                total = 0;
+                for (int i = 0; i <= lastFit; i++)
                 {
                     for (int k = 0; k < allbyteslen[i]; k++)
                     {
-                        temparrayBytes[k + lengthcount] = allbytes[i][k];
+                        body[k + total] = allbytes[i][k];
                     }
-                    lengthcount = lengthcount + allbyteslen[i];
+                    total = total + allbyteslen[i];
                 }
                 // Removing from both lists together keeps each size aligned with its record.
-                allbytes.RemoveRange(0, lengthcount1 + 1);
-                allbyteslen.RemoveRange(0, lengthcount1 + 1);
-                byte[] source = new byte[16];
-                source[0] = 0x05;
+                allbytes.RemoveRange(0, lastFit + 1);
+                allbyteslen.RemoveRange(0, lastFit + 1);
+                byte[] header = new byte[16];
+                header[0] = 0x05;
                 // With a full batch, 16 + 4070 = 4086 bytes.
-                ushort length = (ushort)(16 + temparrayBytes.Length);
-                source[4] = U162B(length)[0];
-                source[5] = U162B(length)[1];
+                ushort length = (ushort)(16 + body.Length);
+                header[4] = U162B(length)[0];
+                header[5] = U162B(length)[1];
                 byte[] request = new byte[length];
 
-                for (int i = 0; i < source.Length; i++)
+                for (int i = 0; i < header.Length; i++)
                 {
-                    request[i] = source[i];
+                    request[i] = header[i];
                 }
-                for (int i = 0; i < temparrayBytes.Length; i++)
+                for (int i = 0; i < body.Length; i++)
                 {
-                    request[source.Length + i] = temparrayBytes[i];
+                    request[header.Length + i] = body[i];
                 }
                 client.BeginSend(request, request.Length, null, null);
                 if (messageid < ushort.MaxValue)
@@ -221,21 +214,21 @@ namespace HMIWeb
         {
             if (!connected)
                 return;
-            byte[] temparrayBytes = CreateVariable(id, (byte)vars[id].Type, uc.GetValue(vars[id].Name));
-            byte[] source = new byte[16];
-            source[0] = 0x04;
-            ushort length = (ushort)(16 + temparrayBytes.Length);
-            source[4] = U162B(length)[0];
-            source[5] = U162B(length)[1];
+            byte[] body = CreateVariable(id, (byte)vars[id].Type, uc.GetValue(vars[id].Name));
+            byte[] header = new byte[16];
+            header[0] = 0x04;
+            ushort length = (ushort)(16 + body.Length);
+            header[4] = U162B(length)[0];
+            header[5] = U162B(length)[1];
             byte[] request = new byte[length];
 
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < header.Length; i++)
             {
-                request[i] = source[i];
+                request[i] = header[i];
             }
-            for (int i = 0; i < temparrayBytes.Length; i++)
+            for (int i = 0; i < body.Length; i++)
             {
-                request[16 + i] = temparrayBytes[i];
+                request[header.Length + i] = body[i];
             }
             client.BeginSend(request, request.Length, null, null);
             if (messageid < ushort.MaxValue)
