@@ -498,7 +498,7 @@ namespace HistoryLines
                 return;
             int Y2 = dataGridView1.GetRowDisplayRectangle(dataGridView1.Rows.Count - 2, false).Y;
             int height = dataGridView1.Rows[dataGridView1.Rows.Count - 2].Height;
-            pn_clicktoadd.Visible = !(Y2 + height + VK_DOWN > dataGridView1.Height || Y2 == 0);
+            pn_clicktoadd.Visible = !(Y2 + height + 40 > dataGridView1.Height || Y2 == 0);
             pn_clicktoadd.Location = new Point(dataGridView1.Location.X + 1, dataGridView1.Location.Y + Y2 + height);
         }
 
