@@ -26,11 +26,11 @@ namespace HistoryLines
         private TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
-        private CommonSnappableTypes.GetVarTable l;
-        private CommonSnappableTypes.GetValue m;
-        private CommonSnappableTypes.SetValue n;
-        private CommonSnappableTypes.GetDataBase o;
-        private CommonSnappableTypes.GetValue p;
+        private CommonSnappableTypes.GetVarTable getVarTableEvent;
+        private CommonSnappableTypes.GetValue getValueEvent;
+        private CommonSnappableTypes.SetValue setValueEvent;
+        private CommonSnappableTypes.GetDataBase getDataBaseEvent;
+        private CommonSnappableTypes.GetValue getSystemItemEvent;
 
         public event CommonSnappableTypes.GetVarTable GetVarTableEvent
         {
@@ -38,14 +38,14 @@ namespace HistoryLines
             {
                 lock (this)
                 {
-                    this.l = (CommonSnappableTypes.GetVarTable) Delegate.Combine(this.l, value);
+                    this.getVarTableEvent = (CommonSnappableTypes.GetVarTable) Delegate.Combine(this.getVarTableEvent, value);
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    this.l = (CommonSnappableTypes.GetVarTable) Delegate.Remove(this.l, value);
+                    this.getVarTableEvent = (CommonSnappableTypes.GetVarTable) Delegate.Remove(this.getVarTableEvent, value);
                 }
             }
         }
@@ -56,14 +56,14 @@ namespace HistoryLines
             {
                 lock (this)
                 {
-                    this.m = (CommonSnappableTypes.GetValue) Delegate.Combine(this.m, value);
+                    this.getValueEvent = (CommonSnappableTypes.GetValue) Delegate.Combine(this.getValueEvent, value);
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    this.m = (CommonSnappableTypes.GetValue) Delegate.Remove(this.m, value);
+                    this.getValueEvent = (CommonSnappableTypes.GetValue) Delegate.Remove(this.getValueEvent, value);
                 }
             }
         }
@@ -74,14 +74,14 @@ namespace HistoryLines
             {
                 lock (this)
                 {
-                    this.n = (CommonSnappableTypes.SetValue) Delegate.Combine(this.n, value);
+                    this.setValueEvent = (CommonSnappableTypes.SetValue) Delegate.Combine(this.setValueEvent, value);
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    this.n = (CommonSnappableTypes.SetValue) Delegate.Remove(this.n, value);
+                    this.setValueEvent = (CommonSnappableTypes.SetValue) Delegate.Remove(this.setValueEvent, value);
                 }
             }
         }
@@ -92,14 +92,14 @@ namespace HistoryLines
             {
                 lock (this)
                 {
-                    this.o = (CommonSnappableTypes.GetDataBase) Delegate.Combine(this.o, value);
+                    this.getDataBaseEvent = (CommonSnappableTypes.GetDataBase) Delegate.Combine(this.getDataBaseEvent, value);
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    this.o = (CommonSnappableTypes.GetDataBase) Delegate.Remove(this.o, value);
+                    this.getDataBaseEvent = (CommonSnappableTypes.GetDataBase) Delegate.Remove(this.getDataBaseEvent, value);
                 }
             }
         }
@@ -110,14 +110,14 @@ namespace HistoryLines
             {
                 lock (this)
                 {
-                    this.p = (CommonSnappableTypes.GetValue) Delegate.Combine(this.p, value);
+                    this.getSystemItemEvent = (CommonSnappableTypes.GetValue) Delegate.Combine(this.getSystemItemEvent, value);
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    this.p = (CommonSnappableTypes.GetValue) Delegate.Remove(this.p, value);
+                    this.getSystemItemEvent = (CommonSnappableTypes.GetValue) Delegate.Remove(this.getSystemItemEvent, value);
                 }
             }
         }
@@ -589,7 +589,7 @@ namespace HistoryLines
 
         public object GetValue(string name)
         {
-            return this.m("[" + name + "]");
+            return this.getValueEvent("[" + name + "]");
         }
 
         private void InitializeComponent()
@@ -754,7 +754,7 @@ namespace HistoryLines
 
         public void SetValue(string name, object value)
         {
-            this.n("[" + name + "]", value);
+            this.setValueEvent("[" + name + "]", value);
         }
 
         public void Stop()
@@ -764,7 +764,7 @@ namespace HistoryLines
 
         public string getvartable(string controlname)
         {
-            return this.l(controlname);
+            return this.getVarTableEvent(controlname);
         }
 
         public bool IsXY
