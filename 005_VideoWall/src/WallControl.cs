@@ -16,7 +16,7 @@ namespace VideoWall
         private bool isSub = false;
         private bool autoStart = true;
         private bool _isRunning = false;
-        private Channel pMax;
+        private Channel videoPane;
         int[] userID = null;
         System.Windows.Forms.Timer pingTimer;
 
@@ -100,28 +100,28 @@ namespace VideoWall
             SetChannel(2);
         }
 
-        private void Channel_1_Click(object sender, EventArgs e)
+        private void ChannelID_1_Click(object sender, EventArgs e)
         {
             SetChannel(1);
         }
 
-        private void Channel_0_Click(object sender, EventArgs e)
+        private void ChannelID_0_Click(object sender, EventArgs e)
         {
             SetChannel(0);
         }
         public  event EventHandler Click;
         /// <summary>
         /// The current stream is stopped before the channel number changes, and the stream is then
-        /// restarted on the new number. Any exception, including pMax being null before Start,
+        /// restarted on the new number. Any exception, including videoPane being null before Start,
         /// shows a message box and returns false.
         /// </summary>
         public bool SetChannel(int i)
         {
             try
             {               
-                pMax.StopChannel();                
-                pMax.channelID = Convert.ToInt32(i);
-                pMax.StartChannel();
+                videoPane.StopChannel();                
+                videoPane.channelID = i;
+                videoPane.StartChannel();
                 return true;
             }
             catch(Exception ex)
@@ -135,9 +135,9 @@ namespace VideoWall
         {
             get
             {
-                if (pMax != null)
+                if (videoPane != null)
                 {
-                    return pMax.channelID;
+                    return videoPane.channelID;
                 }
                 else
                 {
@@ -146,53 +146,53 @@ namespace VideoWall
             }
             set
             {
-                if (pMax != null)
+                if (videoPane != null)
                 {
-                    pMax.StopChannel();                    
-                    pMax.channelID = Convert.ToInt32(value);
-                    pMax.StartChannel();
+                    videoPane.StopChannel();                    
+                    videoPane.channelID = value;
+                    videoPane.StartChannel();
                 }
             }
         }
         public void BackPlay(string starttime, string endtime)
         {
-            pMax.StartBack(starttime, endtime);
+            videoPane.StartBack(starttime, endtime);
         }
         public void DownLoadBack(string starttime, string endtime)
         {
-            pMax.DownLoadBack(starttime, endtime);
+            videoPane.DownLoadBack(starttime, endtime);
         }
         public void FastLookBack()
         {
-            pMax.FastLookBack();
+            videoPane.FastLookBack();
         }
         public void OpenVoice()
         {
-            pMax.OpenVoice();
+            videoPane.OpenVoice();
         }
         public void SlowLookBack()
         {
-            pMax.SlowLookBack();
+            videoPane.SlowLookBack();
         }
         public void StopBackPlay()
         {
-            pMax.StopBack();
+            videoPane.StopBack();
         }
         public void CloseVoice()
         {
-            pMax.CloseVoice();
+            videoPane.CloseVoice();
         }
 
         public void PlayBackInterFace(uint iControlCode)
         {
-            pMax.PlayBackInterFace(iControlCode);
+            videoPane.PlayBackInterFace(iControlCode);
         }
         public bool Start()
         {
-            // The reconnect timer exists only while autoblackwhendisconnect is true. Stop releases
+            // The reconnect timer exists only while autoReconnect is true. Stop releases
             // it under the same flag, so changing the flag between Start and Stop decides whether
             // the timer is released.
-            if (autoblackwhendisconnect)
+            if (autoReconnect)
             {
                 pingTimer = new Timer();
                 pingTimer.Interval = 10000;
@@ -203,22 +203,22 @@ namespace VideoWall
             // handler and Stop see exactly one Channel.
             Controls.Clear();
             Login();
-            pMax = new Channel();
+            videoPane = new Channel();
             // SubCode is set here and then overwritten by isSub below. Only the later value
             // reaches StartChannel.
-            pMax.SubCode = true;
-            pMax.Size = new Size(320, 240);
-            pMax.DoubleClick += new EventHandler(pMax_DoubleClick);                        
-            pMax.MouseClick += new MouseEventHandler(pMax_MouseClick);
+            videoPane.SubCode = true;
+            videoPane.Size = new Size(320, 240);
+            videoPane.DoubleClick += new EventHandler(videoPane_DoubleClick);                        
+            videoPane.MouseClick += new MouseEventHandler(videoPane_MouseClick);
             
-            pMax.defaultSize = new Size(320, 240);
-            pMax.Location = new Point(0, 0);
-            pMax.defaultLocation = new Point(0, 0);
-            pMax.userID = userID;
-            this.Controls.Add(pMax);
-            pMax.channelID = channelID;
-            pMax.SubCode = isSub;
-            pMax.StartChannel();
+            videoPane.defaultSize = new Size(320, 240);
+            videoPane.Location = new Point(0, 0);
+            videoPane.defaultLocation = new Point(0, 0);
+            videoPane.userID = userID;
+            this.Controls.Add(videoPane);
+            videoPane.channelID = channelID;
+            videoPane.SubCode = isSub;
+            videoPane.StartChannel();
             // This is called directly so the new Channel is scaled to the current size without
             // waiting for a resize.
             WallControl_SizeChanged(this, null);
@@ -236,7 +236,7 @@ namespace VideoWall
 
         /// <summary>
         /// This handler runs only when the ping timer was created, that is, when
-        /// autoblackwhendisconnect was true at Start. A missing reply or any status other than
+        /// autoReconnect was true at Start. A missing reply or any status other than
         /// Success tears the stream down and rebuilds it. Because Start creates a new timer when
         /// the flag is set, the old one must be released in Stop first.
         /// </summary>
@@ -284,8 +284,8 @@ namespace VideoWall
                 ChannelID_15 = new System.Windows.Forms.ToolStripMenuItem("切换到频道15");
 
                 ChannelCMS = new System.Windows.Forms.ContextMenuStrip();
-                ChannelID_0.Click += new System.EventHandler(Channel_0_Click);
-                ChannelID_1.Click += new System.EventHandler(Channel_1_Click);
+                ChannelID_0.Click += new System.EventHandler(ChannelID_0_Click);
+                ChannelID_1.Click += new System.EventHandler(ChannelID_1_Click);
                 ChannelID_2.Click += new System.EventHandler(ChannelID_2_Click);
                 ChannelID_3.Click += new System.EventHandler(ChannelID_3_Click);
                 ChannelID_4.Click += new System.EventHandler(ChannelID_4_Click);
@@ -442,7 +442,7 @@ namespace VideoWall
         {
             if (bytes != null)
             {
-                SERData data=new SERData ();
+                SERData data;
 
                 using (System.IO.MemoryStream ms=new System.IO.MemoryStream (bytes))
                 {
@@ -453,8 +453,8 @@ namespace VideoWall
 
                 if (data != null)
                 {
-                    System.Net.IPAddress ipwk;
-                    if (System.Net.IPAddress.TryParse(data.ipaddress,out ipwk))
+                    System.Net.IPAddress parsedAddress;
+                    if (System.Net.IPAddress.TryParse(data.ipaddress,out parsedAddress))
                     {
                         _ip = data.ipaddress;
                     }
@@ -479,7 +479,7 @@ namespace VideoWall
                     channelID = data.channel;
                     isSub = data.subcode;
                     autoStart = data.autostart;
-                    autoblackwhendisconnect = data.autoblackwhendisconnect;
+                    autoReconnect = data.autoblackwhendisconnect;
                 }
             }
         }
@@ -507,7 +507,7 @@ namespace VideoWall
             data.channel = channelID;
             data.subcode = isSub;
             data.autostart = autoStart;
-            data.autoblackwhendisconnect = autoblackwhendisconnect;
+            data.autoblackwhendisconnect = autoReconnect;
 
             using (System.IO.MemoryStream ms=new System.IO.MemoryStream ())
             {
@@ -520,14 +520,14 @@ namespace VideoWall
             }
         }
         
-        private bool autoblackwhendisconnect;
+        private bool autoReconnect;
         /// <summary>
         /// Stop never throws when nothing was started: a null timer and a null userID are both
         /// skipped. Every Channel is stopped before its session is logged out.
         /// </summary>
         public  void Stop()
         {
-            if (autoblackwhendisconnect && pingTimer != null)
+            if (autoReconnect && pingTimer != null)
             {
                 pingTimer.Stop();
                 pingTimer.Dispose();
@@ -555,7 +555,6 @@ namespace VideoWall
         {            
             CHCNetSDK.NET_DVR_DEVICEINFO_V30 DeviceInfo = new CHCNetSDK.NET_DVR_DEVICEINFO_V30();
             userID = new int[1];
-            System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
             if (_port == 0)
                 _port = 8000;
             userID[0] = CHCNetSDK.NET_DVR_Login_V30(_ip, _port, username, password, ref DeviceInfo);
@@ -642,14 +641,14 @@ namespace VideoWall
         {
             get
             {
-                if (pMax != null)
+                if (videoPane != null)
                     return Channel;
                 else
                     return channelID;
             }
             set
             {
-                if (pMax != null)
+                if (videoPane != null)
                     Channel = value;
                 channelID = value;
             }
@@ -663,15 +662,15 @@ namespace VideoWall
         {
             get
             {
-                if (pMax != null)
-                    return pMax.SubCode;
+                if (videoPane != null)
+                    return videoPane.SubCode;
                 else
                     return isSub;
             }
             set
             {
-                if (pMax != null)
-                    pMax.SubCode = value;
+                if (videoPane != null)
+                    videoPane.SubCode = value;
                 isSub = value;
             }
         }
@@ -707,7 +706,7 @@ namespace VideoWall
                 data.channel = channelID;
                 data.subcode = isSub;
                 data.autostart = autoStart;
-                data.autoblackwhendisconnect = autoblackwhendisconnect;
+                data.autoblackwhendisconnect = autoReconnect;
 
                 SetFrom sf = new SetFrom(data);
 
@@ -721,7 +720,7 @@ namespace VideoWall
                     channelID = data.channel;
                     isSub = data.subcode;
                     autoStart = data.autostart;
-                    autoblackwhendisconnect = data.autoblackwhendisconnect;
+                    autoReconnect = data.autoblackwhendisconnect;
                 }
             }
         }
@@ -747,7 +746,7 @@ namespace VideoWall
         /// Clicks on the video are forwarded as clicks on this control only while running, so the
         /// right-click menu and the Click event also work over the video area.
         /// </summary>
-        void pMax_MouseClick(object sender, MouseEventArgs e)
+        void videoPane_MouseClick(object sender, MouseEventArgs e)
         {
             if (isRuning)
             {
@@ -763,11 +762,11 @@ namespace VideoWall
         /// first double-click saves the current location and size so the second one can restore
         /// them.
         /// </summary>
-        void pMax_DoubleClick(object sender, EventArgs e)
+        void videoPane_DoubleClick(object sender, EventArgs e)
         {
             if (infull)
             {
-                pMax.Size = beforefullSize;
+                videoPane.Size = beforefullSize;
                 this.Location = beforefullLocation;
                 this.Size = beforefullSize;
                 infull = false;
@@ -781,7 +780,7 @@ namespace VideoWall
                 this.Location = Point.Empty;
 
                 this.Size = this.Parent.Size;
-                pMax.Size = this.Parent.Size;
+                videoPane.Size = this.Parent.Size;
             }
         }
 
@@ -841,7 +840,7 @@ namespace VideoWall
                 this.Location = Point.Empty;
 
                 this.Size = this.Parent.Size;
-                pMax.Size = this.Parent.Size;
+                videoPane.Size = this.Parent.Size;
             }
         }
     }
