@@ -166,9 +166,9 @@ namespace VideoWall
             struStop.dwSecond = Int32.Parse(Convert.ToDateTime(endtime).ToString("ss"));
 
             //按时间下载
-            int iRet = Hik_HCNetSDK.NET_DVR_GetFileByTime(userID[0], channelID + 1, ref struStart, ref struStop, "D:\\test\\test.mp4");
+            int downloadHandle = Hik_HCNetSDK.NET_DVR_GetFileByTime(userID[0], channelID + 1, ref struStart, ref struStop, "D:\\test\\test.mp4");
             int nPos = 0;
-            if (iRet < 0)
+            if (downloadHandle < 0)
             {
                 return;
             }
@@ -176,7 +176,7 @@ namespace VideoWall
             // Control code 1 starts the transfer; without this call the download handle exists but
             // no data is fetched. If it fails the method returns without calling
             // NET_DVR_StopGetFile on the handle.
-            if (!Hik_HCNetSDK.NET_DVR_PlayBackControl(iRet, 1u, 0, 0))
+            if (!Hik_HCNetSDK.NET_DVR_PlayBackControl(downloadHandle, 1u, 0, 0))
             {
                 return;
             }
@@ -187,10 +187,10 @@ namespace VideoWall
             for (nPos = 0; (nPos < 100 && nPos >= 0); )
             {
                 System.Threading.Thread.Sleep(5000);
-                nPos = Hik_HCNetSDK.NET_DVR_GetDownloadPos(iRet);
+                nPos = Hik_HCNetSDK.NET_DVR_GetDownloadPos(downloadHandle);
             }
             
-            Hik_HCNetSDK.NET_DVR_StopGetFile(iRet);
+            Hik_HCNetSDK.NET_DVR_StopGetFile(downloadHandle);
         }
 
 
@@ -251,9 +251,8 @@ namespace VideoWall
                 lpClientInfo.lLinkMode = 0x80000000;//配置子码流
             else
                 lpClientInfo.lLinkMode = 0;//配置主码流
-            IntPtr pUser = IntPtr.Zero;//用户数据 
             // The result is -1 on failure, which StopChannel treats as no live stream.
-            channelRealplayHandle = CHCNetSDK.NET_DVR_RealPlay_V30(userID[0], ref lpClientInfo, System.IntPtr.Zero, pUser,0);
+            channelRealplayHandle = CHCNetSDK.NET_DVR_RealPlay_V30(userID[0], ref lpClientInfo, System.IntPtr.Zero, IntPtr.Zero,0);
         }
 
        
