@@ -32,7 +32,7 @@ namespace d_fileupload
         private long _totalsize = 0;
 
         /// <summary>
-        /// Starts at 1, but setCtrlture in the constructor resets it to 0 before any upload.
+        /// Starts at 1, but setCtrlIdle in the constructor resets it to 0 before any upload.
         /// </summary>
         private long _sendsize = 1;
 
@@ -40,9 +40,9 @@ namespace d_fileupload
 
         private string _serverport = "80";
 
-        private long _filekey = (long)0;
+        private long _filekey = 0;
 
-        private int _serverpoar = 9050;
+        private int _fileport = 9050;
 
         private string _serverpath = "";
 
@@ -54,12 +54,12 @@ namespace d_fileupload
 
         private DataTable _dt;
 
-        private long _nowsize = (long)0;
+        private long _nowsize = 0;
 
         /// <summary>
         /// -1 means no size limit.
         /// </summary>
-        private long _limitsize = (long)-1;
+        private long _limitsize = -1;
 
         private bool isruning = false;
 
@@ -88,7 +88,7 @@ namespace d_fileupload
             // Columns 4 and 5 (rename and send flag) are internal and hidden from the user.
             dgv.Columns[4].Visible = false;
             dgv.Columns[5].Visible = false;
-            setCtrlture();
+            setCtrlIdle();
             // Each control's original position and size are kept in its Tag.
             foreach (Control ctrl in this.Controls)
             {
@@ -193,7 +193,7 @@ namespace d_fileupload
 
         #endregion
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonAdd_Click(object sender, EventArgs e)
         {
             
             OpenFileDialog fd = new OpenFileDialog();
@@ -265,7 +265,7 @@ namespace d_fileupload
             }
         }
 
-        private void UserControl1_Load(object sender, EventArgs e)
+        private void FileUpload_Load(object sender, EventArgs e)
         {
 
         }
@@ -407,18 +407,18 @@ namespace d_fileupload
         {
   
             byte[] poData = new byte[1024];
-            int files = 0;
+            int shadowfiles = 0;
             foreach (DataRow row in _dt.Rows)
             {
                 // Rows flagged "0" are shadow rows for files already on the server. They are
                 // listed but never sent, so they are left out of _leavefiles.
                 if (row["是否发送"].ToString() == "0")
                 {
-                    files++;
+                    shadowfiles++;
                 }
             }
 
-            _leavefiles = _dt.Rows.Count - files;
+            _leavefiles = _dt.Rows.Count - shadowfiles;
             if (_serverpath == "")
             {
                 MessageBox.Show("请设置上传路径");
@@ -429,12 +429,12 @@ namespace d_fileupload
             }
             else if (_leavefiles == 0 || _dt.Rows.Count == 0)
             {
-                setCtrlfalse();
+                setCtrlSending();
                 complete();
             }
             else if (checkserver())
             {
-                setCtrlfalse();
+                setCtrlSending();
                 foreach (DataRow row in _dt.Rows)
                 {
                     if (row["是否发送"].ToString() != "0")
@@ -490,18 +490,17 @@ namespace d_fileupload
             FileStream fs = null;
             try
             {
-                FileUploadInfo info = new FileUploadInfo();
-                info = (FileUploadInfo)o;
+                FileUploadInfo info = (FileUploadInfo)o;
                 byte[] poData = new byte[1024];
                 info.SendData = new byte[info.SendBufferSize];
-                int a = 1;
+                int received = 1;
                 int reslen = 1;
                 bool isconnect = true;
 
                 #region socketconnect
 
                 string poServerIP = _serverip;
-                int poServerPort =_serverpoar;
+                int poServerPort =_fileport;
                 Int64 hsendsize = 0;
                 IPEndPoint poIpPort = new IPEndPoint(System.Net.IPAddress.Parse(poServerIP), poServerPort);
                 Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
@@ -510,10 +509,10 @@ namespace d_fileupload
                 // starting offset "0" and wait again. Reconnect repeats the same steps with the
                 // real offset.
                 socket.Send(System.Text.Encoding.Unicode.GetBytes(info.ServerKey.ToString()+"new"));
-                a = socket.Receive(poData);
+                received = socket.Receive(poData);
                 fs = File.Open(info.FileFullName, FileMode.Open, FileAccess.Read, FileShare.Read);
                 socket.Send(System.Text.Encoding.Unicode.GetBytes("0"));
-                a = socket.Receive(poData);
+                received = socket.Receive(poData);
                 fs.Seek(0,SeekOrigin.Current);
 
                 #endregion
@@ -536,17 +535,17 @@ namespace d_fileupload
                         try
                         {
                             #region reconnect
-                            System.Net.Sockets.Socket scoket1 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                            scoket1.Connect(poIpPort);
+                            System.Net.Sockets.Socket newsocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                            newsocket.Connect(poIpPort);
                             Thread.Sleep(2000);
-                            socket = scoket1;
+                            socket = newsocket;
                             socket.Send(System.Text.Encoding.Unicode.GetBytes(info.ServerKey.ToString() + "new"));
-                            a = socket.Receive(poData);
+                            received = socket.Receive(poData);
                             // On reconnect the server is told how many bytes of this file it
                             // already holds (hsendsize), so the upload resumes from there instead
                             // of from 0.
                             socket.Send(System.Text.Encoding.Unicode.GetBytes(hsendsize.ToString()));
-                            a = socket.Receive(poData);
+                            received = socket.Receive(poData);
                             isconnect = true;
                             #endregion  
                         }
@@ -570,7 +569,7 @@ namespace d_fileupload
                             // Each chunk waits for the server's reply before the next is read, so
                             // at most one chunk is in flight. hsendsize only grows after that
                             // reply.
-                            a = socket.Receive(poData);
+                            received = socket.Receive(poData);
                             hsendsize += reslen;
                             _sendsize += reslen;
                             #endregion
@@ -583,8 +582,7 @@ namespace d_fileupload
 
                     // This runs on a worker thread, so the progress bar is updated through
                     // BeginInvoke and not touched directly.
-                    MethodInvoker fa = new MethodInvoker(changeBar);
-                    this.BeginInvoke(fa);
+                    this.BeginInvoke(new MethodInvoker(changeBar));
 
                 }
 
@@ -601,8 +599,7 @@ namespace d_fileupload
                 }
                 if (_leavefiles == 0)
                 {
-                    MethodInvoker m = new MethodInvoker(complete);
-                    this.BeginInvoke(m);
+                    this.BeginInvoke(new MethodInvoker(complete));
                 }
             }
             catch (Exception ex)
@@ -615,7 +612,7 @@ namespace d_fileupload
                 // other file threads at their next check.
                 _iscancel = true;
 
-                this.BeginInvoke(new MethodInvoker(setCtrlture));
+                this.BeginInvoke(new MethodInvoker(setCtrlIdle));
                 MessageBox.Show(ex.Message);
             }
 
@@ -632,7 +629,7 @@ namespace d_fileupload
             _state = progressBar1.Value;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonDelete_Click(object sender, EventArgs e)
         {
             // Walks the selection from the last row back, because removing rows from the table
             // changes the selection.
@@ -640,10 +637,10 @@ namespace d_fileupload
             {
                 // Single quotes are doubled for the Select filter. Example: O'Neil becomes
                 // O''Neil.
-                DataRow[] res = _dt.Select("文件路径='" + Convert.ToString(dgv.SelectedRows[i - 1].Cells["文件路径"].Value).Replace("'", "''") + "'");
-                if (res[0]["大小(字节)"] != DBNull.Value)
-                    _nowsize-=Convert.ToInt64(res[0]["大小(字节)"].ToString());
-                _dt.Rows.Remove(res[0]);
+                DataRow[] rows = _dt.Select("文件路径='" + Convert.ToString(dgv.SelectedRows[i - 1].Cells["文件路径"].Value).Replace("'", "''") + "'");
+                if (rows[0]["大小(字节)"] != DBNull.Value)
+                    _nowsize-=Convert.ToInt64(rows[0]["大小(字节)"].ToString());
+                _dt.Rows.Remove(rows[0]);
             }
         }
 
@@ -660,25 +657,25 @@ namespace d_fileupload
                     FileUploadOK(null, null);
                 }
             }
-            setCtrlture();
+            setCtrlIdle();
             _state = 0;
         }
 
-        private void setCtrlfalse()
+        private void setCtrlSending()
         {
             _issending = true;
             _iscancel = false;
-            button3.Enabled = false;
-            button1.Enabled = false;
-            button4.Enabled = true;
+            buttonDelete.Enabled = false;
+            buttonAdd.Enabled = false;
+            buttonCancel.Enabled = true;
             progressBar1.Visible = true;
         }
 
-        private void setCtrlture()
+        private void setCtrlIdle()
         {
-            button3.Enabled = true; 
-            button1.Enabled = true;
-            button4.Enabled = false;
+            buttonDelete.Enabled = true; 
+            buttonAdd.Enabled = true;
+            buttonCancel.Enabled = false;
             progressBar1.Visible = false;
             _issending = false;
             _iscancel = true;
@@ -687,12 +684,12 @@ namespace d_fileupload
             _leavefiles = 0;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             if (DialogResult.Yes == MessageBox.Show("确定取消上传文件?", "", MessageBoxButtons.YesNo))
             {
                 SetCancel();
-                setCtrlture();
+                setCtrlIdle();
             }
         }
 
@@ -720,7 +717,7 @@ namespace d_fileupload
         {
             // Only resets the panel and raises the cancel flag. Threads stop at their next check,
             // not immediately.
-            setCtrlture();
+            setCtrlIdle();
         }
 
         public void AddShadowFile(string name, string rename)
@@ -754,7 +751,7 @@ namespace d_fileupload
 
         public void OpenAddFileWin()
         {
-            button1_Click(null, null);
+            buttonAdd_Click(null, null);
         }
 
         public void Clear()
@@ -777,7 +774,7 @@ namespace d_fileupload
         public void SetFilePort(string port)
         {
             // Throws FormatException if the text is not a number.
-            _serverpoar = Convert.ToInt32(port);
+            _fileport = Convert.ToInt32(port);
         }
 
         public void ReName(int index, string name)
@@ -862,16 +859,16 @@ namespace d_fileupload
 
         public string GetIndexExtname(int index)
         {
-            int a;
+            int dot;
             if (dgv.Rows.Count > index)
             {
                 // Example: "a.tar.gz" gives "gz". GetIndexFileSubExtaname gives "a.tar" for the
                 // same name.
-                a = _dt.Rows[index]["文件名称"].ToString().LastIndexOf(".");
-                if (a == -1) 
+                dot = _dt.Rows[index]["文件名称"].ToString().LastIndexOf(".");
+                if (dot == -1) 
                     return "";
                 else
-                    return _dt.Rows[index]["文件名称"].ToString().Substring(a + 1).Trim();
+                    return _dt.Rows[index]["文件名称"].ToString().Substring(dot + 1).Trim();
             }
             else
                 return "";
@@ -879,14 +876,14 @@ namespace d_fileupload
 
         public string GetIndexFileSubExtaname(int index)
         {
-            int a;
+            int dot;
             if (dgv.Rows.Count > index)
             {
-                a = _dt.Rows[index]["文件名称"].ToString().LastIndexOf(".");
-                if (a == -1)
+                dot = _dt.Rows[index]["文件名称"].ToString().LastIndexOf(".");
+                if (dot == -1)
                     return _dt.Rows[index]["文件名称"].ToString();
                 else
-                   return _dt.Rows[index]["文件名称"].ToString().Substring(0,a);
+                   return _dt.Rows[index]["文件名称"].ToString().Substring(0,dot);
             }
             else
                 return "";
