@@ -15,7 +15,6 @@ namespace HMICompile
 {
     public class HTMLMaker: Operation
     {
-        private List<VarTableItem> vartableitem = new List<VarTableItem>();
         /// <summary>The folder the pages are written to, ending with a separator; the Compiler sets its output folder.</summary>
         public string WebRoot = @"C:\inetpub\wwwroot\";
         public HTMLMaker()
@@ -78,7 +77,7 @@ namespace HMICompile
             sb.AppendLine("</head>");
             sb.AppendLine("<body >");
 
-            StringBuilder sbintmpfunction = new StringBuilder();
+            StringBuilder pageSetupScript = new StringBuilder();
             int pagecount = 0;
             //遍历每个层并生成html页面 不让显示的层加上不显示标记
             foreach (ShapeRuntime.DataFile df in dfs)
@@ -100,10 +99,10 @@ namespace HMICompile
 
                     // Keeps a dragged window inside the project area. For an 800x600 project and a
                     // 300x200 window the limits are [0,0,500,400].
-                    sbintmpfunction.AppendLine("$(function() {$( \"#_" + df.name + "_DragDiv\" ).draggable({ containment: [0,0," + (hpf.ProjectSize.Width - df.size.Width) + "," + (hpf.ProjectSize.Height - df.size.Height) + "] });});");
+                    pageSetupScript.AppendLine("$(function() {$( \"#_" + df.name + "_DragDiv\" ).draggable({ containment: [0,0," + (hpf.ProjectSize.Width - df.size.Width) + "," + (hpf.ProjectSize.Height - df.size.Height) + "] });});");
                     // The stored height is 20 more than the frame height, to include the title row
                     // of the table around the frame.
-                    sbintmpfunction.AppendLine("$(\"#_" + df.name + "_DragDiv\" ).data('size',{width:" + df.size.Width.ToString() + ",height:" + (df.size.Height + 20).ToString() + "});");
+                    pageSetupScript.AppendLine("$(\"#_" + df.name + "_DragDiv\" ).data('size',{width:" + df.size.Width.ToString() + ",height:" + (df.size.Height + 20).ToString() + "});");
                 }
                 else
                 {
@@ -112,33 +111,33 @@ namespace HMICompile
                         df.location.X + "px; top:" + df.location.Y + "px; ' visible=\"false\" width=\"0px\" height=\"0px\" "
                         + "  id='_" + df.name + "'></iframe>");
 
-                    sbintmpfunction.AppendLine("$(\"#_" + df.name + "\").data('size',{width:" + df.size.Width.ToString() + ",height:" + df.size.Height.ToString() + "});");
+                    pageSetupScript.AppendLine("$(\"#_" + df.name + "\").data('size',{width:" + df.size.Width.ToString() + ",height:" + df.size.Height.ToString() + "});");
                 }
                 // Every page, window or not, records whether it hides on part, under the id of its
                 // iframe.
-                sbintmpfunction.AppendLine("$(\"#_" + df.name + "\").data('parthide'," + (df.CloseOnPart ? "true" : "false") + ");");
+                pageSetupScript.AppendLine("$(\"#_" + df.name + "\").data('parthide'," + (df.CloseOnPart ? "true" : "false") + ");");
             }
             sb.AppendLine("</body>");
 
             sb.AppendLine("<script type=\"text/javascript\">");
-            sb.AppendLine(sbintmpfunction.ToString());
+            sb.AppendLine(pageSetupScript.ToString());
             // Tells the client script how many page layers are in use.
             sb.AppendLine("StaticZIndex=" + pagecount.ToString() + ";");
 
             //------遍历每个变量，生成变量的声明的js代码并生成变量取的方法
             FileInfo fileinfo = new FileInfo(project);
-            DataTable _dt = Operation.GetIOTable(fileinfo.Directory.FullName + "\\" + hpf.IOfiles);
-            if (_dt != null && _dt.Rows.Count > 0)
+            DataTable ioTable = Operation.GetIOTable(fileinfo.Directory.FullName + "\\" + hpf.IOfiles);
+            if (ioTable != null && ioTable.Rows.Count > 0)
             {
                 sb.AppendLine("var item=new VarItem();");
                 // Fills the pool up to the id of the last row, so the last row must hold the
-                // highest id, and the table needs at least one row. Until overwritten below, every
-                // slot refers to the same placeholder item.
-                sb.AppendLine("for (var varid = 0; varid <= " + _dt.Rows[_dt.Rows.Count - 1]["id"].ToString() + ";varid++ ){");
+                // highest id. Until overwritten below, every slot refers to the same placeholder
+                // item.
+                sb.AppendLine("for (var varid = 0; varid <= " + ioTable.Rows[ioTable.Rows.Count - 1]["id"].ToString() + ";varid++ ){");
                 sb.AppendLine("VarOperation.VarPool.push(item)");
                 sb.AppendLine("}");
 
-                foreach (DataRow datarow in _dt.Rows)
+                foreach (DataRow datarow in ioTable.Rows)
                 {
                     sb.AppendLine("item=new VarItem();");
                     sb.AppendLine("item.name=\"" + datarow["Name"].ToString() + "\";");
@@ -273,10 +272,9 @@ namespace HMICompile
 
             foreach (CShape cs in df.ListAllShowCShape)
             {
-                if (cs is ISupportHtml5)
+                if (cs is ISupportHtml5 html5Shape)
                 {
-                    ISupportHtml5 ST = cs as ISupportHtml5;
-                    sb.AppendLine(ST.makeHTML());
+                    sb.AppendLine(html5Shape.makeHTML());
                 }
             }
 
@@ -320,10 +318,9 @@ namespace HMICompile
 
             foreach (CShape cs in df.ListAllShowCShape)
             {
-                if (cs is ISupportHtml5)
+                if (cs is ISupportHtml5 html5Shape)
                 {
-                    ISupportHtml5 ST = cs as ISupportHtml5;
-                    sb.AppendLine(ST.makeCycleScript());
+                    sb.AppendLine(html5Shape.makeCycleScript());
                 }
             }
             sb.AppendLine("}");
@@ -354,10 +351,9 @@ namespace HMICompile
             /*************************函数引入*****************************************************************/
             foreach (CShape cs in df.ListAllShowCShape)
             {
-                if (cs is ISupportHtml5)
+                if (cs is ISupportHtml5 html5Shape)
                 {
-                    ISupportHtml5 ST = cs as ISupportHtml5;
-                    sb.AppendLine(ST.makeScript());
+                    sb.AppendLine(html5Shape.makeScript());
                 }
             }
             /***************************************************************************************************/
@@ -409,10 +405,10 @@ namespace HMICompile
 
                     // The lazy match takes each bracketed variable name on its own, so "[a]+[b]"
                     // gives "[a]" and "[b]".
-                    Regex reg = new Regex(@"\[.*?\]");
+                    Regex varNameRegex = new Regex(@"\[.*?\]");
                     // Matches Page.Shape.Method(args). A call such as P1.Btn.Show(1) becomes
                     // parent.GetPage("P1")("#Btn").data("Show")(1).
-                    Regex reg2 = new Regex(@"(\b\w+)\.(\b\w+)\.(\b\w+)\((.*)\)");
+                    Regex pageCallRegex = new Regex(@"(\b\w+)\.(\b\w+)\.(\b\w+)\((.*)\)");
 
                     foreach (EventSetItem item in eventBindDict[eventName])
                     {
@@ -424,7 +420,7 @@ namespace HMICompile
                         else
                         {
                             List<string[]> repList = new List<string[]>();
-                            CShape.GetReplaceJSFunStr(reg2, condition, ref repList);
+                            CShape.GetReplaceJSFunStr(pageCallRegex, condition, ref repList);
                             foreach (string[] rep in repList)
                             {
                                 condition = condition.Replace(rep[0],
@@ -435,19 +431,19 @@ namespace HMICompile
                             // System functions live on the main page and are reached through
                             // parent.
                             condition = condition.Replace("System.", "parent.");
-                            List<string> processed2 = new List<string>();
-                            foreach (Match ma in reg.Matches(condition))
+                            List<string> replacedNames = new List<string>();
+                            foreach (Match ma in varNameRegex.Matches(condition))
                             {
                                 // Each name is replaced only once, because Replace already changes
                                 // every occurrence. A second pass would wrap the text it inserted.
-                                if (!processed2.Contains(ma.Value))
+                                if (!replacedNames.Contains(ma.Value))
                                 {
-                                    processed2.Add(ma.Value);
+                                    replacedNames.Add(ma.Value);
                                     condition = condition.Replace(ma.Value, "parent.VarOperation.GetValueByName(\"" + ma.Value + "\")");
                                 }
                             }
 
-                            processed2.Clear();
+                            replacedNames.Clear();
                         }
 
                         //处理颜色 变量结束
@@ -461,7 +457,7 @@ namespace HMICompile
                         {
                             // Jump steps take caseCount before it grows, while the other steps add
                             // one first. A jump as the first item therefore gets case "0", and the
-                            // next assignment after it gets "1".
+                            // next assignment after it gets "2".
                             sb.AppendLine("\t\tcase \"" + (caseCount++).ToString() + "\":");
                             sb.AppendLine("\t\t\tif(" + condition + ")");
                             sb.AppendLine("\t\t\t{");
@@ -478,7 +474,7 @@ namespace HMICompile
                             string expression = item.FromObject;
 
                             List<string[]> repList = new List<string[]>();
-                            CShape.GetReplaceJSFunStr(reg2, expression, ref repList);
+                            CShape.GetReplaceJSFunStr(pageCallRegex, expression, ref repList);
                             foreach (string[] rep in repList)
                             {
                                 expression = expression.Replace(rep[0],
@@ -487,17 +483,17 @@ namespace HMICompile
                             }
 
                             expression = expression.Replace("System.", "parent.");
-                            List<string> processed2 = new List<string>();
-                            foreach (Match ma in reg.Matches(expression))
+                            List<string> replacedNames = new List<string>();
+                            foreach (Match ma in varNameRegex.Matches(expression))
                             {
-                                if (!processed2.Contains(ma.Value))
+                                if (!replacedNames.Contains(ma.Value))
                                 {
-                                    processed2.Add(ma.Value);
+                                    replacedNames.Add(ma.Value);
                                     expression = expression.Replace(ma.Value, "parent.VarOperation.GetValueByName(\"" + ma.Value + "\")");
                                 }
                             }
 
-                            processed2.Clear();
+                            replacedNames.Clear();
                             
                             // With no target variable, the expression is emitted on its own as a
                             // statement.
@@ -519,7 +515,7 @@ namespace HMICompile
                             string expression = item.FromObject;
 
                             List<string[]> repList = new List<string[]>();
-                            CShape.GetReplaceJSFunStr(reg2, expression, ref repList);
+                            CShape.GetReplaceJSFunStr(pageCallRegex, expression, ref repList);
                             foreach (string[] rep in repList)
                             {
                                 expression = expression.Replace(rep[0],
@@ -528,25 +524,25 @@ namespace HMICompile
                             }
 
                             expression = expression.Replace("System.", "parent.");
-                            List<string> processed2 = new List<string>();
-                            foreach (Match ma in reg.Matches(expression))
+                            List<string> replacedNames = new List<string>();
+                            foreach (Match ma in varNameRegex.Matches(expression))
                             {
-                                if (!processed2.Contains(ma.Value))
+                                if (!replacedNames.Contains(ma.Value))
                                 {
-                                    processed2.Add(ma.Value);
+                                    replacedNames.Add(ma.Value);
                                     expression = expression.Replace(ma.Value, "parent.VarOperation.GetValueByName(\"" + ma.Value + "\")");
                                 }
                             }
 
-                            processed2.Clear();
+                            replacedNames.Clear();
 
 
                             // The target key must have three dot-separated parts,
                             // page.shape.property. The property is written through the shape's
                             // "set_" function.
-                            string[] sp = item.ToObject.Key.Split(new char[] { '.' });
-                            sb.AppendLine("\t\t\t\tparent.GetPage(\"" + sp[0] + "\")(\"#" + sp[1] + "\")." +
-                                "data(\"set_" + sp[2] + "\")(" + expression + ");");
+                            string[] pathParts = item.ToObject.Key.Split(new char[] { '.' });
+                            sb.AppendLine("\t\t\t\tparent.GetPage(\"" + pathParts[0] + "\")(\"#" + pathParts[1] + "\")." +
+                                "data(\"set_" + pathParts[2] + "\")(" + expression + ");");
                             sb.AppendLine("\t\t\t}");
                         }
                         else if (item.OperationType == "服务器逻辑")
@@ -587,57 +583,57 @@ namespace HMICompile
                             if (item.ToObject.Key == "")
                             {
                                 // FromObject must have the form page.shape.method.
-                                string[] sp = item.FromObject.Split(new char[] { '.' });
+                                string[] pathParts = item.FromObject.Split(new char[] { '.' });
 
-                                StringBuilder sbTemp = new StringBuilder();
+                                StringBuilder argList = new StringBuilder();
                                 foreach (KVPart<string, string> kv in item.Paras)
                                 {
                                     string expression = kv.Key.Replace("System.", "parent.");
-                                    List<string> processed2 = new List<string>();
-                                    foreach (Match ma in reg.Matches(expression))
+                                    List<string> replacedNames = new List<string>();
+                                    foreach (Match ma in varNameRegex.Matches(expression))
                                     {
-                                        if (!processed2.Contains(ma.Value))
+                                        if (!replacedNames.Contains(ma.Value))
                                         {
-                                            processed2.Add(ma.Value);
+                                            replacedNames.Add(ma.Value);
                                             expression = expression.Replace(ma.Value, "parent.VarOperation.GetValueByName(\"" + ma.Value + "\")");
                                         }
                                     }
-                                    processed2.Clear();
-                                    sbTemp.Append("," + expression);
+                                    replacedNames.Clear();
+                                    argList.Append("," + expression);
                                 }
                                 // Drops the leading comma, so parameters a and b give "a,b". With
                                 // no parameters the call is left empty.
-                                if (sbTemp.Length > 0) sbTemp.Remove(0, 1);
+                                if (argList.Length > 0) argList.Remove(0, 1);
 
-                                sb.AppendLine("parent.GetPage(\"" + sp[0] + "\")(\"#" + sp[1] + "\")." +
-                               "data(\"" + sp[2] + "\")(" + sbTemp.ToString() + ");");
+                                sb.AppendLine("parent.GetPage(\"" + pathParts[0] + "\")(\"#" + pathParts[1] + "\")." +
+                               "data(\"" + pathParts[2] + "\")(" + argList.ToString() + ");");
                             }
                             else
                             {
-                                string[] sp = item.FromObject.Split(new char[] { '.' });
+                                string[] pathParts = item.FromObject.Split(new char[] { '.' });
 
-                                StringBuilder sbTemp = new StringBuilder();
+                                StringBuilder argList = new StringBuilder();
                                 foreach (KVPart<string, string> kv in item.Paras)
                                 {
                                     string expression = kv.Key.Replace("System.", "parent.");
-                                    List<string> processed2 = new List<string>();
-                                    foreach (Match ma in reg.Matches(expression))
+                                    List<string> replacedNames = new List<string>();
+                                    foreach (Match ma in varNameRegex.Matches(expression))
                                     {
-                                        if (!processed2.Contains(ma.Value))
+                                        if (!replacedNames.Contains(ma.Value))
                                         {
-                                            processed2.Add(ma.Value);
+                                            replacedNames.Add(ma.Value);
                                             expression = expression.Replace(ma.Value, "parent.VarOperation.GetValueByName(\"" + ma.Value + "\")");
                                         }
                                     }
-                                    processed2.Clear();
-                                    sbTemp.Append("," + expression);
+                                    replacedNames.Clear();
+                                    argList.Append("," + expression);
                                 }
-                                if (sbTemp.Length > 0) sbTemp.Remove(0, 1);
+                                if (argList.Length > 0) argList.Remove(0, 1);
 
                                 // The method's return value is written to the variable named by
                                 // ToObject.
-                                sb.AppendLine("parent.VarOperation.SetValueByName(\"[" + item.ToObject + "]\",parent.GetPage(\"" + sp[0] + "\")(\"#" +
-                              sp[1] + "\")." + "data(\"" + sp[2] + "\")(" + sbTemp.ToString() + "));");
+                                sb.AppendLine("parent.VarOperation.SetValueByName(\"[" + item.ToObject + "]\",parent.GetPage(\"" + pathParts[0] + "\")(\"#" +
+                              pathParts[1] + "\")." + "data(\"" + pathParts[2] + "\")(" + argList.ToString() + "));");
 
                             }
 
