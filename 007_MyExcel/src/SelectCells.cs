@@ -120,9 +120,9 @@ namespace MyExcel
 
         /// <summary>
         /// Builds one cell per position in each range and hands the pairs to the parent. Each box
-        /// holds "start | end", and each end is "(col,row)" with letters mapped to numbers. For
-        /// example, "(A,1) | (A,3)" becomes "(1,1)" and "(1,3)", which expands to (1,1), (1,2),
-        /// (1,3).
+        /// holds "start|end", and each end is "(row,COL)" with the column letter mapped to its
+        /// number. For example, "(1,A)|(3,A)" becomes "(1,1)" and "(3,1)", which expands to (1,1),
+        /// (2,1), (3,1).
         /// </summary>
         private void btn_ok_Click(object sender, EventArgs e)
         {
@@ -135,31 +135,31 @@ namespace MyExcel
                 int i;
                 List<string> xlist = new List<string>();
                 List<string> ylist = new List<string>();
-                string xx, yy;
+                string start, end;
                 if (this.txt_1.Text != "")
                 {
-                    xx = this.txt_1.Text.Split('|')[0].Trim();
-                    xx = this.TableNameUnBoxing(xx);
-                    yy = this.txt_1.Text.Split('|')[1].Trim();
-                    yy = this.TableNameUnBoxing(yy);
+                    start = this.txt_1.Text.Split('|')[0].Trim();
+                    start = this.TableNameUnBoxing(start);
+                    end = this.txt_1.Text.Split('|')[1].Trim();
+                    end = this.TableNameUnBoxing(end);
                     // Substring(1, Length - 2) strips the outer parentheses before splitting on
                     // the comma. When both ends share the first coordinate, the range is walked
                     // along the second coordinate. Otherwise it is walked along the first.
-                    if (xx.Substring(1, xx.Length - 2).Split(',')[0].Trim() == yy.Substring(1, yy.Length - 2).Split(',')[0].Trim())
+                    if (start.Substring(1, start.Length - 2).Split(',')[0].Trim() == end.Substring(1, end.Length - 2).Split(',')[0].Trim())
                     {
                         // The loop is inclusive, so a range whose ends are 1 and 3 yields 3 cells.
                         // Abs lets the two ends be picked in either order.
-                        for (i = 0; i <= Math.Abs(Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[1].Trim()) - Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[1].Trim())); i++)
+                        for (i = 0; i <= Math.Abs(Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[1].Trim()) - Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[1].Trim())); i++)
                         {
                             // Counting always starts from the smaller end, so the list is in
                             // ascending order whichever way the range was dragged.
-                            if (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[1].Trim()) < Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[1].Trim()))
+                            if (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[1].Trim()) < Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[1].Trim()))
                             {
-                                xlist.Add("(" + xx.Substring(1, xx.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
+                                xlist.Add("(" + start.Substring(1, start.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
                             }
                             else
                             {
-                                xlist.Add("(" + xx.Substring(1, xx.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
+                                xlist.Add("(" + start.Substring(1, start.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
                             }
                         }
                     }
@@ -168,52 +168,52 @@ namespace MyExcel
                         // In this branch the first coordinate varies. Every generated cell takes
                         // its second coordinate from the start end, so the range is treated as a
                         // single line.
-                        for (i = 0; i <= Math.Abs(Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[0].Trim()) - Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[0].Trim())); i++)
+                        for (i = 0; i <= Math.Abs(Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[0].Trim()) - Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[0].Trim())); i++)
                         {
-                            if (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[0].Trim()) < Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[0].Trim()))
+                            if (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[0].Trim()) < Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[0].Trim()))
                             {
-                                xlist.Add("(" + (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[0].Trim()) + i).ToString() + "," + xx.Substring(1, xx.Length - 2).Split(',')[1].Trim() + ")");
+                                xlist.Add("(" + (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[0].Trim()) + i).ToString() + "," + start.Substring(1, start.Length - 2).Split(',')[1].Trim() + ")");
                             }
                             else
                             {
-                                xlist.Add("(" + (Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[0].Trim()) + i).ToString() + "," + xx.Substring(1, xx.Length - 2).Split(',')[1].Trim() + ")");
+                                xlist.Add("(" + (Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[0].Trim()) + i).ToString() + "," + start.Substring(1, start.Length - 2).Split(',')[1].Trim() + ")");
                             }
                         }
                     }
                 }
                 if (this.txt_2.Text != "")
                 {
-                    xx = this.txt_2.Text.Split('|')[0].Trim();
-                    xx = this.TableNameUnBoxing(xx);
-                    yy = this.txt_2.Text.Split('|')[1].Trim();
-                    yy = this.TableNameUnBoxing(yy);
+                    start = this.txt_2.Text.Split('|')[0].Trim();
+                    start = this.TableNameUnBoxing(start);
+                    end = this.txt_2.Text.Split('|')[1].Trim();
+                    end = this.TableNameUnBoxing(end);
                     // This is the same expansion as for the name range, applied to the value box
                     // into ylist.
-                    if (xx.Substring(1, xx.Length - 2).Split(',')[0].Trim() == yy.Substring(1, yy.Length - 2).Split(',')[0].Trim())
+                    if (start.Substring(1, start.Length - 2).Split(',')[0].Trim() == end.Substring(1, end.Length - 2).Split(',')[0].Trim())
                     {
-                        for (i = 0; i <= Math.Abs(Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[1].Trim()) - Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[1].Trim())); i++)
+                        for (i = 0; i <= Math.Abs(Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[1].Trim()) - Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[1].Trim())); i++)
                         {
-                            if (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[1].Trim()) < Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[1].Trim()))
+                            if (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[1].Trim()) < Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[1].Trim()))
                             {
-                                ylist.Add("(" + xx.Substring(1, xx.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
+                                ylist.Add("(" + start.Substring(1, start.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
                             }
                             else
                             {
-                                ylist.Add("(" + xx.Substring(1, xx.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
+                                ylist.Add("(" + start.Substring(1, start.Length - 2).Split(',')[0].Trim() + "," + (Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[1].Trim()) + i).ToString() + ")");
                             }
                         }
                     }
                     else
                     {
-                        for (int j = 0; j <= Math.Abs(Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[0].Trim()) - Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[0].Trim())); j++)
+                        for (int j = 0; j <= Math.Abs(Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[0].Trim()) - Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[0].Trim())); j++)
                         {
-                            if (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[0].Trim()) < Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[0].Trim()))
+                            if (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[0].Trim()) < Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[0].Trim()))
                             {
-                                ylist.Add("(" + (Convert.ToInt32(xx.Substring(1, xx.Length - 2).Split(',')[0].Trim()) + j).ToString() + "," + xx.Substring(1, xx.Length - 2).Split(',')[1].Trim() + ")");
+                                ylist.Add("(" + (Convert.ToInt32(start.Substring(1, start.Length - 2).Split(',')[0].Trim()) + j).ToString() + "," + start.Substring(1, start.Length - 2).Split(',')[1].Trim() + ")");
                             }
                             else
                             {
-                                ylist.Add("(" + (Convert.ToInt32(yy.Substring(1, yy.Length - 2).Split(',')[0].Trim()) + j).ToString() + "," + xx.Substring(1, xx.Length - 2).Split(',')[1].Trim() + ")");
+                                ylist.Add("(" + (Convert.ToInt32(end.Substring(1, end.Length - 2).Split(',')[0].Trim()) + j).ToString() + "," + start.Substring(1, start.Length - 2).Split(',')[1].Trim() + ")");
                             }
                         }
                     }
