@@ -455,9 +455,9 @@ namespace MyExcel
                 // The part between the comma and the closing parenthesis must be a number from 1
                 // to 26, or the lookup goes out of range. Example: "(3,2)" gives "(3,B)".
                 string _tem = tbname.Substring(tbname.IndexOf(',') + 1, tbname.IndexOf(')') - tbname.IndexOf(',') - 1);
-                string _zimu = az[Convert.ToInt32(_tem) - 1].ToString();
+                string _letter = az[Convert.ToInt32(_tem) - 1].ToString();
                 return tbname.Substring(0, tbname.IndexOf(','))
-                        + "," + _zimu + ")";
+                        + "," + _letter + ")";
             }
             return tbname;
         }
@@ -501,7 +501,7 @@ namespace MyExcel
             // The selection is captured before Clear, because Clear resets it. -1 selects the last
             // entry, -2 restores the earlier selection, and any other index is applied only if it
             // is in range.
-            int _texini = lb_chart.SelectedIndex;
+            int _oldindex = lb_chart.SelectedIndex;
             this.lb_chart.Items.Clear();
             foreach (string c in basefm.itemlist.Keys)
             {
@@ -515,7 +515,7 @@ namespace MyExcel
             {
                 // This can be -1 if nothing was selected before, which leaves the list with no
                 // selection.
-                this.lb_chart.SelectedIndex = _texini;
+                this.lb_chart.SelectedIndex = _oldindex;
             }
             else
             {
@@ -565,16 +565,16 @@ namespace MyExcel
             {
                 // textBox1 holds two corners joined by "|". If there is no "|", reading index 1
                 // throws.
-                string xmin = this.textBox1.Text.Split('|')[0];
-                string ymin = this.textBox1.Text.Split('|')[1];
+                string mincell = this.textBox1.Text.Split('|')[0];
+                string maxcell = this.textBox1.Text.Split('|')[1];
                 // Each side of textBox1 must look like "(row,column)", with the column as letters
                 // or digits. The first and last characters are cut off before splitting on the
                 // comma.
-                int xminint = Convert.ToInt32(xmin.Substring(1, xmin.Length - 2).Split(',')[0]);
-                int yminint = Convert.ToInt32(AZCharToNum(xmin.Substring(1, xmin.Length - 2).Split(',')[1]));
+                int xminint = Convert.ToInt32(mincell.Substring(1, mincell.Length - 2).Split(',')[0]);
+                int yminint = Convert.ToInt32(AZCharToNum(mincell.Substring(1, mincell.Length - 2).Split(',')[1]));
 
-                int xmaxint = Convert.ToInt32(ymin.Substring(1, ymin.Length - 2).Split(',')[0]);
-                int ymaxint = Convert.ToInt32(AZCharToNum(ymin.Substring(1, ymin.Length - 2).Split(',')[1]));
+                int xmaxint = Convert.ToInt32(maxcell.Substring(1, maxcell.Length - 2).Split(',')[0]);
+                int ymaxint = Convert.ToInt32(AZCharToNum(maxcell.Substring(1, maxcell.Length - 2).Split(',')[1]));
                 //添加表
                 for (int xi = 1; xi <= xmaxint - xminint; xi++)
                 {
@@ -740,7 +740,7 @@ namespace MyExcel
                     {
                         string rststr = editext.rststr;
                         ItemType ait = new ItemType();
-                        string _um = "";
+                        string _oldkey = "";
                         foreach (string c in basefm.itemlist.Keys)
                         {
                             string tem_tablename = c;
@@ -748,13 +748,13 @@ namespace MyExcel
                             if (intable == tem_tablename)
                             {
                                 ait.anitem = basefm.itemlist[tem_tablename].anitem;
-                                _um = tem_tablename;
+                                _oldkey = tem_tablename;
                             }
                         }
                         // The entry is removed and re-added under the new name, keeping the same
-                        // anitem dictionary. If no key matched, _um stays "" and that key is the
+                        // anitem dictionary. If no key matched, _oldkey stays "" and that key is the
                         // one removed.
-                        basefm.itemlist.Remove(_um);
+                        basefm.itemlist.Remove(_oldkey);
                         basefm.AddItemList(rststr, ait);
                         ShowTable(0);
                     }
@@ -770,7 +770,7 @@ namespace MyExcel
                     {
                         string rststr = editext.rststr;
                         ItemType ait = new ItemType();
-                        string _um = "";
+                        string _oldkey = "";
                         foreach (string c in basefm.itemlist.Keys)
                         {
                             string tem_tablename = c;
@@ -778,10 +778,10 @@ namespace MyExcel
                             if (itable == tem_tablename)
                             {
                                 ait.anitem = basefm.itemlist[tem_tablename].anitem;
-                                _um = tem_tablename;
+                                _oldkey = tem_tablename;
                             }
                         }
-                        basefm.itemlist.Remove(_um);
+                        basefm.itemlist.Remove(_oldkey);
                         basefm.AddItemList(rststr, ait);
                         ShowTable(0);
                     }
@@ -810,15 +810,15 @@ namespace MyExcel
                         string _base = ItemStringUnBoxing(itable, 0);
                         //新key-value
                         string rststr = editext.rststr;
-                        string _um = "";
+                        string _oldkey = "";
                         foreach (string c in basefm.itemlist[TableNameUnBoxing(lb_chart.SelectedItem.ToString())].anitem.Keys)
                         {
                             if (c == _base)
                             {
-                                _um = c;
+                                _oldkey = c;
                             }
                         }
-                        basefm.itemlist[TableNameUnBoxing(lb_chart.SelectedItem.ToString())].anitem.Remove(_um);
+                        basefm.itemlist[TableNameUnBoxing(lb_chart.SelectedItem.ToString())].anitem.Remove(_oldkey);
 
                         // The edited text must contain a ")(" pair after spaces are removed, or
                         // Split yields one part and index 1 throws.
