@@ -2067,11 +2067,11 @@ namespace MyExcel
 
                             if (subform_1.nowedit == 1)
                             {
-                                string s10 = subform_1.txt1value;
+                                string oldtext = subform_1.txt1value;
                                 subform_1.txt1value = "(" + axSpreadsheet1.Selection.Row + "," + NumToAZChar(axSpreadsheet1.Selection.Column.ToString()) + ")|(" + (axSpreadsheet1.Selection.Row + axSpreadsheet1.Selection.Rows.Count - 1) + "," + NumToAZChar((axSpreadsheet1.Selection.Column + axSpreadsheet1.Selection.Columns.Count - 1).ToString()) + ")";
                                 if (!subform_1.issame())
                                 {
-                                    subform_1.txt1value = s10;
+                                    subform_1.txt1value = oldtext;
                                     MessageBox.Show("数据项与值单元格数量不一致");
                                 }
                                 else
@@ -2083,11 +2083,11 @@ namespace MyExcel
                             }
                             else
                             {
-                                string s10 = subform_1.txt2value;
+                                string oldtext = subform_1.txt2value;
                                 subform_1.txt2value = "(" + axSpreadsheet1.Selection.Row + "," + NumToAZChar(axSpreadsheet1.Selection.Column.ToString()) + ")|(" + (axSpreadsheet1.Selection.Row + axSpreadsheet1.Selection.Rows.Count - 1) + "," + NumToAZChar((axSpreadsheet1.Selection.Column + axSpreadsheet1.Selection.Columns.Count - 1).ToString()) + ")";
                                 if (!subform_1.issame())
                                 {
-                                    subform_1.txt2value = s10;
+                                    subform_1.txt2value = oldtext;
                                     MessageBox.Show("数据项与值单元格数量不一致");
                                 }
                                 else
@@ -2101,7 +2101,6 @@ namespace MyExcel
                         if (nowsubfm == 2)
                         {
                             selectflag = false;
-                            string s10 = subform_2.txt1value;
                             subform_2.txt1value = "(" + axSpreadsheet1.Selection.Row + "," + NumToAZChar(axSpreadsheet1.Selection.Column.ToString()) + ")|(" + (axSpreadsheet1.Selection.Row + axSpreadsheet1.Selection.Rows.Count - 1) + "," + NumToAZChar((axSpreadsheet1.Selection.Column + axSpreadsheet1.Selection.Columns.Count - 1).ToString()) + ")";
                             axChartSpace1.Visible = true;
                             subform_2.TopMost = true;
