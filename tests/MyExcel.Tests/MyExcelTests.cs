@@ -36,7 +36,7 @@ public class MyExcelTests : IDisposable
     public void Dispose()
     {
         foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-            ((Form)open).Close();
+            open.Close();
         Application.DoEvents();
     }
 
