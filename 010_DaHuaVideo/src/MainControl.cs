@@ -394,8 +394,7 @@ namespace DaHuaVideo
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DaHuaVideo.Properties.Resources));
 
             // 从其中得到流，将bytes文件进行转换
-            Bitmap result = (Bitmap)resources.GetObject("dhIcod");
-            return result;
+            return (Bitmap)resources.GetObject("dhIcod");
         }
 
         public static System.Drawing.Image GetLogoStatic()
@@ -404,8 +403,7 @@ namespace DaHuaVideo
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DaHuaVideo.Properties.Resources));
 
             // 从其中得到流，将bytes文件进行转换
-            Bitmap result = (Bitmap)resources.GetObject("dhIcod");
-            return result;
+            return (Bitmap)resources.GetObject("dhIcod");
         }
 
 
@@ -581,14 +579,14 @@ namespace DaHuaVideo
 
                 if (viewForm.ShowDialog() == DialogResult.OK)
                 {
-                    m_IpAddress = viewForm.DevIP.Text.ToString();
+                    m_IpAddress = viewForm.DevIP.Text;
                     // Fields are stored in this order. A port that is not a whole number from 0 to
                     // 65535, or a non-numeric channel, throws from Parse after the fields before
                     // it have been updated.
-                    m_DevPort = ushort.Parse(viewForm.DevPort.Text.ToString());
-                    m_Password = viewForm.DevPassword.Text.ToString();
-                    m_Username = viewForm.DevUserName.Text.ToString();
-                    m_ChannelID = int.Parse(viewForm.DevChannelID.Text.ToString()); 
+                    m_DevPort = ushort.Parse(viewForm.DevPort.Text);
+                    m_Password = viewForm.DevPassword.Text;
+                    m_Username = viewForm.DevUserName.Text;
+                    m_ChannelID = int.Parse(viewForm.DevChannelID.Text); 
                     m_AutoStart = viewForm.check_AutoPlay.Checked;
                 }
             }
@@ -798,8 +796,8 @@ namespace DaHuaVideo
                 ChannelCMS = new ContextMenuStrip();
 
                 // 将相应的事件的对应处理函数
-                ChannelID_0.Click += new System.EventHandler(this.Channel_0_Click);
-                ChannelID_1.Click += new System.EventHandler(this.Channel_1_Click);
+                ChannelID_0.Click += new System.EventHandler(this.ChannelID_0_Click);
+                ChannelID_1.Click += new System.EventHandler(this.ChannelID_1_Click);
                 ChannelID_2.Click += new System.EventHandler(this.ChannelID_2_Click);
                 ChannelID_3.Click += new System.EventHandler(this.ChannelID_3_Click);
                 ChannelID_4.Click += new System.EventHandler(this.ChannelID_4_Click);
@@ -857,9 +855,6 @@ namespace DaHuaVideo
                     count++;
                     if (count >= 2)
                     {
-                        // Resetting count has no effect after the break, because count is local to
-                        // this call.
-                        count = 0;
                         break;
                     }
                 }
@@ -946,7 +941,7 @@ namespace DaHuaVideo
             this.ChannelID = 2;
         }
 
-        private void Channel_1_Click(object sender, EventArgs e)
+        private void ChannelID_1_Click(object sender, EventArgs e)
         {
             // 代码块
             this.ChannelID = 1;
@@ -956,7 +951,7 @@ namespace DaHuaVideo
         /// Each menu handler goes through the ChannelID property, not the field, so the stop, login
         /// and replay logic in its setter runs.
         /// </summary>
-        private void Channel_0_Click(object sender, EventArgs e)
+        private void ChannelID_0_Click(object sender, EventArgs e)
         {
             // 代码滴块直接对自己的属性进行操作，并没有操作句柄，本句的作用是停止当前播放的窗口的视频，然后在这个窗口例如通道0窗口中再打开一个新的和新的视频窗口，通过控制句柄的数组中句柄的相关值进行操作
             // 即是调用了这个属性代码块
