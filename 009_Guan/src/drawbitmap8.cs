@@ -57,22 +57,22 @@ namespace Guan
         }
         public void Paint(Graphics g)
         {
-             SolidBrush b1 = new SolidBrush(colortype);
+             SolidBrush levelbrush = new SolidBrush(colortype);
             Rectangle rect = new Rectangle(0, 0, _width, _height);
 
-            g.FillRectangle(b1, rect);
+            g.FillRectangle(levelbrush, rect);
         }
         public override void RefreshControl()
         {
 
-            object var;
-            if (!string.IsNullOrEmpty(varname))//8.14 改
+            object varvalue;
+            if (!string.IsNullOrEmpty(varname.ToString()))//8.14 改
             {
-                var = GetValue(varname);
+                varvalue = GetValue(varname);
             }
             else
             {
-                var = null;//8.14
+                varvalue = null;//8.14
             }
 
             // A Bitmap cannot have zero width or height, so a default size is used until the shape
@@ -100,7 +100,7 @@ namespace Guan
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
             // With no variable set or no value read, the whole box is filled with colortype.
-            if (var == null)
+            if (varvalue == null)
             {
                 Paint(g);
 
@@ -108,52 +108,52 @@ namespace Guan
             else
             {
                 initflag = false;
-                Value = Convert.ToSingle(var);
+                Value = Convert.ToSingle(varvalue);
                 if (Value >= low && Value <= high)
                 {
-                    SolidBrush b = new SolidBrush(bgcolor);
-                    SolidBrush b1 = new SolidBrush(colortype);
+                    SolidBrush bgbrush = new SolidBrush(bgcolor);
+                    SolidBrush levelbrush = new SolidBrush(colortype);
 
                     Rectangle rect = new Rectangle(0, 0, _width, _height);
 
 
                     // Pixel span between the lowpst and highpst marks. It uses integer division,
                     // so 600 * 75 / 100 gives 450.
-                    int a = _height * (highpst - lowpst) / 100;
+                    int span = _height * (highpst - lowpst) / 100;
 
-                    g.FillRectangle(b, rect);
+                    g.FillRectangle(bgbrush, rect);
                     // Maps Value linearly between the lowpst and highpst marks, with the bar
                     // growing up from the bottom edge. Example: _height 600, highpst 100, lowpst
                     // 0, high 100, low 0, Value 25 gives a top of 450 and a height of 150.
-                    Rectangle rect1 = new Rectangle(0, Convert.ToInt32(_height * (100 - highpst) / 100 + a * (high - Value) / (high - low)), _width, Convert.ToInt32(_height * lowpst/100+ a * (Value - low) / (high - low)));
+                    Rectangle levelrect = new Rectangle(0, Convert.ToInt32(_height * (100 - highpst) / 100 + span * (high - Value) / (high - low)), _width, Convert.ToInt32(_height * lowpst/100+ span * (Value - low) / (high - low)));
 
-                    g.FillRectangle(b1, rect1);
+                    g.FillRectangle(levelbrush, levelrect);
                 }
                 else if (Value > high)
                 {
-                    SolidBrush b = new SolidBrush(bgcolor);
-                    SolidBrush b1 = new SolidBrush(colortype);
+                    SolidBrush bgbrush = new SolidBrush(bgcolor);
+                    SolidBrush levelbrush = new SolidBrush(colortype);
 
                     Rectangle rect = new Rectangle(0, 0, _width, _height);
                     // Above high, the bar is held at the highpst mark. Example: _height 600,
                     // highpst 80 fills from y 120 with height 480.
-                    Rectangle rect1 = new Rectangle(0, (_height * (100 - highpst) / 100), _width, (_height * (highpst) / 100));
+                    Rectangle levelrect = new Rectangle(0, (_height * (100 - highpst) / 100), _width, (_height * (highpst) / 100));
 
-                    g.FillRectangle(b, rect);
-                    g.FillRectangle(b1, rect1);
+                    g.FillRectangle(bgbrush, rect);
+                    g.FillRectangle(levelbrush, levelrect);
                 }
                 else
                 {
-                    SolidBrush b = new SolidBrush(bgcolor);
-                    SolidBrush b1 = new SolidBrush(colortype);
+                    SolidBrush bgbrush = new SolidBrush(bgcolor);
+                    SolidBrush levelbrush = new SolidBrush(colortype);
 
                     Rectangle rect = new Rectangle(0, 0, _width, _height);
                     // Below low, the bar is held at the lowpst mark and fills only the bottom
                     // lowpst percent.
-                    Rectangle rect1 = new Rectangle(0, (_height * (100 - lowpst) / 100), _width, (_height * (lowpst) / 100));
+                    Rectangle levelrect = new Rectangle(0, (_height * (100 - lowpst) / 100), _width, (_height * (lowpst) / 100));
 
-                    g.FillRectangle(b, rect);
-                    g.FillRectangle(b1, rect1);
+                    g.FillRectangle(bgbrush, rect);
+                    g.FillRectangle(levelbrush, levelrect);
                 }
             }
 
@@ -222,18 +222,18 @@ namespace Guan
         {
             System.Runtime.Serialization.IFormatter serializer = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
             MemoryStream stream = new MemoryStream();
-            SaveC8 tmp = new SaveC8();
+            SaveC8 settings = new SaveC8();
 
-            tmp.varname = varname;
-            tmp.value = value;
-            tmp.high = high;
-            tmp.low = low;
-            tmp.highpst = highpst;
-            tmp.lowpst = lowpst;
-            tmp.colortype = colortype;//8.10
-            tmp.setcolortype = setcolortype;
+            settings.varname = varname;
+            settings.value = value;
+            settings.high = high;
+            settings.low = low;
+            settings.highpst = highpst;
+            settings.lowpst = lowpst;
+            settings.colortype = colortype;//8.10
+            settings.setcolortype = setcolortype;
 
-            serializer.Serialize(stream, tmp);
+            serializer.Serialize(stream, settings);
 
             byte[] data = stream.ToArray();
             stream.Close();
@@ -249,16 +249,16 @@ namespace Guan
 
                 // The fields are assigned only after a successful read, so a failed read leaves
                 // all settings unchanged.
-                SaveC8 tmp = (SaveC8)serializer.Deserialize(stream);
+                SaveC8 settings = (SaveC8)serializer.Deserialize(stream);
                 stream.Close();
-                varname = tmp.varname;
-                value = tmp.value;
-                high = tmp.high;
-                low = tmp.low;
-                highpst = tmp.highpst;
-                lowpst = tmp.lowpst;
-                colortype = tmp.colortype;
-                setcolortype = tmp.setcolortype;
+                varname = settings.varname;
+                value = settings.value;
+                high = settings.high;
+                low = settings.low;
+                highpst = settings.highpst;
+                lowpst = settings.lowpst;
+                colortype = settings.colortype;
+                setcolortype = settings.setcolortype;
             }
             catch(Exception)
             {
