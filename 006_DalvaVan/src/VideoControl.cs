@@ -131,7 +131,7 @@ namespace DalvaVan
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Name = "VideoControl";
             this.Size = new System.Drawing.Size(320, 240);
-            this.Load += new System.EventHandler(this.UserControl1_Load);
+            this.Load += new System.EventHandler(this.VideoControl_Load);
             this.DoubleClick += new System.EventHandler(this.VideoControl_DoubleClick);
             this.ResumeLayout(false);
         }
@@ -142,14 +142,14 @@ namespace DalvaVan
             // The callbacks are kept in fields so the native libraries hold delegates that stay
             // reachable for the control's lifetime; a temporary delegate could be collected while
             // native code still calls it.
-            secb = new CHCNetSDK.StatusEventCallBack(OnStatusEvent);
-            rdcb = new CHCNetSDK.RealDataCallBack(OnRealData);
+            statusEventCallBack = new CHCNetSDK.StatusEventCallBack(OnStatusEvent);
+            realDataCallBack = new CHCNetSDK.RealDataCallBack(OnRealData);
         }
         /// <summary>
         /// Shared by all instances: maps a stream handle to the window it plays into. Callbacks
         /// only act on handles found here.
         /// </summary>
-        static Dictionary<int, int> idandhwnd = new Dictionary<int, int>();
+        static Dictionary<int, int> streamWindows = new Dictionary<int, int>();
         /// <summary>
         /// Runs once per AppDomain, before any native call, so the DLLs are in the system directory
         /// before they are first loaded. Write failures are swallowed; a missing DLL then only
@@ -165,7 +165,7 @@ namespace DalvaVan
                     File.WriteAllBytes(Environment.SystemDirectory + "\\NetSDKDLL.dll", Properties.Resources.NetSDKDLL);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
             try
@@ -177,7 +177,7 @@ namespace DalvaVan
                  }
                   
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
@@ -246,9 +246,8 @@ namespace DalvaVan
         {
             try
             {
-                if (idandhwnd.ContainsKey(lRealHandle))
+                if (streamWindows.ContainsKey(lRealHandle))
                 {
-                    int hwdn = idandhwnd[lRealHandle];
                     // Only data type 0 is passed to the player; all other types are dropped.
                     switch (dwDataType)
                     {
@@ -260,50 +259,50 @@ namespace DalvaVan
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
             // Always returns 0, even when the handle is unknown or the call failed.
             return 0;
         }
         
- private CHCNetSDK.RealDataCallBack rdcb;
+ private CHCNetSDK.RealDataCallBack realDataCallBack;
         public int OnStatusEvent(int lUser, int nStateCode, IntPtr pResponse, IntPtr pUser)
         {
             try
             {
-                if (idandhwnd.ContainsKey(lUser))
+                if (streamWindows.ContainsKey(lUser))
                 {
-                    int hwdn = idandhwnd[lUser];
+                    int hwnd = streamWindows[lUser];
 
                     switch (nStateCode)
                     {
                         case 0x18:
                             // The buffer pool is 2 * 1024 * 1024 = 2,097,152 bytes.
                             CHCNetSDK.TPS_OpenStream(lUser, pResponse, 536,0,(2 * 1024 * 1024));
-                            CHCNetSDK.TPS_Play(lUser, hwdn);
+                            CHCNetSDK.TPS_Play(lUser, hwnd);
                             break;
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
             return 0;
         }
-        private void UserControl1_Load(object sender, EventArgs e)
+        private void VideoControl_Load(object sender, EventArgs e)
         {
             
             
         }
-        private CHCNetSDK.StatusEventCallBack secb;
+        private CHCNetSDK.StatusEventCallBack statusEventCallBack;
         private int id = 0;
         public void StartVideo()
         {
             try
             {
                 CHCNetSDK.NET_DVR_Init();
-                CHCNetSDK.NET_DVR_SetStatusEventCallBack(secb, 0);
+                CHCNetSDK.NET_DVR_SetStatusEventCallBack(statusEventCallBack, 0);
                 CHCNetSDK.LPTOPSEE_VIDEOINFO info = new CHCNetSDK.LPTOPSEE_VIDEOINFO();
                 info.bIsTcp = 0;
                 info.nVideoPort = port;
@@ -311,10 +310,10 @@ namespace DalvaVan
                 info.pUserData = 0;
 
                 // The new handle replaces id, so a caller stops the earlier stream first (StopVideo).
-                id = CHCNetSDK.NET_DVR_RealPlayEx(ipaddress, username, password, rdcb, ref info, true);
-                idandhwnd.Add(id, this.Handle.ToInt32());
+                id = CHCNetSDK.NET_DVR_RealPlayEx(ipaddress, username, password, realDataCallBack, ref info, true);
+                streamWindows.Add(id, this.Handle.ToInt32());
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -328,8 +327,8 @@ namespace DalvaVan
                     return;
                 // The handle leaves the map before stopping, so callbacks that still arrive are
                 // ignored.
-                if (idandhwnd.ContainsKey(id))
-                    idandhwnd.Remove(id);
+                if (streamWindows.ContainsKey(id))
+                    streamWindows.Remove(id);
                 CHCNetSDK.NET_DVR_StopRealPlay(id);
                 CHCNetSDK.TPS_Stop(id);
                 // These release and cleanup calls are library-wide and also affect other instances
@@ -338,7 +337,7 @@ namespace DalvaVan
                 CHCNetSDK.NET_DVR_Cleanup();
                 id = 0;
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
