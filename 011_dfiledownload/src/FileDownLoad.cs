@@ -50,19 +50,19 @@ namespace d_filedownload
         public string _serverPort = "80";
         int _port = 9050;
         Int64 _totalsize = 0;
-        Int64 _resize = 0;
-        int _dwonloadcounts = 0;
+        Int64 _receivedsize = 0;
+        int _downloadcounts = 0;
         string _openpath = "";
         bool _isauto = false;
         bool _isruning = false;
 
-        private Button button1;
-        private Button button2;
+        private Button buttonDownloadAll;
+        private Button buttonDownload;
         private DataGridView dgv;
         private ProgressBar progressBar1;
         private FolderBrowserDialog folderBrowserDialog1;
         private SaveFileDialog saveFileDialog1;
-        private Button button3;
+        private Button buttonCancel;
         private HelpProvider helpProvider1;
         private System.ComponentModel.IContainer components = null;
 
@@ -89,23 +89,23 @@ namespace d_filedownload
         }
 
         int _width =466;
-        int _heigth = 186;
+        int _height = 186;
         public FileDownLoad()
         {
             InitializeComponent();
             progressBar1.Visible = false;
-            DataColumn temp1 = new DataColumn("文件名称");
-            _dt.Columns.Add(temp1);
-            DataColumn temp2 = new DataColumn("文件大小(字节)");
-            _dt.Columns.Add(temp2);
-            DataColumn temp3 = new DataColumn("备注");
-            _dt.Columns.Add(temp3);
-            DataColumn temp4 = new DataColumn("文件路径");
-            _dt.Columns.Add(temp4);
+            DataColumn namecolumn = new DataColumn("文件名称");
+            _dt.Columns.Add(namecolumn);
+            DataColumn sizecolumn = new DataColumn("文件大小(字节)");
+            _dt.Columns.Add(sizecolumn);
+            DataColumn notecolumn = new DataColumn("备注");
+            _dt.Columns.Add(notecolumn);
+            DataColumn pathcolumn = new DataColumn("文件路径");
+            _dt.Columns.Add(pathcolumn);
            
             dgv.DataSource = _dt;
             dgv.Columns[3].Visible = false;
-            button3.Enabled = false;
+            buttonCancel.Enabled = false;
 
             foreach (Control ctl in this.Controls)
             {
@@ -117,7 +117,7 @@ namespace d_filedownload
             helpProvider1.HelpNamespace = AppDomain.CurrentDomain.BaseDirectory + @"..\..\Doc\DView使用说明.chm";
         }
 
-        void UserControl1_Load(object sender, EventArgs e)
+        void FileDownLoad_Load(object sender, EventArgs e)
         {
            
         }
@@ -125,35 +125,34 @@ namespace d_filedownload
         {
             try
             {
-                _dwonloadcounts++;
-                string str = path;
+                _downloadcounts++;
                 byte[] buffersend = new byte[] { 1 };
-                button3.Enabled = true;
+                buttonCancel.Enabled = true;
                 
                 foreach (var temp1 in _dcDisplay.Values)
                 {
-                    if (str == temp1.fileserverpath)
+                    if (path == temp1.fileserverpath)
                     {
                         this._totalsize += temp1.filesize;
                         temp1.savefilename = savename;
                         temp1.ReceiveSize = 0;
-                        WebClient WebFileSize = new WebClient();
+                        WebClient webclient = new WebClient();
                         Uri serverurl = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/download/?fileserverpath=" + Uri.EscapeDataString(temp1.fileserverpath) + "&sendsize=" + temp1.sendsize);
-                        byte[] buffer = WebFileSize.UploadData(serverurl, buffersend);
-                        string longtext = System.Text.Encoding.Unicode.GetString(buffer);
-                        if (longtext != "-")
+                        byte[] buffer = webclient.UploadData(serverurl, buffersend);
+                        string keytext = System.Text.Encoding.Unicode.GetString(buffer);
+                        if (keytext != "-")
                         {
-                            temp1.serverkey = System.Convert.ToInt64(longtext);
+                            temp1.serverkey = System.Convert.ToInt64(keytext);
                             _isdownloading = true;
-                            button1.Enabled = false;
-                            button2.Enabled = false;
+                            buttonDownloadAll.Enabled = false;
+                            buttonDownload.Enabled = false;
                             progressBar1.Visible = true;
                             System.Threading.Thread thread = new System.Threading.Thread(_threadstartdownload);
                             thread.Start(temp1);
                         }
                         else
                         {
-                            _dwonloadcounts--;
+                            _downloadcounts--;
                             MessageBox.Show("服务器中已不存在该文件");
                         }
                     }
@@ -161,13 +160,13 @@ namespace d_filedownload
             }
             catch (Exception e)
             {
-                button1.Enabled = true;
-                button2.Enabled = true;
-                button3.Enabled = false;
+                buttonDownloadAll.Enabled = true;
+                buttonDownload.Enabled = true;
+                buttonCancel.Enabled = false;
               
                 this._isdownloading = false;
                 _isopen = false;
-                _dwonloadcounts--;
+                _downloadcounts--;
                 MessageBox.Show(e.Message);
             }
         }
@@ -227,9 +226,8 @@ namespace d_filedownload
                         if (sendout == true)
                         {
                             _Dst.Write(display.BufferData, 0, length);
-                            _resize += length;
-                            MethodInvoker work = new MethodInvoker(changepar);
-                            this.BeginInvoke(work);
+                            _receivedsize += length;
+                            this.BeginInvoke(new MethodInvoker(updateprogress));
                             
                             if ((display.ReceiveSize = display.ReceiveSize + length) == display.filesize)
                             {
@@ -240,7 +238,7 @@ namespace d_filedownload
                     _Dst.Close();
                     clientsocket.Close();
                     display.ReceiveSize = 0;
-                    if (_dwonloadcounts > 0 && (--_dwonloadcounts) == 0)
+                    if (_downloadcounts > 0 && (--_downloadcounts) == 0)
                     {
                         if (_isopen == true)
                         {
@@ -262,14 +260,14 @@ namespace d_filedownload
                 }
                 finally
                 {
-                    if (_Dst != null) ((IDisposable)_Dst).Dispose();
+                    if (_Dst != null) _Dst.Dispose();
                 }
             }
             catch (Exception ex)
             {
                 _isopen = false;
                 _issingle = true;
-                if (_dwonloadcounts > 0 && (--_dwonloadcounts) == 0)
+                if (_downloadcounts > 0 && (--_downloadcounts) == 0)
                 {
                     this._iscancel = true;
                     this.BeginInvoke(new MethodInvoker(complete));
@@ -278,24 +276,24 @@ namespace d_filedownload
             }
         }
 
-        private void changepar()
+        private void updateprogress()
         {
             if (this._totalsize == 0)
             {
                 this._totalsize = 1;
             }
-            this.progressBar1.Value = ((int)(this._resize * 100 / this._totalsize) >= 100 ? 100 : (int)(this._resize * 100 / this._totalsize));
+            this.progressBar1.Value = ((int)(this._receivedsize * 100 / this._totalsize) >= 100 ? 100 : (int)(this._receivedsize * 100 / this._totalsize));
             _state = progressBar1.Value;
         }
         private void complete()
         {
             progressBar1.Value = 0;
             this._totalsize = 0;
-            this._resize = 0;
+            this._receivedsize = 0;
             this._isdownloading = false;
-            button1.Enabled = true;
-            button2.Enabled = true;
-            button3.Enabled = false;
+            buttonDownloadAll.Enabled = true;
+            buttonDownload.Enabled = true;
+            buttonCancel.Enabled = false;
             progressBar1.Visible = false;
 
             if (_iscancel == false && _isopen == false && _isauto == false)
@@ -370,9 +368,9 @@ namespace d_filedownload
 
                 foreach (string temp1 in this._dcAddPath.Values)
                 {
-                    WebClient WebFileSize1 = new WebClient();
+                    WebClient webclient = new WebClient();
                     Uri serverurl1 = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/fileinfo/?fileserverpath=null&folderpath=" + Uri.EscapeDataString(temp1));
-                    byte[] buffer1 = WebFileSize1.UploadData(serverurl1, buffersend);
+                    byte[] buffer1 = webclient.UploadData(serverurl1, buffersend);
 
                     if (System.Text.Encoding.Unicode.GetString(buffer1) != "null")
                     {
@@ -399,9 +397,9 @@ namespace d_filedownload
                 }
                 foreach (DisplayFileInfo display in this._dcDisplay.Values)
                 {
-                    WebClient WebFileSize1 = new WebClient();
+                    WebClient webclient = new WebClient();
                     Uri serverurl1 = new Uri("http://" + this._serverIP + ":" + this._serverPort + "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(display.fileserverpath));
-                    byte[] buffer1 = WebFileSize1.UploadData(serverurl1, buffersend);
+                    byte[] buffer1 = webclient.UploadData(serverurl1, buffersend);
                     DataRow temp = _dt.NewRow();
                     temp["文件名称"] = display.rename;
                     temp["文件路径"] = display.fileserverpath;
@@ -424,7 +422,7 @@ namespace d_filedownload
             }
         }
 
-        private void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (!this._isdownloading)
             {
@@ -434,7 +432,7 @@ namespace d_filedownload
                 }
             }
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonDownload_Click(object sender, EventArgs e)
         {
 
             try
@@ -449,7 +447,7 @@ namespace d_filedownload
 
             }
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonDownloadAll_Click(object sender, EventArgs e)
         {
             this._downloadall();
         }
@@ -585,13 +583,13 @@ namespace d_filedownload
                 if (dr == DialogResult.OK)
                 {
                     string guid = System.Guid.NewGuid().ToString();
-                    string zujian_host = Path.GetTempPath() + guid;
-                    System.IO.Directory.CreateDirectory(zujian_host);
-                    string folderpath = zujian_host + "\\" + name;
+                    string tempfolder = Path.GetTempPath() + guid;
+                    System.IO.Directory.CreateDirectory(tempfolder);
+                    string savefilename = tempfolder + "\\" + name;
 
                    
                     this._isopen = true;
-                    this._Startdownload(path, folderpath);
+                    this._Startdownload(path, savefilename);
 
                 }
                 if (dr == DialogResult.Yes)
@@ -655,19 +653,19 @@ namespace d_filedownload
             }
         }
 
-        private void button3_Click_3(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             if (DialogResult.Yes == MessageBox.Show("确定取消下载文件?", "", MessageBoxButtons.YesNo))
             {
                 this.progressBar1.Value = 0;
                 this._isdownloading = false;
-                button1.Enabled = true;
-                button2.Enabled = true;
-                button3.Enabled = false;
-                this._resize = 0;
+                buttonDownloadAll.Enabled = true;
+                buttonDownload.Enabled = true;
+                buttonCancel.Enabled = false;
+                this._receivedsize = 0;
                 this._totalsize = 0;
                 progressBar1.Visible = false;
-                this._dwonloadcounts = 0;
+                this._downloadcounts = 0;
                 this._iscancel = true;
             }
         }
@@ -734,7 +732,7 @@ namespace d_filedownload
             }
         }
         /// <summary>
-        ///普通状态下载控件
+        ///不弹出对话框，将文件下载到指定文件夹
         /// </summary>
         public void AutoDownload(int index,string path)
         {
@@ -826,9 +824,9 @@ namespace d_filedownload
         {
             progressBar1.Value = 0;
             this._isdownloading = false;
-            button1.Enabled = true;
-            button2.Enabled = true;
-            button3.Enabled = false;
+            buttonDownloadAll.Enabled = true;
+            buttonDownload.Enabled = true;
+            buttonCancel.Enabled = false;
             progressBar1.Visible = false;
             this._iscancel = true;
         }
@@ -922,36 +920,36 @@ namespace d_filedownload
 
         private void InitializeComponent()
         {
-            this.button1 = new Button();
-            this.button2 = new Button();
+            this.buttonDownloadAll = new Button();
+            this.buttonDownload = new Button();
             this.dgv = new DataGridView();
             this.progressBar1 = new ProgressBar();
             this.folderBrowserDialog1 = new FolderBrowserDialog();
             this.saveFileDialog1 = new SaveFileDialog();
-            this.button3 = new Button();
+            this.buttonCancel = new Button();
             this.helpProvider1 = new HelpProvider();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 
-            // button1
+            // buttonDownloadAll
             // 
-            this.button1.Location = new Point(0, 1);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(63, 23);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "全部下载";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.buttonDownloadAll.Location = new Point(0, 1);
+            this.buttonDownloadAll.Name = "buttonDownloadAll";
+            this.buttonDownloadAll.Size = new Size(63, 23);
+            this.buttonDownloadAll.TabIndex = 0;
+            this.buttonDownloadAll.Text = "全部下载";
+            this.buttonDownloadAll.UseVisualStyleBackColor = true;
+            this.buttonDownloadAll.Click += new EventHandler(this.buttonDownloadAll_Click);
             // 
-            // button2
+            // buttonDownload
             // 
-            this.button2.Location = new Point(69, 1);
-            this.button2.Name = "button2";
-            this.button2.Size = new Size(63, 23);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "下载";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new EventHandler(this.button2_Click);
+            this.buttonDownload.Location = new Point(69, 1);
+            this.buttonDownload.Name = "buttonDownload";
+            this.buttonDownload.Size = new Size(63, 23);
+            this.buttonDownload.TabIndex = 1;
+            this.buttonDownload.Text = "下载";
+            this.buttonDownload.UseVisualStyleBackColor = true;
+            this.buttonDownload.Click += new EventHandler(this.buttonDownload_Click);
             // 
             // dgv
             // 
@@ -967,7 +965,7 @@ namespace d_filedownload
             this.dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgv.Size = new Size(413, 129);
             this.dgv.TabIndex = 2;
-            this.dgv.CellDoubleClick += new DataGridViewCellEventHandler(this.dgv_CellContentClick);
+            this.dgv.CellDoubleClick += new DataGridViewCellEventHandler(this.dgv_CellDoubleClick);
             // 
             // progressBar1
             // 
@@ -977,31 +975,31 @@ namespace d_filedownload
             this.progressBar1.Size = new Size(206, 23);
             this.progressBar1.TabIndex = 3;
             // 
-            // button3
+            // buttonCancel
             // 
-            this.button3.Location = new Point(138, 1);
-            this.button3.Name = "button3";
-            this.button3.Size = new Size(63, 23);
-            this.button3.TabIndex = 4;
-            this.button3.Text = "取消下载";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new EventHandler(this.button3_Click_3);
+            this.buttonCancel.Location = new Point(138, 1);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new Size(63, 23);
+            this.buttonCancel.TabIndex = 4;
+            this.buttonCancel.Text = "取消下载";
+            this.buttonCancel.UseVisualStyleBackColor = true;
+            this.buttonCancel.Click += new EventHandler(this.buttonCancel_Click);
             // 
             // FileDownLoad
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add(this.button3);
+            this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.dgv);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonDownload);
+            this.Controls.Add(this.buttonDownloadAll);
             this.helpProvider1.SetHelpKeyword(this, "17 下载控件.htm");
             this.helpProvider1.SetHelpNavigator(this, HelpNavigator.Topic);
             this.Name = "FileDownLoad";
             this.helpProvider1.SetShowHelp(this, true);
             this.Size = new Size(416, 155);
-            this.Load += new EventHandler(this.UserControl1_Load);
+            this.Load += new EventHandler(this.FileDownLoad_Load);
             this.SizeChanged += new EventHandler(this.FileDownLoad_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
             this.ResumeLayout(false);
