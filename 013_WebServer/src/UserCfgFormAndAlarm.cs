@@ -379,9 +379,7 @@ namespace WebServer
                 {
                 RealtimeAlarm.Rows.Add(newdr);
 
-                DataTable tempTable = new DataTable();
-                tempTable = newdr.Table;
-                DataView dv = tempTable.DefaultView;
+                DataView dv = newdr.Table.DefaultView;
                 dv.RowFilter = "ID='" + newdr["ID"].ToString() + "'";
                 dt = dv.ToTable();
 
@@ -421,8 +419,7 @@ namespace WebServer
                     }
                 }
                 sendData.Add((byte)0x0F);
-                byte[] _sendData = new byte[sendData.Count];
-                _sendData = sendData.ToArray();
+                byte[] _sendData = sendData.ToArray();
 
                 if (_server == null) return;
 
@@ -532,7 +529,7 @@ namespace WebServer
                             lock (HistoryAlarm)
                             {
                             myView = HistoryAlarm.DefaultView;
-                            string myRowfilter = "报警时间 <=#" + EndDate.ToString() + "#" + "and 报警时间>=#" + FromDate.ToString() + "#";
+                            string myRowfilter = "报警时间 <=#" + EndDate + "#" + "and 报警时间>=#" + FromDate + "#";
                             myView.RowFilter = myRowfilter;
                             dtBind = myView.ToTable();
                             }
@@ -547,7 +544,7 @@ namespace WebServer
                             }
                             finally
                             {
-                                if (memStream2 != null) ((System.IDisposable)memStream2).Dispose();
+                                if (memStream2 != null) memStream2.Dispose();
                             }
 
                             return true;
@@ -567,7 +564,7 @@ namespace WebServer
                         }
                         finally
                         {
-                            if (memStream2 != null) ((System.IDisposable)memStream2).Dispose();
+                            if (memStream2 != null) memStream2.Dispose();
                         }
 
                         return true;
@@ -632,7 +629,7 @@ namespace WebServer
 
                             foreach (XmlNode xn in list)
                             {
-                                if (((XmlElement)xn).GetAttribute("ID").ToString() == v_id)
+                                if (((XmlElement)xn).GetAttribute("ID") == v_id)
                                 {
                                     ((XmlElement)xn).SetAttribute("ConfirmTime", v_confirmTime);
                                     ((XmlElement)xn).SetAttribute("ConfirmUser", v_confirmUser);
@@ -648,7 +645,7 @@ namespace WebServer
                     }
 
                     //将报警确认时间和报警确认用户通过Server下发下去
-                    string beSendingData = v_id.ToString() + ";" + v_confirmTime.ToString() + ";" + v_confirmUser.ToString();
+                    string beSendingData = v_id + ";" + v_confirmTime + ";" + v_confirmUser;
 
 
                     // 使用BinaryFormatter对象序列化数据    
@@ -676,8 +673,7 @@ namespace WebServer
                         }
                     }
                     sendData.Add((byte)0x0F);
-                    byte[] _sendData = new byte[sendData.Count];
-                    _sendData = sendData.ToArray();
+                    byte[] _sendData = sendData.ToArray();
 
                     if (_server == null)
                         return false;
