@@ -28,7 +28,6 @@ namespace WebServer
         private Dictionary<string, Dictionary<string, object>> downloadingFileDict = new Dictionary<string, Dictionary<string, object>>();////当前正在下载中的文件
 
 
-		InputFileServerPort _fbox;
         public void SetFilePort(int port) 
         {
             this._fileport = port;
@@ -80,7 +79,7 @@ namespace WebServer
 		{
 			Int64 mydckey = 0;    //文件服务器端MyFileInfo集合的关键字
             Int64 requestPos = 0;   //客户端请求文件的上传位置或者下载位置
-			Stream strm = null;
+			Stream fileStream = null;
 			Socket socket = null;
 			try 
 			{
@@ -95,17 +94,17 @@ namespace WebServer
 				Socket clientsocket = (Socket)ar.AsyncState;       //得到用于与刚连接上的客户端交换文件数据的Socket对象
 				socket = clientsocket.EndAccept(ar);
 				byte[] buffer = new byte[1024];
-				int need = socket.Receive(buffer);        //读入客户端传来的文件关键信息字符串 
+				int count = socket.Receive(buffer);        //读入客户端传来的文件关键信息字符串 
                 bool isRecPos = false;//是否从断点上下载
-                if (Encoding.Unicode.GetString(buffer, 0, need).Contains("new"))//是断点传输
+                if (Encoding.Unicode.GetString(buffer, 0, count).Contains("new"))//是断点传输
                 {
-                    string[] codes = Encoding.Unicode.GetString(buffer, 0, need).Replace("new", "@").Split('@');
+                    string[] codes = Encoding.Unicode.GetString(buffer, 0, count).Replace("new", "@").Split('@');
                     mydckey = Convert.ToInt64(codes[0]);
                     isRecPos = true;
                 }
                 else
                 {
-                    mydckey = Convert.ToInt64(Encoding.Unicode.GetString(buffer, 0, need));   //计算出集合关键字
+                    mydckey = Convert.ToInt64(Encoding.Unicode.GetString(buffer, 0, count));   //计算出集合关键字
                     isRecPos = false;
                 }
 				socket.Send(Encoding.Unicode.GetBytes("start"));       //向客户端发送"开始传输"标记
@@ -114,28 +113,28 @@ namespace WebServer
 				{
                     if (isRecPos)//如果是继续上传
                     {
-                        need = socket.Receive(buffer);       //再读入客户端传来的当前要上传文件位置字符串
-                        requestPos = Convert.ToInt64(Encoding.Unicode.GetString(buffer, 0, need));
+                        count = socket.Receive(buffer);       //再读入客户端传来的当前要上传文件位置字符串
+                        requestPos = Convert.ToInt64(Encoding.Unicode.GetString(buffer, 0, count));
                         socket.Send(Encoding.Unicode.GetBytes("start"));       //向客户端发送"开始传输"标记
                     }
 					mfi.Data = new byte[mfi.BufferSize];    //根据MyFileInfo对象的属性BufferSize指定字节数组长度
                     if (requestPos == 0)//从头开始上传
                     {
-                        strm = System.IO.File.Open(mfi.FileSercerPath + "\\" + mfi.FileName, System.IO.FileMode.Create);  //在指定上传路径下创建与客户端同名的文件 
-                        using (strm)
+                        fileStream = System.IO.File.Open(mfi.FileServerPath + "\\" + mfi.FileName, System.IO.FileMode.Create);  //在指定上传路径下创建与客户端同名的文件 
+                        using (fileStream)
                         {
                             while (true)    //文件的循环接收
                             {
-                                need = socket.Receive(mfi.Data);     //读入一次文件数据
-                                strm.Write(mfi.Data, 0, need);       //向创建的文件写入一次数据
-                                strm.Flush();   //清空缓冲区
-                                if ((mfi.ReSize = mfi.ReSize + need) == mfi.FileSize)   //如果文件已经读入完毕    
+                                count = socket.Receive(mfi.Data);     //读入一次文件数据
+                                fileStream.Write(mfi.Data, 0, count);       //向创建的文件写入一次数据
+                                fileStream.Flush();   //清空缓冲区
+                                if ((mfi.ReSize = mfi.ReSize + count) == mfi.FileSize)   //如果文件已经读入完毕    
                                 {
                                     lock (_dc)//防止多线程时在文件下载完毕时企图两次删除字典里的项
                                     {
                                         _dc.Remove(mydckey);   //删除字典里的Myfileinfo对象
                                         socket.Send(Encoding.Unicode.GetBytes("complete"));    //向客户端发送"已经完成"字符串
-                                        strm.Close();
+                                        fileStream.Close();
                                         break;  //退出文件接收循环
                                     }
                                 }
@@ -146,22 +145,22 @@ namespace WebServer
                     }
                     else//从断点上传
                     {
-                        strm = System.IO.File.Open(mfi.FileSercerPath + "\\" + mfi.FileName, System.IO.FileMode.Open);  //打开指定上传路径下客户端指定的文件 
-                        using (strm)
+                        fileStream = System.IO.File.Open(mfi.FileServerPath + "\\" + mfi.FileName, System.IO.FileMode.Open);  //打开指定上传路径下客户端指定的文件 
+                        using (fileStream)
                         {
-                            strm.Seek(requestPos, SeekOrigin.Current);//设置文件定位器在指定位置
+                            fileStream.Seek(requestPos, SeekOrigin.Current);//设置文件定位器在指定位置
                             while (true)    //文件的循环接收
                             {
-                                need = socket.Receive(mfi.Data);     //读入一次文件数据
-                                strm.Write(mfi.Data, 0, need);       //向创建的文件写入一次数据
-                                strm.Flush();   //清空缓冲区
-                                if ((mfi.ReSize = mfi.ReSize + need) == mfi.FileSize)   //如果文件已经读入完毕    
+                                count = socket.Receive(mfi.Data);     //读入一次文件数据
+                                fileStream.Write(mfi.Data, 0, count);       //向创建的文件写入一次数据
+                                fileStream.Flush();   //清空缓冲区
+                                if ((mfi.ReSize = mfi.ReSize + count) == mfi.FileSize)   //如果文件已经读入完毕    
                                 {
                                     lock (_dc)//防止多线程时在文件下载完毕时企图两次删除字典里的项
                                     {
                                         _dc.Remove(mydckey);   //删除字典里的Myfileinfo对象
                                         socket.Send(Encoding.Unicode.GetBytes("complete"));    //向客户端发送"已经完成"字符串
-                                        strm.Close();
+                                        fileStream.Close();
                                         break;  //退出文件接收循环
                                     }
                                 }
@@ -175,37 +174,37 @@ namespace WebServer
 				{
                     if (isRecPos)//若有传递下载位置
                     {
-                        need = socket.Receive(buffer);       //再读入客户端传来的当前要下载文件位置字符串
-                        requestPos = Convert.ToInt64(Encoding.Unicode.GetString(buffer, 0, need));
+                        count = socket.Receive(buffer);       //再读入客户端传来的当前要下载文件位置字符串
+                        requestPos = Convert.ToInt64(Encoding.Unicode.GetString(buffer, 0, count));
                     }
 					mfi.Data = new byte[mfi.BufferSize];   //根据MyFileInfo对象的属性BufferSize指定字节数组长度
                     while (true)
                     {
                         bool isWaiting = false;//文件仍在下载中，需等待后重新打开
-                        strm = System.IO.File.Open(mfi.FileSercerPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);   //打开指定下载路径下的文件
-                        using (strm)
+                        fileStream = System.IO.File.Open(mfi.FileServerPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);   //打开指定下载路径下的文件
+                        using (fileStream)
                         {
-                            strm.Seek(requestPos, SeekOrigin.Current);//设置文件定位器在指定位置
+                            fileStream.Seek(requestPos, SeekOrigin.Current);//设置文件定位器在指定位置
                             while (true)    //文件的循环发送
                             {
-                                if (downloadingFileDict.ContainsKey(mfi.FileSercerPath) && ((requestPos + mfi.BufferSize) > strm.Length))
+                                if (downloadingFileDict.ContainsKey(mfi.FileServerPath) && ((requestPos + mfi.BufferSize) > fileStream.Length))
                                 {
-                                    strm.Close();//关闭文件
+                                    fileStream.Close();//关闭文件
                                     Thread.Sleep(500);//微休眠0.5s
                                     isWaiting = true;
                                     break;
                                 }
 
                                 socket.Receive(buffer);                     //读入客户端传来的状态字符串
-                                need = strm.Read(mfi.Data, 0, mfi.BufferSize);       //从发送文件流中读入一次数据
-                                requestPos = requestPos + need;
-                                if (need == 0)//如果数据已经发送完毕
+                                count = fileStream.Read(mfi.Data, 0, mfi.BufferSize);       //从发送文件流中读入一次数据
+                                requestPos = requestPos + count;
+                                if (count == 0)//如果数据已经发送完毕
                                 {
                                     _dc.Remove(mydckey);    //删除字典里的MyFileInfo对象
                                     break;	//退出循环
                                 }
                                 else
-                                    socket.Send(mfi.Data, 0, need, SocketFlags.None);   //向客户端发送读入strmm中的需要的数据，即向他发送了一次数据
+                                    socket.Send(mfi.Data, 0, count, SocketFlags.None);   //向客户端发送从fileStream读入的数据，即向他发送了一次数据
                             }
                         }
                         if (!isWaiting)
@@ -217,8 +216,7 @@ namespace WebServer
 			}
 			catch (Exception ep)		
 			{
-				if (strm != null) strm.Close();
-                ep.ToString();
+				if (fileStream != null) fileStream.Close();
 			}
 			finally
 			{
@@ -239,7 +237,7 @@ namespace WebServer
 		public class MyFileInfo 
 		{
 			public string FileName;     //文件名
-			public string FileSercerPath;       //文件存放路径
+			public string FileServerPath;       //文件存放路径
 			public Int64 FileSize;       //文件大小
 			public Int64 ReSize = 0;     //每次发送或接收后已经发送或接收的字节数
 			public int BufferSize;		//发送或接收的缓冲区大小
@@ -295,7 +293,7 @@ namespace WebServer
 				else if (request.Uri.AbsolutePath == "/upload/")//用于上传客户端已经取得了连接，参数为文件路径和文件名和每次上传的缓冲区大小
 				{
 					MyFileInfo mfi = new MyFileInfo();
-					mfi.FileSercerPath = request.QueryString["serverpath"].Value; //从URL头信息中得到文件存放路径
+					mfi.FileServerPath = request.QueryString["serverpath"].Value; //从URL头信息中得到文件存放路径
 					mfi.FileName = request.QueryString["filename"].Value;         //从URL头信息中得到文件名
 					mfi.ReSize = 0;
 					mfi.BufferSize = Convert.ToInt32(request.QueryString["sendsize"].Value);   //从URL头信息中得到每次发送的大小
@@ -322,7 +320,7 @@ namespace WebServer
                             mfi.FileSize = F.Length; //得到发送文件的大小
                         }
 						mfi.type = "download";
-						mfi.FileSercerPath = fileserverpath; //得到文件路径，为对象属性赋值					
+						mfi.FileServerPath = fileserverpath; //得到文件路径，为对象属性赋值					
 						_dc.Add(++_dcKey, mfi);//将下载文件用MyFileInfo对象保存到集合中
 						response.Body.Write(Encoding.Unicode.GetBytes(_dcKey.ToString()), 0, Encoding.Unicode.GetBytes(_dcKey.ToString()).Length);//向客户端发送字典关键字
 					}
@@ -333,7 +331,7 @@ namespace WebServer
                         Uri uri = new Uri("http://" + mainAddr + ":" + mainPort + "/download/?fileserverpath=" + Uri.EscapeDataString(fileserverpath) + "&sendsize=" + request.QueryString["sendsize"].Value);    //创建URI信息
                         byte[] serverKey = webClient.UploadData(uri, postData);       //使用POST 方式向URI传送参数                      
                         string serverKeyString = Encoding.Unicode.GetString(serverKey);
-                        if (serverKeyString != "-")//主Web服务器接收下载请求成功 并且返回要下载文件的大小
+                        if (serverKeyString != "-")//主Web服务器接收下载请求成功 并且返回了字典关键字
                         {
                             WebClient webClient2 = new WebClient();
                             Uri uri2 = new Uri("http://" + mainAddr + ":" + mainPort + "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(fileserverpath));    //创建URI信息
@@ -350,18 +348,18 @@ namespace WebServer
                             mfi.BufferSize = Convert.ToInt32(request.QueryString["sendsize"].Value);//从URL头信息中得到每次发送的大小						
                             mfi.FileSize = Convert.ToInt64(Encoding.Unicode.GetString(fileSize)); //得到发送文件的大小
                             mfi.type = "download";
-                            mfi.FileSercerPath = fileserverpath; //得到文件路径，为对象属性赋值					
+                            mfi.FileServerPath = fileserverpath; //得到文件路径，为对象属性赋值					
                             _dc.Add(++_dcKey, mfi);//将下载文件用MyFileInfo对象保存到集合中
                             response.Body.Write(Encoding.Unicode.GetBytes(_dcKey.ToString()), 0, Encoding.Unicode.GetBytes(_dcKey.ToString()).Length);//向客户端发送字典关键字
                         }
                         else//主Web服务器接收下载请求不成功
                         {
-                            response.Body.Write(Encoding.Unicode.GetBytes("-1"), 0, 2);//向客户端发送字符串 “-1” 标识出错
+                            response.Body.Write(Encoding.Unicode.GetBytes("-1"), 0, 2);//向客户端发送字符串 “-” 标识出错
                         }
                     }
 					else//当前WEB服务器和服务器上都不存在该文件
 					{
-						response.Body.Write(Encoding.Unicode.GetBytes("-1"), 0, 2);//向客户端发送字符串 “-1” 标识出错
+						response.Body.Write(Encoding.Unicode.GetBytes("-1"), 0, 2);//向客户端发送字符串 “-” 标识出错
 					}
 					response.Send();
 				}
@@ -428,7 +426,7 @@ namespace WebServer
                     bool isNoCompress = false;
                     try
                     {
-                        object fileLastModifyTime = new object();//获得文件最后修改时间
+                        object fileLastModifyTime;//获得文件最后修改时间
                         try
                         {
                             byte[] allZipBuffer = request.GetBody();
@@ -455,18 +453,18 @@ namespace WebServer
                                 data = ShapeRuntime.Operation.UncompressStream(allZipBuffer);
                                 isZiped = true;
                             }
-                            List<string> clientFileInfoJson = new List<string>();
+                            List<string> clientFilePaths;
                             using (MemoryStream msTemp = new MemoryStream(data))
                             {
                                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bfTemp = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                                 bfTemp.Binder = new FileListBinder();
-                                clientFileInfoJson = (List<string>)bfTemp.Deserialize(msTemp);
+                                clientFilePaths = (List<string>)bfTemp.Deserialize(msTemp);
                                 msTemp.Flush();
                                 msTemp.Close();
                                 msTemp.Dispose();
                             }
                             Dictionary<string, DateTime> temp = new Dictionary<string, DateTime>();
-                            foreach (string filePath in clientFileInfoJson)  //将文件的最后修改时间封装起来
+                            foreach (string filePath in clientFilePaths)  //将文件的最后修改时间封装起来
                             {
                                 temp.Add(filePath, System.IO.File.GetLastWriteTime(GlobalEnvironment.ProjectPath + filePath));
                             }
