@@ -166,11 +166,10 @@ namespace WebServer
                     Byte[] arry = new Byte[14];
                     arry[0] = 3;
                     arry[13] = 15;
-                    byte[] arry2 = arry;
 
                     lock (((HttpResponse)response)._context)
                     {
-                        ((HttpResponse)response)._context.Send(arry2, 0, arry2.Length);
+                        ((HttpResponse)response)._context.Send(arry, 0, arry.Length);
                     }
 
                     response.Sent = true;
@@ -181,37 +180,37 @@ namespace WebServer
                 {
                     try
                     {
-                        object o1;
-                        MemoryStream ms2 = new MemoryStream(request.GetBody());
-                        using (ms2)
+                        object result;
+                        MemoryStream requestStream = new MemoryStream(request.GetBody());
+                        using (requestStream)
                         {
-                            BinaryFormatter bf2 = new BinaryFormatter();
-                            bf2.Binder = new ExecuteBinder();
-                            Dictionary<string, object> FaceInfo = (Dictionary<string, object>)bf2.Deserialize(ms2);
-                            o1 = ProcessingExecuteEvent((int)FaceInfo["lMethordType"], FaceInfo["varValue"], (int)FaceInfo["lDeviceID"], (int)FaceInfo["lStartID"], (int)FaceInfo["lRWCount"]);
+                            BinaryFormatter requestFormatter = new BinaryFormatter();
+                            requestFormatter.Binder = new ExecuteBinder();
+                            Dictionary<string, object> FaceInfo = (Dictionary<string, object>)requestFormatter.Deserialize(requestStream);
+                            result = ProcessingExecuteEvent((int)FaceInfo["lMethordType"], FaceInfo["varValue"], (int)FaceInfo["lDeviceID"], (int)FaceInfo["lStartID"], (int)FaceInfo["lRWCount"]);
                         }
-                        BinaryFormatter bf3 = new BinaryFormatter();
-                        byte[] buf2;
-                        MemoryStream ms4 = new MemoryStream();
-                        using (ms4)
+                        BinaryFormatter resultFormatter = new BinaryFormatter();
+                        byte[] resultBytes;
+                        MemoryStream resultStream = new MemoryStream();
+                        using (resultStream)
                         {
-                            bf3.Serialize(ms4, o1);
-                            buf2 = ms4.ToArray();
+                            resultFormatter.Serialize(resultStream, result);
+                            resultBytes = resultStream.ToArray();
                         }
-                        response.Body.Write(buf2, 0, buf2.Length);
+                        response.Body.Write(resultBytes, 0, resultBytes.Length);
                         response.Send();
                     }
-                    catch (Exception e33)
+                    catch (Exception error)
                     {
-                        BinaryFormatter bf4 = new BinaryFormatter();
-                        MemoryStream ms5 = new MemoryStream();
-                        byte[] buf3;
-                        using (ms5)
+                        BinaryFormatter errorFormatter = new BinaryFormatter();
+                        MemoryStream errorStream = new MemoryStream();
+                        byte[] errorBytes;
+                        using (errorStream)
                         {
-                            bf4.Serialize(ms5, e33);
-                            buf3 = ms5.ToArray();
+                            errorFormatter.Serialize(errorStream, error);
+                            errorBytes = errorStream.ToArray();
                         }
-                        response.Body.Write(buf3, 0, buf3.Length);
+                        response.Body.Write(errorBytes, 0, errorBytes.Length);
                         response.Send();
                     }
                     return true;
