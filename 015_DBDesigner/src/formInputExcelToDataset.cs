@@ -49,30 +49,30 @@ namespace DBDesigner
                   DBProvider.DBSQL dbSQLExec = DBProvider.DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
                   dbSQLExec.UseDynamicConnection(__Global.CurrentDataBase.Name, __Global.CurrentSource.Connection, __Global.CurrentDataBase.Name);
                    int succRows = 0; int failRows = 0;
-                  for (int dataTable = 0; dataTable < dgvPreview.Rows.Count; dataTable++)
+                  for (int tableIndex = 0; tableIndex < dgvPreview.Rows.Count; tableIndex++)
                   {
-                      if (dgvPreview.Rows[dataTable].Cells[0].Value.ToString().ToLower().Equals("true"))
+                      if (dgvPreview.Rows[tableIndex].Cells[0].Value.ToString().ToLower().Equals("true"))
                       {
                           try
                           {
-                              string tableName = dgvPreview.Rows[dataTable].Cells[1].Value.ToString();
-                              tableName = Convert.ToString(dgvPreview.Rows[dataTable].Cells[2].Value);
+                              string tableName = dgvPreview.Rows[tableIndex].Cells[1].Value.ToString();
+                              tableName = Convert.ToString(dgvPreview.Rows[tableIndex].Cells[2].Value);
                               DBProvider.DMField[] tableField = dbSQLExec.GetTableColumnInfo(tableName);
-                              bool II = false;
-                              string colum = QuoteIdentifier(ds.Tables[dataTable].Columns[0].ColumnName);
-                              for (int i2 = 1; i2 < ds.Tables[dataTable].Columns.Count; i2++)
+                              bool identityInsert = false;
+                              string columns = QuoteIdentifier(ds.Tables[tableIndex].Columns[0].ColumnName);
+                              for (int i2 = 1; i2 < ds.Tables[tableIndex].Columns.Count; i2++)
                               {
-                                  colum = colum + ", " + QuoteIdentifier(ds.Tables[dataTable].Columns[i2].ColumnName);
+                                  columns = columns + ", " + QuoteIdentifier(ds.Tables[tableIndex].Columns[i2].ColumnName);
                               }
                               for (int i2 = 0; i2 < tableField.Length; i2++)
                               {
                                   if (tableField[i2].IsIdentity && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MSSQL)
-                                      II = true;
+                                      identityInsert = true;
                               }
-                              foreach (DataRow row in ds.Tables[dataTable].Rows)
+                              foreach (DataRow row in ds.Tables[tableIndex].Rows)
                               {
                                   string value = "'" + EscapeSqlValue(row.ItemArray[0]) + "'";
-                                  for (int i2 = 1; i2 < ds.Tables[dataTable].Columns.Count; i2++)
+                                  for (int i2 = 1; i2 < ds.Tables[tableIndex].Columns.Count; i2++)
                                   {
                                       if (tableField[i2].FieldType.ToLower().Equals("bit") && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MySQL)
                                           value = value + "," + FormatBitValue(row.ItemArray[i2]);
@@ -85,9 +85,9 @@ namespace DBDesigner
                                       values = values.Replace('\'', '\"');
                                   }
                                   this._sql = @"
-            insert into " + QuoteIdentifier(Convert.ToString(dgvPreview.Rows[dataTable].Cells[2].Value)) + "(" + colum + @")
+            insert into " + QuoteIdentifier(Convert.ToString(dgvPreview.Rows[tableIndex].Cells[2].Value)) + "(" + columns + @")
             values (" + values + ");";
-                                  if (II && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MSSQL)
+                                  if (identityInsert && __Global.CurrentSource.ServiceType == DBProvider.ServiceType.MSSQL)
                                   {
                                       this._sql = "set IDENTITY_INSERT " + QuoteIdentifier(tableName) + " on"
                                          + this._sql
@@ -168,7 +168,7 @@ namespace DBDesigner
                       dgvPreview.Rows[i].Cells[0].Value = chkChooseAll.Checked;
                       ((DataGridViewComboBoxCell)dgvPreview.Rows[i].Cells[2]).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                       ((DataGridViewComboBoxCell)dgvPreview.Rows[i].Cells[2]).ReadOnly = true;
-                      ((DataGridViewComboBoxCell)dgvPreview.Rows[i].Cells[2]).Value = "";
+                      dgvPreview.Rows[i].Cells[2].Value = "";
 
                   }
               }
@@ -243,7 +243,7 @@ select name from sysobjects where type='U'";
                   {
                       this.dgvPreview.CurrentCell.Value = false;
                       ((DataGridViewComboBoxCell)dgvPreview.Rows[dgvPreview.CurrentCell.RowIndex].Cells[2]).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                      ((DataGridViewComboBoxCell)dgvPreview.Rows[dgvPreview.CurrentCell.RowIndex].Cells[2]).Value = "";
+                      dgvPreview.Rows[dgvPreview.CurrentCell.RowIndex].Cells[2].Value = "";
                       ((DataGridViewComboBoxCell)dgvPreview.Rows[dgvPreview.CurrentCell.RowIndex].Cells[2]).ReadOnly = true;
                   }
               }
@@ -263,9 +263,7 @@ select name from sysobjects where type='U'";
               try
               {
                   oleConn.Open();
-                  System.Data.OleDb.OleDbConnection x = oleConn;
-                  Guid y = System.Data.OleDb.OleDbSchemaGuid.Tables;
-                  DataTable dt = x.GetOleDbSchemaTable(y, new object[] { null, null, null, "TABLE" });
+                  DataTable dt = oleConn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
                   for (int i = 0; i < dt.Rows.Count; i++)
                   {
                       string tablename = "";
