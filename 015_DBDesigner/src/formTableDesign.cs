@@ -358,7 +358,7 @@ namespace DBDesigner
                  {
                      string exesql = "";
 
-                     string exesql1 = "";
+                     string copysql = "";
                      switch (__Global.CurrentSource.ServiceType)
                      {
                          // An existing table is rebuilt under the name Tmp_<table>: create the new
@@ -411,28 +411,28 @@ namespace DBDesigner
                         // it on, so it is switched off again right after the copy.
                         if (copyidentity)
                         {
-                            exesql1 = exesql1 + " SET IDENTITY_INSERT [Tmp_" + _tableName + "] ON ";
+                            copysql = copysql + " SET IDENTITY_INSERT [Tmp_" + _tableName + "] ON ";
                         }
                         // The insert is wrapped in exec(...) and run only if the old table has
                         // rows; the exclusive HOLDLOCK TABLOCKX lock keeps the source table from
                         // changing while it is read.
-                        exesql1 = exesql1 + @" if exists (select * from [" +
+                        copysql = copysql + @" if exists (select * from [" +
                                   _tableName + "])" +
                                   @"  exec('insert into [Tmp_" + _tableName + "] (" + columnname + ") select " + originalcolumnname +
                                   " from [" + _tableName + "] with (HOLDLOCK TABLOCKX)' )";
                         if (copyidentity)
                         {
-                            exesql1 = exesql1 + " SET IDENTITY_INSERT [Tmp_" + _tableName + "] OFF";
+                            copysql = copysql + " SET IDENTITY_INSERT [Tmp_" + _tableName + "] OFF";
                         }
 
-                        string exesql2 = " drop table [" + _tableName + "]";
+                        string replacesql = " drop table [" + _tableName + "]";
                         // sp_rename with 'OBJECT' renames Tmp_<table> back to the table's name in
                         // the dbo schema, once the old table has been dropped in the same batch.
-                        exesql2 = exesql2 + " Execute sp_rename N'dbo.Tmp_" + _tableName + "', N'" + _tableName +
+                        replacesql = replacesql + " Execute sp_rename N'dbo.Tmp_" + _tableName + "', N'" + _tableName +
                                   "','OBJECT'";
-                        if (ExecuteCreateOperation(exesql1))
+                        if (ExecuteCreateOperation(copysql))
                         {
-                            if (!ExecuteCreateOperation(exesql2))
+                            if (!ExecuteCreateOperation(replacesql))
                             {
                                 if (DBSQL.GetInstance(ServiceType.MSSQL).GetTables(__Global.CurrentDataBase.Name, _dataBase).ContainsKey(_tableName))
                                     ExecuteCreateOperation(" drop table [Tmp_" + _tableName + "]");
@@ -442,37 +442,37 @@ namespace DBDesigner
                         }
                         else
                         {
-                            exesql2 = " drop table [Tmp_" + _tableName + "]";
-                            ExecuteCreateOperation(exesql2);
+                            replacesql = " drop table [Tmp_" + _tableName + "]";
+                            ExecuteCreateOperation(replacesql);
                             iserror = true;
                             return;
                         }
                     }
                     if (__Global.CurrentSource.ServiceType == ServiceType.MySQL)
                     {
-                        exesql1 = exesql1 + "insert into Tmp_" + _tableName + " (" + columnname + ") select " + originalcolumnname +
+                        copysql = copysql + "insert into Tmp_" + _tableName + " (" + columnname + ") select " + originalcolumnname +
                                   " from `" + _tableName + "`;";
 
-                        string exesql2 = " drop table [" + _tableName + "];";
-                        exesql2 = exesql2 + "alter table `Tmp_" + _tableName + "` rename to `" +
+                        string replacesql = " drop table [" + _tableName + "];";
+                        replacesql = replacesql + "alter table `Tmp_" + _tableName + "` rename to `" +
                                   _tableName + "`";
-                        exesql1 = exesql1.Replace('[', '`');
-                        exesql1 = exesql1.Replace(']', '`');
-                        exesql2 = exesql2.Replace('[', '`');
-                        exesql2 = exesql2.Replace(']', '`');
-                        exesql1 = exesql1.Replace("IDENTITY(1,1)", "AUTO_INCREMENT");
-                        exesql2 = exesql2.Replace("IDENTITY(1,1)", "AUTO_INCREMENT");
+                        copysql = copysql.Replace('[', '`');
+                        copysql = copysql.Replace(']', '`');
+                        replacesql = replacesql.Replace('[', '`');
+                        replacesql = replacesql.Replace(']', '`');
+                        copysql = copysql.Replace("IDENTITY(1,1)", "AUTO_INCREMENT");
+                        replacesql = replacesql.Replace("IDENTITY(1,1)", "AUTO_INCREMENT");
                         // With no Tag-carrying column there is nothing to copy, so the old table
                         // is dropped and Tmp_ renamed at once; its rows are lost.
                         if (columnname == "")
                         {
-                            ExecuteCreateOperation(exesql2);
+                            ExecuteCreateOperation(replacesql);
                         }
                         else
                         {
-                            if (ExecuteCreateOperation(exesql1))
+                            if (ExecuteCreateOperation(copysql))
                             {
-                                if (!ExecuteCreateOperation(exesql2))
+                                if (!ExecuteCreateOperation(replacesql))
                                 {
                                     if (DBSQL.GetInstance(ServiceType.MySQL).GetTables(__Global.CurrentDataBase.Name, _dataBase).ContainsKey(_tableName))
                                         ExecuteCreateOperation(" drop table `Tmp_" + _tableName + "`");
@@ -482,8 +482,8 @@ namespace DBDesigner
                             }
                             else
                             {
-                                exesql2 = " drop table `Tmp_" + _tableName + "`";
-                                ExecuteCreateOperation(exesql2);
+                                replacesql = " drop table `Tmp_" + _tableName + "`";
+                                ExecuteCreateOperation(replacesql);
                                 iserror = true;
                                 return;
                             }
@@ -531,29 +531,29 @@ namespace DBDesigner
             int rowcount = dgv.Rows.Count - 1;//表的行数
 
             //定义当前行中的五个列所储存的值
-            string strfiledname = string.Empty, strfileldtype = string.Empty, strfiledisnull = string.Empty, strfiledisprimarykey = string.Empty, strfiledisauto = string.Empty;
+            string strfieldname = string.Empty, strfieldtype = string.Empty, strfieldisnull = string.Empty, strfieldisprimarykey = string.Empty, strfieldisauto = string.Empty;
 
             for (int i = 0; i < rowcount; i++)
             {
-                strfiledname = Convert.ToString(dgv.Rows[i].Cells[0].Value);//列名
-                strfileldtype = Convert.ToString(dgv.Rows[i].Cells[1].Value);//数据类型
-                strfiledisnull = Convert.ToString(dgv.Rows[i].Cells[2].Value);//是否空值
-                strfiledisprimarykey = Convert.ToString(dgv.Rows[i].Cells[3].Value);//是否主键
-                strfiledisauto = Convert.ToString(dgv.Rows[i].Cells[4].Value);//是否自增
+                strfieldname = Convert.ToString(dgv.Rows[i].Cells[0].Value);//列名
+                strfieldtype = Convert.ToString(dgv.Rows[i].Cells[1].Value);//数据类型
+                strfieldisnull = Convert.ToString(dgv.Rows[i].Cells[2].Value);//是否空值
+                strfieldisprimarykey = Convert.ToString(dgv.Rows[i].Cells[3].Value);//是否主键
+                strfieldisauto = Convert.ToString(dgv.Rows[i].Cells[4].Value);//是否自增
                 // An unchecked box stores false and a never-touched cell stores null; both read as
                 // "False" or "" and become NOT NULL, so a column allows nulls only when its cell
                 // holds "NULL".
-                if ("False".Equals(strfiledisnull) || "".Equals(strfiledisnull))
+                if ("False".Equals(strfieldisnull) || "".Equals(strfieldisnull))
                 {
-                    strfiledisnull = "NOT NULL";
+                    strfieldisnull = "NOT NULL";
                 }
-                if ("False".Equals(strfiledisprimarykey))
+                if ("False".Equals(strfieldisprimarykey))
                 {
-                    strfiledisprimarykey = "";
+                    strfieldisprimarykey = "";
                 }
-                if ("False".Equals(strfiledisauto))
+                if ("False".Equals(strfieldisauto))
                 {
-                    strfiledisauto = "";
+                    strfieldisauto = "";
                 }
                 //根据传入的参数来生成创建表的语句
                 if (i != rowcount - 1)
@@ -561,13 +561,13 @@ namespace DBDesigner
                     // Each fragment has the shape "[name] type auto nullability pk", so
                     // IDENTITY(1,1) comes before NULL/NOT NULL; the MySQL paths rewrite it to
                     // AUTO_INCREMENT in that same spot.
-                    result = result + "[" + strfiledname + "] " + strfileldtype + " " +strfiledisauto+" "+ strfiledisnull + " " + strfiledisprimarykey + ",";
+                    result = result + "[" + strfieldname + "] " + strfieldtype + " " +strfieldisauto+" "+ strfieldisnull + " " + strfieldisprimarykey + ",";
                 }
                 else
                 {
                     // The last real row closes the parenthesis opened by "CREATE TABLE ... ( ", so
                     // callers must append GetSQL() straight after that opening text.
-                    result = result + "[" + strfiledname + "] " + strfileldtype + " " +strfiledisauto+ " " + strfiledisnull + " " + strfiledisprimarykey + " )";
+                    result = result + "[" + strfieldname + "] " + strfieldtype + " " +strfieldisauto+ " " + strfieldisnull + " " + strfieldisprimarykey + " )";
                 }
             }
             // The trailing ";" ends the CREATE statement; ExecuteEditOperation strips one final
@@ -742,7 +742,7 @@ namespace DBDesigner
                 }
                 // _rowCount is the number of columns loaded from the database, not counting the
                 // placeholder row.
-                _rowCount = Convert.ToInt32(dgv.Rows.Count-1);//修改表时的行数
+                _rowCount = dgv.Rows.Count-1;//修改表时的行数
                 
             }
             catch (Exception)
@@ -755,14 +755,14 @@ namespace DBDesigner
         //创建右键删除菜单
         private void CreateCMSColumn()
         {
-           ToolStripMenuItem tsmdc=new ToolStripMenuItem("删除列");
-           CMSColumn.Items.Add(tsmdc);
-           tsmdc.Click += new EventHandler(TSMPK_Click);
+           ToolStripMenuItem tsmDeleteColumn=new ToolStripMenuItem("删除列");
+           CMSColumn.Items.Add(tsmDeleteColumn);
+           tsmDeleteColumn.Click += new EventHandler(tsmDeleteColumn_Click);
            dgv.ContextMenuStrip = CMSColumn;
            
         }
 
-        private void TSMPK_Click(object sender, EventArgs e)
+        private void tsmDeleteColumn_Click(object sender, EventArgs e)
         {
             try
             {
