@@ -32,7 +32,7 @@ namespace DBDesigner
         private PictureBox pictureBox1;
         private Button btnCreate;
         private HelpProvider helpProvider1;
-        private CheckBox checkBox1;
+        private CheckBox chkIntegratedSecurity;
         private IContainer components = null;
 
         private IDBDUserControl _iduc;
@@ -127,11 +127,11 @@ namespace DBDesigner
                     __Global.CurrentSource.Name = cbbDBSource.Text;
                     __Global.CurrentSource.UserID = txtUser.Text;
                     __Global.CurrentSource.Password = txtPassword.Text;
-                    __Global.CurrentSource.IntegratedSecurity = checkBox1.Checked;
+                    __Global.CurrentSource.IntegratedSecurity = chkIntegratedSecurity.Checked;
 
-                    DBSQL IQuery = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+                    DBSQL query = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
 
-                    formCreateDB f = new formCreateDB(IQuery);
+                    formCreateDB f = new formCreateDB(query);
 
                     if (f.ShowDialog() == DialogResult.OK)
                     {
@@ -167,11 +167,11 @@ namespace DBDesigner
                     __Global.CurrentSource = new DMSource();
                     __Global.CurrentSource.ServiceType = (ServiceType)cbbDBType.SelectedItem;
                     __Global.CurrentSource.Name = cbbDBSource.Text;
-                    __Global.CurrentSource.IntegratedSecurity = checkBox1.Checked;
+                    __Global.CurrentSource.IntegratedSecurity = chkIntegratedSecurity.Checked;
                     __Global.CurrentSource.UserID = txtUser.Text;
                     __Global.CurrentSource.Password = txtPassword.Text;
 
-                    DBSQL IQuery = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+                    DBSQL query = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
                     //测试连接状态
                     picTest.Image = null;
                     pictureBox1.Visible = true;
@@ -180,7 +180,7 @@ namespace DBDesigner
                     btnCreate.Enabled = false;
                     backgroundWorker1.WorkerReportsProgress = true;
                     backgroundWorker1.WorkerSupportsCancellation = true;
-                    if (!backgroundWorker1.IsBusy) backgroundWorker1.RunWorkerAsync(IQuery);
+                    if (!backgroundWorker1.IsBusy) backgroundWorker1.RunWorkerAsync(query);
                 }
             }
             catch (Exception ex)
@@ -217,7 +217,7 @@ namespace DBDesigner
         {
             try
             {
-                DBSQL IQuery = (DBSQL)e.Argument;
+                DBSQL query = (DBSQL)e.Argument;
                 string strconn = "";
                 switch (__Global.CurrentSource.ServiceType.ToString())
                 {
@@ -242,7 +242,7 @@ namespace DBDesigner
                         }
                 }
 
-                _isconnected = IQuery.TestConnection(strconn);
+                _isconnected = query.TestConnection(strconn);
 
                 if (backgroundWorker1.CancellationPending)
                 {
@@ -375,9 +375,9 @@ namespace DBDesigner
                 __Global.CurrentSource.Name = cbbDBSource.Text;
                 __Global.CurrentSource.UserID = txtUser.Text;
                 __Global.CurrentSource.Password = txtPassword.Text;
-                __Global.CurrentSource.IntegratedSecurity = checkBox1.Checked;
+                __Global.CurrentSource.IntegratedSecurity = chkIntegratedSecurity.Checked;
 
-                DBSQL IQuery = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
+                DBSQL query = DBSQL.GetInstance(__Global.CurrentSource.ServiceType);
                 //测试连接状态
                 picTest.Image = null;
                 pictureBox1.Visible = true;
@@ -387,7 +387,7 @@ namespace DBDesigner
                 backgroundWorker1.WorkerReportsProgress = true;
                 backgroundWorker1.WorkerSupportsCancellation = true;
 
-                backgroundWorker1.RunWorkerAsync(IQuery);
+                backgroundWorker1.RunWorkerAsync(query);
             }
         }
 
@@ -404,7 +404,7 @@ namespace DBDesigner
                     SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(__Global.DBconnstr);
                     txtUser.Text = builder.UserID;
                     txtPassword.Text = builder.Password;
-                    checkBox1.Checked = builder.IntegratedSecurity;
+                    chkIntegratedSecurity.Checked = builder.IntegratedSecurity;
                     cbbDBSource.Text = builder.DataSource;
                     if (cbbDBSource.Text == "")
                     {
@@ -420,7 +420,7 @@ namespace DBDesigner
                     RefreshDataBase();
                     try
                     {
-                        cbbSelectDB.Text = builder.InitialCatalog.ToString();
+                        cbbSelectDB.Text = builder.InitialCatalog;
                     }
                     catch (Exception ex)
                     {
@@ -441,7 +441,7 @@ namespace DBDesigner
         //判断用户名及密码非空
         private bool TestInput()
         {
-            if (!checkBox1.Checked)
+            if (!chkIntegratedSecurity.Checked)
             {
                 if (txtUser.Text.Trim() == "")
                 {
@@ -464,7 +464,7 @@ namespace DBDesigner
             __Global.DicSource[__Global.CurrentSource.Name] = __Global.CurrentSource;
             string strconn = "Data Source=" + __Global.CurrentSource.Name + ";User Id="
              + __Global.CurrentSource.UserID + ";Password=" + __Global.CurrentSource.Password + ";";
-            DBSQL IQuery = DBSQL.GetInstance((ServiceType)cbbDBType.SelectedItem);
+            DBSQL query = DBSQL.GetInstance((ServiceType)cbbDBType.SelectedItem);
             switch (__Global.CurrentSource.ServiceType.ToString())
             {
                 case "MySQL":
@@ -488,8 +488,8 @@ namespace DBDesigner
                     }
             }
 
-            IQuery.AddConnection(__Global.CurrentSource.Name, new PairProvider(__Global.CurrentSource.Name, strconn));
-            Dictionary<string, DMDataBase> dic = IQuery.GetDataBases(__Global.CurrentSource.Name);
+            query.AddConnection(__Global.CurrentSource.Name, new PairProvider(__Global.CurrentSource.Name, strconn));
+            Dictionary<string, DMDataBase> dic = query.GetDataBases(__Global.CurrentSource.Name);
 
             __Global.DicDataBase[__Global.CurrentSource.Name] = dic;
 
@@ -504,9 +504,9 @@ namespace DBDesigner
         {
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkIntegratedSecurity_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox1.Checked)
+            if (chkIntegratedSecurity.Checked)
             {
                 txtUser.Enabled = false;
                 txtPassword.Enabled = false;
@@ -531,13 +531,13 @@ namespace DBDesigner
             {
                 cbbDBSource.Text = "localhost";
                 txtUser.Text = "sa";
-                checkBox1.Visible = true;
+                chkIntegratedSecurity.Visible = true;
             }
             else if (cbbDBType.SelectedItem == cbbDBType.Items[1])
             {
                 cbbDBSource.Text = "127.0.0.1";
-                checkBox1.Visible = false;
-                checkBox1.Checked = false;
+                chkIntegratedSecurity.Visible = false;
+                chkIntegratedSecurity.Checked = false;
                 txtUser.Text = "root";
             }
         }
@@ -572,7 +572,7 @@ namespace DBDesigner
             this.chkRemPwd = new CheckBox();
             this.picTest = new PictureBox();
             this.groupBox2 = new GroupBox();
-            this.checkBox1 = new CheckBox();
+            this.chkIntegratedSecurity = new CheckBox();
             this.pictureBox1 = new PictureBox();
             this.lblShow = new Label();
             this.txtUser = new TextBox();
@@ -721,7 +721,7 @@ namespace DBDesigner
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.checkBox1);
+            this.groupBox2.Controls.Add(this.chkIntegratedSecurity);
             this.groupBox2.Controls.Add(this.cbbSelectDB);
             this.groupBox2.Controls.Add(this.label3);
             this.groupBox2.Controls.Add(this.pictureBox1);
@@ -746,16 +746,16 @@ namespace DBDesigner
             this.groupBox2.TabStop = false;
             this.groupBox2.Enter += new EventHandler(this.groupBox2_Enter);
             // 
-            // checkBox1
+            // chkIntegratedSecurity
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new Point(285, 79);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new Size(96, 16);
-            this.checkBox1.TabIndex = 17;
-            this.checkBox1.Text = "集成身份验证";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.chkIntegratedSecurity.AutoSize = true;
+            this.chkIntegratedSecurity.Location = new Point(285, 79);
+            this.chkIntegratedSecurity.Name = "chkIntegratedSecurity";
+            this.chkIntegratedSecurity.Size = new Size(96, 16);
+            this.chkIntegratedSecurity.TabIndex = 17;
+            this.chkIntegratedSecurity.Text = "集成身份验证";
+            this.chkIntegratedSecurity.UseVisualStyleBackColor = true;
+            this.chkIntegratedSecurity.CheckedChanged += new EventHandler(this.chkIntegratedSecurity_CheckedChanged);
             // 
             // pictureBox1
             // 
