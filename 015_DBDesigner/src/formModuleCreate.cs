@@ -24,7 +24,7 @@ namespace DBDesigner
         private System.Windows.Forms.TextBox ModulePath;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserModpath;
         private System.Windows.Forms.Button EnsureCreateModule;
-        private System.Windows.Forms.Button DropModule;
+        private System.Windows.Forms.Button CancelCreateModule;
         private System.Windows.Forms.TextBox ImagePath;
         private System.Windows.Forms.SaveFileDialog saveFileImage;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserImgpath;
@@ -137,7 +137,7 @@ namespace DBDesigner
             this.ModulePath = new System.Windows.Forms.TextBox();
             this.folderBrowserModpath = new System.Windows.Forms.FolderBrowserDialog();
             this.EnsureCreateModule = new System.Windows.Forms.Button();
-            this.DropModule = new System.Windows.Forms.Button();
+            this.CancelCreateModule = new System.Windows.Forms.Button();
             this.ImagePath = new System.Windows.Forms.TextBox();
             this.saveFileImage = new System.Windows.Forms.SaveFileDialog();
             this.folderBrowserImgpath = new System.Windows.Forms.FolderBrowserDialog();
@@ -201,14 +201,14 @@ namespace DBDesigner
             this.EnsureCreateModule.UseVisualStyleBackColor = true;
             this.EnsureCreateModule.Click += new System.EventHandler(this.EnsureCreateModule_Click);
             // 
-            // DropModule
+            // CancelCreateModule
             // 
-            this.DropModule.Location = new System.Drawing.Point(243, 200);
-            this.DropModule.Name = "DropModule";
-            this.DropModule.Size = new System.Drawing.Size(75, 23);
-            this.DropModule.TabIndex = 11;
-            this.DropModule.Text = "取消";
-            this.DropModule.UseVisualStyleBackColor = true;
+            this.CancelCreateModule.Location = new System.Drawing.Point(243, 200);
+            this.CancelCreateModule.Name = "CancelCreateModule";
+            this.CancelCreateModule.Size = new System.Drawing.Size(75, 23);
+            this.CancelCreateModule.TabIndex = 11;
+            this.CancelCreateModule.Text = "取消";
+            this.CancelCreateModule.UseVisualStyleBackColor = true;
             // 
             // ImagePath
             // 
@@ -249,7 +249,7 @@ namespace DBDesigner
             this.Controls.Add(this.btImgPath);
             this.Controls.Add(this.btModPath);
             this.Controls.Add(this.ImagePath);
-            this.Controls.Add(this.DropModule);
+            this.Controls.Add(this.CancelCreateModule);
             this.Controls.Add(this.EnsureCreateModule);
             this.Controls.Add(this.ModulePath);
             this.Controls.Add(this.ImgPath);
