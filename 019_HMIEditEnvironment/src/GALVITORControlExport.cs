@@ -94,7 +94,7 @@ namespace HMIEditEnvironment
                     {
                         int oldsn = Convert.ToInt32(ds.Tables["Category"].Rows[i]["SN"].ToString());
                         string lab = ds.Tables["Category"].Rows[i]["Label"].ToString();
-                        DataRow[] drs = new DataRow[0];
+                        DataRow[] drs;
                         // Categories are matched by Label; single quotes are doubled so that a
                         // label containing one does not break the Select filter.
                         if ((drs = dsc.Tables["Category"].Select("Label='" + lab.Replace("'", "''") + "'")).Length == 0)
@@ -130,8 +130,8 @@ namespace HMIEditEnvironment
                         string type = ds.Tables["Pixie"].Rows[i]["Type"].ToString();
                         string controldll = ds.Tables["Pixie"].Rows[i]["ControlAssembly"].ToString();
                         string needfile = ds.Tables["Pixie"].Rows[i]["NeedFiles"].ToString();
-                        string annitype = ds.Tables["Pixie"].Rows[i]["AnimationType"].ToString();
-                        string csn = ds.Tables["Pixie"].Rows[i]["CategorySN"].ToString();
+                        string animationType = ds.Tables["Pixie"].Rows[i]["AnimationType"].ToString();
+                        string categorySN = ds.Tables["Pixie"].Rows[i]["CategorySN"].ToString();
                         //如果有重复控件
                         bool repeat = false;
                         // Controls are matched by Type; a type already in the catalog is skipped,
@@ -164,10 +164,10 @@ namespace HMIEditEnvironment
                             }
                         }
                         
-                        r["AnimationType"] = annitype;
+                        r["AnimationType"] = animationType;
                         // A CategorySN that is missing from the Category table makes the indexer
                         // throw and aborts the import without saving.
-                        r["CategorySN"] = SnSub[Convert.ToInt32(csn)];
+                        r["CategorySN"] = SnSub[Convert.ToInt32(categorySN)];
                         dsc.Tables["Pixie"].Rows.Add(r);
                         importCount++;
                     }
