@@ -150,10 +150,9 @@ namespace HMIEditEnvironment
                     // restored.
                     if (delp.ShowDialog() != DialogResult.Yes) return;
                 }
-                foreach (ShapeRuntime.CShape cs in CEditEnvironmentGlobal.childform.theglobal.g_ListAllShowCShape)
+                foreach (ShapeRuntime.CShape shape in CEditEnvironmentGlobal.childform.theglobal.g_ListAllShowCShape)
                 {
-                    ShapeRuntime.CShape strr = cs;
-                    if (strr.ShapeName == name)
+                    if (shape.ShapeName == name)
                     {
                         MessageBox.Show("名称重复", "错误");
                         // Refresh makes the grid show the restored old name rather than the
@@ -191,13 +190,12 @@ namespace HMIEditEnvironment
                     {
                         MessageBox.Show("名称不能为空,请从新输入", "错误"); return;
                     }
-                    foreach (ShapeRuntime.DataFile cs in CEditEnvironmentGlobal.dfs)
+                    foreach (ShapeRuntime.DataFile df in CEditEnvironmentGlobal.dfs)
                     {
-                        ShapeRuntime.DataFile strr = cs;
                         // Display names are compared against every data file in dfs with a
                         // case-sensitive equality test; entering the current name again is also
                         // rejected as a duplicate.
-                        if (strr.pageName == name)
+                        if (df.pageName == name)
                         {
                             MessageBox.Show("名称重复,请从新输入", "错误"); return;
                         }
@@ -212,19 +210,19 @@ namespace HMIEditEnvironment
                     }
 
                     //改树
-                    foreach (TreeNode cs in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["page"].Nodes)
+                    foreach (TreeNode node in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["page"].Nodes)
                     {
                         // Tree nodes under "page" and "HTML5" show the display name in Text; every
                         // node whose Text matches the old value is renamed.
-                        if (cs.Text == e.OldValue.ToString())
+                        if (node.Text == e.OldValue.ToString())
                         {
-                            cs.Text = e.ChangedItem.Value.ToString();
+                            node.Text = e.ChangedItem.Value.ToString();
                         }
                     }
 
-                    foreach (TreeNode cs in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["HTML5"].Nodes)
+                    foreach (TreeNode node in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["HTML5"].Nodes)
                     {
-                        if (cs.Text == e.OldValue.ToString()) cs.Text = e.ChangedItem.Value.ToString();
+                        if (node.Text == e.OldValue.ToString()) node.Text = e.ChangedItem.Value.ToString();
                     }
                 }
                 // Script names are kept in the tree node Name, not Text, and must be unique across
@@ -253,10 +251,9 @@ namespace HMIEditEnvironment
                     {
                         MessageBox.Show("名称不能为空,请从新输入", "错误"); return;
                     }
-                    foreach (ShapeRuntime.DataFile cs in CEditEnvironmentGlobal.dfs)
+                    foreach (ShapeRuntime.DataFile df in CEditEnvironmentGlobal.dfs)
                     {
-                        ShapeRuntime.DataFile strr = cs;
-                        if (strr.name == name)
+                        if (df.name == name)
                         {
                             MessageBox.Show("名称重复,请从新输入", "错误"); return;
                         }
@@ -278,13 +275,13 @@ namespace HMIEditEnvironment
                     }
 
                     //改树
-                    foreach (TreeNode cs in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["page"].Nodes)
+                    foreach (TreeNode node in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["page"].Nodes)
                     {
-                        if (cs.Name == e.OldValue.ToString()) cs.Name = e.ChangedItem.Value.ToString();
+                        if (node.Name == e.OldValue.ToString()) node.Name = e.ChangedItem.Value.ToString();
                     }
-                    foreach (TreeNode cs in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["HTML5"].Nodes)
+                    foreach (TreeNode node in CEditEnvironmentGlobal.mdiparent.treeView1.Nodes[0].Nodes["HTML5"].Nodes)
                     {
-                        if (cs.Name == e.OldValue.ToString()) cs.Name = e.ChangedItem.Value.ToString();
+                        if (node.Name == e.OldValue.ToString()) node.Name = e.ChangedItem.Value.ToString();
                     }
 
                 }
@@ -301,11 +298,11 @@ namespace HMIEditEnvironment
                 {
                     int index = (int)e.ChangedItem.Value;
                     ((ShapeRuntime.CShape)propertyGrid1.SelectedObject).GroupIndex = (int)e.OldValue;
-                    foreach (ShapeRuntime.CShape cssr in CEditEnvironmentGlobal.childform.theglobal.g_ListAllShowCShape)
+                    foreach (ShapeRuntime.CShape shape in CEditEnvironmentGlobal.childform.theglobal.g_ListAllShowCShape)
                     {
-                        if (cssr.GroupName == ((ShapeRuntime.CShape)propertyGrid1.SelectedObject).GroupName)
+                        if (shape.GroupName == ((ShapeRuntime.CShape)propertyGrid1.SelectedObject).GroupName)
                         {
-                            if (cssr.GroupIndex == index)
+                            if (shape.GroupIndex == index)
                             {
                                 return;
                             }
@@ -323,11 +320,11 @@ namespace HMIEditEnvironment
                     for (int i = 0; i < 1024; i++)
                     {
                         bool used = false;
-                        foreach (ShapeRuntime.CShape cssr in CEditEnvironmentGlobal.childform.theglobal.g_ListAllShowCShape)
+                        foreach (ShapeRuntime.CShape shape in CEditEnvironmentGlobal.childform.theglobal.g_ListAllShowCShape)
                         {
-                            if (cssr.GroupName == name)
+                            if (shape.GroupName == name)
                             {
-                                if (cssr.GroupIndex == i)
+                                if (shape.GroupIndex == i)
                                 {
                                     used = true;
                                     break;
