@@ -123,7 +123,7 @@ namespace HMIEditEnvironment
             {
                 // Screen position is the host form's location plus the page offset scaled by the
                 // zoom factor, e.g. host at 100, offset 40, sk 2 gives 180.
-                theglobal.theform.Location = new System.Drawing.Point(Convert.ToInt32(((Form)CEditEnvironmentGlobal.bf).Location.X + value.X * CEditEnvironmentGlobal.sk), Convert.ToInt32(((Form)CEditEnvironmentGlobal.bf).Location.Y + value.Y * CEditEnvironmentGlobal.sk));
+                theglobal.theform.Location = new System.Drawing.Point(Convert.ToInt32(CEditEnvironmentGlobal.bf.Location.X + value.X * CEditEnvironmentGlobal.sk), Convert.ToInt32(CEditEnvironmentGlobal.bf.Location.Y + value.Y * CEditEnvironmentGlobal.sk));
                 theglobal.df.location = value;
             }
         }
