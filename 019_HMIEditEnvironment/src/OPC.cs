@@ -105,7 +105,7 @@ namespace HMIEditEnvironment
         /// </summary>
         public static List<string> EnumOPCServer(string hostname)
         {
-            List<string> mi = new List<string>();
+            List<string> servers = new List<string>();
             try
             {
                 OpcServerBrowser osb = new OpcServerBrowser(hostname);
@@ -113,19 +113,19 @@ namespace HMIEditEnvironment
                 osb.GetServerList(ref serverlist);
                 if (serverlist == null)
                 {
-                    return mi;
+                    return servers;
                 }
                 foreach (string pserver in serverlist)
                 {
-                    mi.Add(pserver);
+                    servers.Add(pserver);
                 }
             }
             catch (Exception e)
             {
                 MessageBox.Show("枚举OPC服务器错误。\n原因:" + e.Message);
-                return mi;
+                return servers;
             }
-            return mi;
+            return servers;
         }
         #endregion
     }
