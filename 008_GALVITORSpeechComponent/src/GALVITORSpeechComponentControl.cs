@@ -234,8 +234,8 @@ namespace GALVITORSpeechComponent
 //-------------------------------------------------------------------------
         public GALVITORSpeechComponentControl()
         {
-            bool dispose = false;
-            Type lpType = null;
+            bool finished = false;
+            Type flagsType = null;
 
             try// load 变量
             {
@@ -248,37 +248,37 @@ namespace GALVITORSpeechComponent
                 // missing, LoadFrom throws and the catch below sets err.
                 Assembly ass = System.Reflection.Assembly.LoadFrom( AppDomain.CurrentDomain.BaseDirectory + @"Interop.SpeechLib.5.0.dll" );
                 m_tVoice = ass.GetType( "SpeechLib.SpVoiceClass" );
-                lpType = ass.GetType( "SpeechLib.SpeechVoiceSpeakFlags" );
-                if (m_tVoice == null || lpType == null)
+                flagsType = ass.GetType( "SpeechLib.SpeechVoiceSpeakFlags" );
+                if (m_tVoice == null || flagsType == null)
                 {
                     MessageBox.Show("语音环境不正确,请检查是否正确安装Microsoft Speech.");
                     // Once err is set, Speak returns -1 and Serialize and DeSerialize do nothing,
                     // so a failed engine load leaves the control inert instead of throwing later.
                     err = true;
-                    dispose = true;
+                    finished = true;
                     return;
                 }
                 m_oVoice = Activator.CreateInstance( m_tVoice );
-                object oSpeechVoiceSpeakFlags = Activator.CreateInstance( lpType );
+                object oSpeechVoiceSpeakFlags = Activator.CreateInstance( flagsType );
                 // SVSFlagsAsync is a static enum field, so GetValue takes null. The boxed enum is
                 // kept so that Speak can take its runtime type when looking up the Speak overload.
-                m_eSpFlags = lpType.GetField( "SVSFlagsAsync" ).GetValue( null );
+                m_eSpFlags = flagsType.GetField( "SVSFlagsAsync" ).GetValue( null );
                 // The starting volume comes from the engine's own default. It is assigned to the
                 // field directly, so the 0..100 clamp in the Volume setter is not applied here.
                 this.m_iVolume = ( int )m_tVoice.GetProperty( "Volume" ).GetValue( m_oVoice, null );
 
                 #endregion
-                dispose = true;
+                finished = true;
             }
             catch ( Exception )
             {
                 MessageBox.Show( "语音环境不正确,请检查是否正确安装Microsoft Speech." );
                 err = true;
-                dispose = true;
+                finished = true;
             }
             finally
             {
-                if ( !dispose )
+                if ( !finished )
                     base.Dispose( true );
             }
         }
@@ -297,8 +297,8 @@ namespace GALVITORSpeechComponent
             {
                 return 0;
             }
-            Type[] csType;
-            object[] request;
+            Type[] paramTypes;
+            object[] speakArgs;
             try
             {
                 // A new voice object is created on every call, so a volume change made after
@@ -306,18 +306,18 @@ namespace GALVITORSpeechComponent
                 m_oVoice = Activator.CreateInstance( m_tVoice );
                 m_tVoice.GetProperty( "Volume" ).SetValue( m_oVoice, this.m_iVolume, null );
                 // 调用发声音接口
-                csType = new Type[2];
+                paramTypes = new Type[2];
                 // The parameter types must be (string, flag enum) in that order, or GetMethod
                 // returns null and Invoke throws into the catch below.
-                csType[1] = m_eSpFlags.GetType();
-                csType[0] = typeof( String );
-                MethodInfo pi = m_tVoice.GetMethod( "Speak", csType );
-                request = new object[2];
-                request[0] = text;
-                request[1] = m_eSpFlags;
+                paramTypes[1] = m_eSpFlags.GetType();
+                paramTypes[0] = typeof( String );
+                MethodInfo speakMethod = m_tVoice.GetMethod( "Speak", paramTypes );
+                speakArgs = new object[2];
+                speakArgs[0] = text;
+                speakArgs[1] = m_eSpFlags;
                 // Because the flag is asynchronous, this returns once the text is queued, not
                 // after it has been spoken.
-                return ( Int32 )pi.Invoke( m_oVoice, request );
+                return ( Int32 )speakMethod.Invoke( m_oVoice, speakArgs );
             }
             catch ( Exception ex )
             {
@@ -363,11 +363,7 @@ namespace GALVITORSpeechComponent
                     //--------------#必须手动添加--------------------
                     if ( components != null )
                     {
-                        IDisposable pd = components as IDisposable;
-                        if ( pd != null )
-                        {
-                            pd.Dispose();
-                        }
+                        components.Dispose();
                     }
                 }
                 finally
