@@ -24,9 +24,9 @@ namespace AltaBex
         #region items
 
         public AxFramerControl axFramerControl1;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.CheckBox checkBox1;
-        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.Button excelConfigButton;
+        private System.Windows.Forms.CheckBox toolbarCheckBox;
+        private System.Windows.Forms.CheckBox menubarCheckBox;
         public System.Windows.Forms.Panel panel1;
 
         private System.ComponentModel.Container components;
@@ -111,9 +111,9 @@ namespace AltaBex
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OfficeControl));
             this.axFramerControl1 = new AxDSOFramer.AxFramerControl();
-            this.button1 = new System.Windows.Forms.Button();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
-            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.excelConfigButton = new System.Windows.Forms.Button();
+            this.toolbarCheckBox = new System.Windows.Forms.CheckBox();
+            this.menubarCheckBox = new System.Windows.Forms.CheckBox();
             this.panel1 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.axFramerControl1)).BeginInit();
             this.SuspendLayout();
@@ -131,42 +131,42 @@ namespace AltaBex
             this.axFramerControl1.OnSaveCompleted += new AxDSOFramer._DFramerCtlEvents_OnSaveCompletedEventHandler(this.axFramerControl1_OnSaveCompleted);
             this.axFramerControl1.OnDocumentClosed += new System.EventHandler(this.axFramerControl1_OnDocumentClosed);
             // 
-            // button1
+            // excelConfigButton
             // 
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.Image = ((System.Drawing.Image)(resources.GetObject("button1.Image")));
-            this.button1.Location = new System.Drawing.Point(4, 3);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(23, 23);
-            this.button1.TabIndex = 1;
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this.OnExcelConfigDlgShowButtonClick);
+            this.excelConfigButton.BackColor = System.Drawing.Color.Transparent;
+            this.excelConfigButton.Image = ((System.Drawing.Image)(resources.GetObject("button1.Image")));
+            this.excelConfigButton.Location = new System.Drawing.Point(4, 3);
+            this.excelConfigButton.Name = "excelConfigButton";
+            this.excelConfigButton.Size = new System.Drawing.Size(23, 23);
+            this.excelConfigButton.TabIndex = 1;
+            this.excelConfigButton.UseVisualStyleBackColor = false;
+            this.excelConfigButton.Visible = false;
+            this.excelConfigButton.Click += new System.EventHandler(this.OnExcelConfigDlgShowButtonClick);
             // 
-            // checkBox1
+            // toolbarCheckBox
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox1.Location = new System.Drawing.Point(87, 7);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(60, 16);
-            this.checkBox1.TabIndex = 2;
-            this.checkBox1.Text = "工具条";
-            this.checkBox1.UseVisualStyleBackColor = false;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.toolbarCheckBox.AutoSize = true;
+            this.toolbarCheckBox.BackColor = System.Drawing.Color.Transparent;
+            this.toolbarCheckBox.Location = new System.Drawing.Point(87, 7);
+            this.toolbarCheckBox.Name = "toolbarCheckBox";
+            this.toolbarCheckBox.Size = new System.Drawing.Size(60, 16);
+            this.toolbarCheckBox.TabIndex = 2;
+            this.toolbarCheckBox.Text = "工具条";
+            this.toolbarCheckBox.UseVisualStyleBackColor = false;
+            this.toolbarCheckBox.CheckedChanged += new System.EventHandler(this.toolbarCheckBox_CheckedChanged);
             // 
-            // checkBox2
+            // menubarCheckBox
             // 
-            this.checkBox2.AutoSize = true;
-            this.checkBox2.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox2.Location = new System.Drawing.Point(33, 7);
-            this.checkBox2.Name = "checkBox2";
-            this.checkBox2.Size = new System.Drawing.Size(48, 16);
-            this.checkBox2.TabIndex = 3;
-            this.checkBox2.Text = "菜单";
-            this.checkBox2.UseVisualStyleBackColor = false;
-            this.checkBox2.Visible = false;
-            this.checkBox2.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.menubarCheckBox.AutoSize = true;
+            this.menubarCheckBox.BackColor = System.Drawing.Color.Transparent;
+            this.menubarCheckBox.Location = new System.Drawing.Point(33, 7);
+            this.menubarCheckBox.Name = "menubarCheckBox";
+            this.menubarCheckBox.Size = new System.Drawing.Size(48, 16);
+            this.menubarCheckBox.TabIndex = 3;
+            this.menubarCheckBox.Text = "菜单";
+            this.menubarCheckBox.UseVisualStyleBackColor = false;
+            this.menubarCheckBox.Visible = false;
+            this.menubarCheckBox.CheckedChanged += new System.EventHandler(this.menubarCheckBox_CheckedChanged);
             // 
             // panel1
             // 
@@ -183,9 +183,9 @@ namespace AltaBex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.checkBox1);
-            this.Controls.Add(this.checkBox2);
+            this.Controls.Add(this.excelConfigButton);
+            this.Controls.Add(this.toolbarCheckBox);
+            this.Controls.Add(this.menubarCheckBox);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.axFramerControl1);
             this.DoubleBuffered = true;
@@ -253,7 +253,7 @@ namespace AltaBex
             set
             {
                 axFramerControl1.Menubar = value;
-                checkBox2.Checked = value;
+                menubarCheckBox.Checked = value;
             }
             get
             {
@@ -279,7 +279,7 @@ namespace AltaBex
             set
             {
                 axFramerControl1.Toolbars = value;
-                checkBox1.Checked = value;
+                toolbarCheckBox.Checked = value;
             }
             get
             {
@@ -316,15 +316,15 @@ namespace AltaBex
                 m_bIsRunning = value;
                 if (m_bIsRunning)
                 {
-                    button1.Visible = false;
-                    checkBox2.Visible = false;
-                    checkBox1.Visible = false;
+                    excelConfigButton.Visible = false;
+                    menubarCheckBox.Visible = false;
+                    toolbarCheckBox.Visible = false;
                 }
                 else
                 {
-                    button1.Visible = IsExcel;
-                    checkBox2.Visible = true;
-                    checkBox1.Visible = true;
+                    excelConfigButton.Visible = IsExcel;
+                    menubarCheckBox.Visible = true;
+                    toolbarCheckBox.Visible = true;
                 }
 
                 if (isRuning && m_ExcelConfigItems != null)
@@ -545,7 +545,6 @@ namespace AltaBex
                 string filename = System.Guid.NewGuid().ToString();
                 string file = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\DView\\" + filename + ".temp";
 
-                Exception exception = null;
                 try
                 {
                     if (!Directory.Exists(Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\DView\\"))
@@ -557,12 +556,10 @@ namespace AltaBex
                 }
                 catch (Exception ex)
                 {
-                    exception = ex;
-
-                    MessageBox.Show(exception.Source + Environment.NewLine
-                      + exception.Message + Environment.NewLine
-                      + exception.Source + Environment.NewLine
-                      + exception.StackTrace);
+                    MessageBox.Show(ex.Source + Environment.NewLine
+                      + ex.Message + Environment.NewLine
+                      + ex.Source + Environment.NewLine
+                      + ex.StackTrace);
                 }
                 if (File.Exists(file))
                     File.Delete(file);
@@ -594,23 +591,23 @@ namespace AltaBex
             this.m_oDocument = e.document;
             if (isRuning)
             {
-                button1.Visible = false;
+                excelConfigButton.Visible = false;
             }
             else
             {
-                button1.Visible = IsExcel;
+                excelConfigButton.Visible = IsExcel;
             }
             #region 保存当前标签信息
             if (IsExcel)
             {
                 //Excel文档
                 Microsoft.Office.Interop.Excel.Worksheet ws = null;
-                Microsoft.Office.Interop.Excel.Workbook ebboook = (Microsoft.Office.Interop.Excel.Workbook)m_oDocument;
+                Microsoft.Office.Interop.Excel.Workbook workbook = (Microsoft.Office.Interop.Excel.Workbook)m_oDocument;
 
 
-                for (int i = 1; i <= ebboook.Worksheets.Count; i++)
+                for (int i = 1; i <= workbook.Worksheets.Count; i++)
                 {
-                    ws = ((Worksheet)ebboook.Worksheets.get_Item(i));
+                    ws = ((Worksheet)workbook.Worksheets.get_Item(i));
                     m_defCellsList.Add((object[,])ws.get_Range(ws.Cells[1, 1], ws.Cells[ws.UsedRange.Cells.Row + ws.UsedRange.Cells.Rows.Count - 1, ws.UsedRange.Cells.Column + ws.UsedRange.Cells.Columns.Count - 1]).Value2);
                 }
             }
@@ -639,20 +636,18 @@ namespace AltaBex
                 return;
             try
             {
-                string getVarValue = null;
                 int varStart, j, rowCount, columnCount, i;
                 Microsoft.Office.Interop.Excel.Worksheet ws = null;
                 Object[,] arr = null;
-                Worksheet wst = null;
-                string getData = null;
-                Microsoft.Office.Interop.Excel.Workbook ebk = null;
+                string cellText = null;
+                Microsoft.Office.Interop.Excel.Workbook workbook = null;
                 Microsoft.Office.Interop.Excel.Range range = null;
-                object objGet = null;
-                ebk = (Microsoft.Office.Interop.Excel.Workbook)m_oDocument;
+                object tagValue = null;
+                workbook = (Microsoft.Office.Interop.Excel.Workbook)m_oDocument;
 
-                for (int wsIndex = 1; wsIndex <= ebk.Worksheets.Count; wsIndex++)
+                for (int wsIndex = 1; wsIndex <= workbook.Worksheets.Count; wsIndex++)
                 {
-                    ws = (Microsoft.Office.Interop.Excel.Worksheet)ebk.Worksheets.get_Item(wsIndex);
+                    ws = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Worksheets.get_Item(wsIndex);
                     rowCount = ws.UsedRange.Cells.Row + ws.UsedRange.Cells.Rows.Count - 1;
                     columnCount = ws.UsedRange.Cells.Column + ws.UsedRange.Cells.Columns.Count - 1;
                     arr = new object[rowCount, columnCount];
@@ -661,20 +656,20 @@ namespace AltaBex
                         {
                             if (m_defCellsList[wsIndex - 1][i + 1, j + 1] as string != null)
                             {
-                                getData = (string)m_defCellsList[wsIndex - 1][i + 1, j + 1];
-                                if (getData.Contains("$REPLACE["))
+                                cellText = (string)m_defCellsList[wsIndex - 1][i + 1, j + 1];
+                                if (cellText.Contains("$REPLACE["))
                                 {
                                     varStart = 0;
                                     while (true)
                                     {
-                                        varStart = getData.IndexOf("$REPLACE[", varStart);//防止穿套
+                                        varStart = cellText.IndexOf("$REPLACE[", varStart);//防止穿套
                                         if (varStart == -1)
                                             break;
-                                        objGet = raise_GetValueEvent(getData.Substring(varStart + 8, getData.IndexOf("]", varStart) - varStart - 7));
-                                        getData = getData.Remove(varStart, getData.IndexOf("]", varStart) - varStart + 1);
-                                        getData = getData.Insert(varStart, objGet.ToString());
+                                        tagValue = raise_GetValueEvent(cellText.Substring(varStart + 8, cellText.IndexOf("]", varStart) - varStart - 7));
+                                        cellText = cellText.Remove(varStart, cellText.IndexOf("]", varStart) - varStart + 1);
+                                        cellText = cellText.Insert(varStart, tagValue.ToString());
                                     }
-                                     arr[i, j] = getData;        
+                                     arr[i, j] = cellText;        
                                 }
                                 else
                                   arr[i, j] = m_defCellsList[wsIndex - 1][i + 1, j + 1];
@@ -682,8 +677,7 @@ namespace AltaBex
                             else
                                 arr[i, j] = m_defCellsList[wsIndex - 1][i + 1, j + 1];
                         }
-                    wst = ws;
-                    range = (Microsoft.Office.Interop.Excel.Range)wst.get_Range(wst.Cells[1, 1], wst.Cells[rowCount, columnCount]);
+                    range = ws.get_Range(ws.Cells[1, 1], ws.Cells[rowCount, columnCount]);
                     range.Value2 = arr;
                 }
                 this.axFramerControl1.Invalidate();
@@ -717,14 +711,14 @@ namespace AltaBex
                 catch (Exception ex)
             { }
         }
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void toolbarCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ShowToolbar = checkBox1.Checked;
+            ShowToolbar = toolbarCheckBox.Checked;
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void menubarCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ShowMenubar = checkBox2.Checked;
+            ShowMenubar = menubarCheckBox.Checked;
         }
 
 

@@ -67,7 +67,7 @@ public class AltaBexTests : IDisposable
     /// <summary>Sets the Excel settings through the config button's dialog, as the designer does.</summary>
     static void Configure(OfficeControl control, int refresh, int autoSave, string path)
     {
-        Field<Button>(control, "button1").PerformClick();
+        Field<Button>(control, "excelConfigButton").PerformClick();
         ExcelConfig dialog = (ExcelConfig)Application.OpenForms["ExcelConfig"];
         ((CheckBox)dialog.Controls["checkRefresh"]).Checked = refresh > 0;
         ((NumericUpDown)dialog.Controls["numRefreshTime"]).Value = Math.Max(1, refresh);
@@ -122,7 +122,7 @@ public class AltaBexTests : IDisposable
         typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(excel.panel1, new object[] { EventArgs.Empty });
         Assert.IsType<Workbook>(excel.axFramerControl1.ActiveDocument);
         Assert.False(excel.panel1.Visible);
-        Assert.True(Field<Button>(excel, "button1").Visible);
+        Assert.True(Field<Button>(excel, "excelConfigButton").Visible);
         Configure(excel, 250, 0, "");
         Assert.True(excel.ConfigItems.m_bIsRefresh);
         Assert.Equal(250, excel.ConfigItems.m_iRefreshTime);
@@ -133,9 +133,9 @@ public class AltaBexTests : IDisposable
     public void DesignBarAndHostPropertiesReachTheDocument()
     {
         Excel excel = Hosted(new Excel(), false);
-        Field<CheckBox>(excel, "checkBox1").Checked = true;
+        Field<CheckBox>(excel, "toolbarCheckBox").Checked = true;
         Assert.True(excel.axFramerControl1.Toolbars);
-        Field<CheckBox>(excel, "checkBox1").Checked = false;
+        Field<CheckBox>(excel, "toolbarCheckBox").Checked = false;
         Assert.False(excel.ShowToolbar);
 
         excel.IsReadOnly = true;
