@@ -74,7 +74,7 @@ namespace MelveBex
 
         private int refreshCycle = 1000;
 
-        private string tempdllPath = null;
+        private string projectPath = null;
 
         private Label label1;
         private ListBox listBox1;
@@ -428,7 +428,7 @@ namespace MelveBex
             this.Load += new System.EventHandler(this.MainControl_Load);
             this.Click += new System.EventHandler(this.MainControl_Click);
             this.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.MainControl_MouseDoubleClick);
-            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.MainControl_MouseDown);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.MainControl_MouseClick);
             this.panel4.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);
@@ -477,7 +477,7 @@ namespace MelveBex
             }
         }
 
-        private void btn_Click(object sender, EventArgs e)
+        private void installButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -497,7 +497,7 @@ namespace MelveBex
                 }
                 else
                 {
-                    Dictionary<string, byte[]> dc = new Dictionary<string, byte[]>();
+                    Dictionary<string, byte[]> dc;
                     BinaryFormatter b = new BinaryFormatter();
                     using (FileStream fs = new FileStream(srcFile, FileMode.Open))
                     {
@@ -538,7 +538,7 @@ namespace MelveBex
             {
                 string dir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) +
                              @"\MapX 5.0\";
-                Dictionary<string, byte[]> dc = new Dictionary<string, byte[]>();
+                Dictionary<string, byte[]> dc;
                 BinaryFormatter b = new BinaryFormatter();
                 using (FileStream fs = new FileStream(dir + "MapXSetup.data", FileMode.Open))
                 {
@@ -617,14 +617,13 @@ namespace MelveBex
             {
                 try
                 {
-                    bool flag = false;
+                    bool changed = false;
 
                     // 标题
-                    string newCaption = "";
-                    newCaption = ToDisplay((string) row["Caption"]);
+                    string newCaption = ToDisplay((string) row["Caption"]);
                     if (((CMapXFeature) row["Feature"]).KeyValue != newCaption)
                     {
-                        flag = true;
+                        changed = true;
                         ((CMapXFeature) row["Feature"]).KeyValue = newCaption;
                     }
 
@@ -652,7 +651,7 @@ namespace MelveBex
 
                     if (PosChange)
                     {
-                        flag = true;
+                        changed = true;
                         ((CMapXPoint) ((CMapXFeature) row["Feature"]).Point).Set(
                             x, y);
                     }
@@ -660,7 +659,7 @@ namespace MelveBex
                     row["DisplayTag"] = ToDisplay(row["Tag"].ToString());
 
 
-                    if (flag)
+                    if (changed)
                         ((CMapXFeature) row["Feature"]).Update();
 
 
@@ -854,7 +853,7 @@ namespace MelveBex
         {
             try
             {
-                string basedic = tempdllPath;
+                string basedic = projectPath;
                 if (basedic == null)
                     basedic = AppDomain.CurrentDomain.BaseDirectory;
                 bool isWeb = false;
@@ -1213,7 +1212,6 @@ namespace MelveBex
                                object Tag)
         {
             MapXLib.Feature feature = new MapXLib.FeatureClass();
-            feature = new FeatureClass();
             feature.Attach(axMap1.GetOcx());
             feature.Type = FeatureTypeConstants.miFeatureTypeSymbol;
             feature.Style.SymbolType = SymbolTypeConstants.miSymbolTypeBitmap;
@@ -1245,7 +1243,6 @@ namespace MelveBex
                                 string Icon, int IconSize, object Tag, object showPage, object hidePage)
         {
             MapXLib.Feature feature = new MapXLib.FeatureClass();
-            feature = new FeatureClass();
             feature.Attach(axMap1.GetOcx());
 
             feature.Type = FeatureTypeConstants.miFeatureTypeSymbol;
@@ -1296,7 +1293,7 @@ namespace MelveBex
             Timer t = new Timer();
             t.Tag = ((CMapXFeature) row["Feature"]);
             t.Interval = 100;
-            t.Tick += timer1_Tick;
+            t.Tick += featureTimer_Tick;
             t.Start();
 
             return true;
@@ -1325,7 +1322,7 @@ namespace MelveBex
                 Timer t = new Timer();
                 t.Tag = ((CMapXFeature) row["Feature"]);
                 t.Interval = 100;
-                t.Tick += timer1_Tick;
+                t.Tick += featureTimer_Tick;
                 t.Start();
             }
             return true;
@@ -1365,7 +1362,7 @@ namespace MelveBex
                 Timer t = new Timer();
                 t.Tag = ((CMapXFeature) row["Feature"]);
                 t.Interval = 100;
-                t.Tick += timer1_Tick;
+                t.Tick += featureTimer_Tick;
                 t.Start();
             }
             return true;
@@ -1673,11 +1670,11 @@ namespace MelveBex
                                 object me = getSystemItemHandler("MainControl");
                                 MethodInfo setPageVisibleMethod = me.GetType().GetMethod("SetPageVisible");
 
-                                string str1 = dr["ShowPage"].ToString();
-                                if (str1 != "")
+                                string showPages = dr["ShowPage"].ToString();
+                                if (showPages != "")
                                 {
-                                    string[] pagenames1 = str1.Split('|');
-                                    foreach (string s in pagenames1)
+                                    string[] showPageNames = showPages.Split('|');
+                                    foreach (string s in showPageNames)
                                     {
                                         setPageVisibleMethod.Invoke(me, new object[]
                                                                             {
@@ -1686,11 +1683,11 @@ namespace MelveBex
                                     }
                                 }
 
-                                string str2 = dr["HidePage"].ToString();
-                                if (str2 != "")
+                                string hidePages = dr["HidePage"].ToString();
+                                if (hidePages != "")
                                 {
-                                    string[] pagenames2 = str2.Split('|');
-                                    foreach (string s in pagenames2)
+                                    string[] hidePageNames = hidePages.Split('|');
+                                    foreach (string s in hidePageNames)
                                     {
                                         setPageVisibleMethod.Invoke(me, new object[]
                                                                             {
@@ -1900,7 +1897,7 @@ namespace MelveBex
                 this.Controls.Clear();
                 Button installButton = new Button();
                 installButton.Dock = DockStyle.Top;
-                installButton.Click += btn_Click;
+                installButton.Click += installButton_Click;
                 installButton.Text = "执行安装";
                 this.Controls.Add(installButton);
                 Label infoLabel = new Label();
@@ -1941,7 +1938,7 @@ namespace MelveBex
                                     row["ShowPage"], row["HidePage"]);
                     }
 
-                    tempdllPath = Environment.GetEnvironmentVariable("HMIProjectPath");
+                    projectPath = Environment.GetEnvironmentVariable("HMIProjectPath");
                     loadMapThread = new Thread(LoadMap);
                     loadMapThread.Start();
                 }
@@ -1953,7 +1950,7 @@ namespace MelveBex
             }
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void featureTimer_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -1998,9 +1995,9 @@ namespace MelveBex
                 if (rows.Length == 0) return;
                 foreach (DataRow row in rows)
                 {
-                    double faeturex = ((CMapXFeature) row["Feature"]).Point.X;
-                    double faeturey = ((CMapXFeature) row["Feature"]).Point.Y;
-                    axMap1.ZoomTo(axMap1.Zoom, faeturex, faeturey);
+                    double featureX = ((CMapXFeature) row["Feature"]).Point.X;
+                    double featureY = ((CMapXFeature) row["Feature"]).Point.Y;
+                    axMap1.ZoomTo(axMap1.Zoom, featureX, featureY);
                 }
             }
             catch (Exception E)
@@ -2143,7 +2140,7 @@ namespace MelveBex
             axMap1.CenterX += x1 - x2;
         }
 
-        private void MainControl_MouseDown(object sender, MouseEventArgs e)
+        private void MainControl_MouseClick(object sender, MouseEventArgs e)
         {
         }
 
