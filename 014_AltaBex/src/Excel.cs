@@ -29,8 +29,8 @@ namespace AltaBex
 		/// </summary>
 		public Excel()
 		{
-			// A failure in InitializeComponent or the handler wiring releases the partly built
-			// control before the exception reaches the caller.
+			// A failure in InitializeComponent releases the partly built control before the
+			// exception reaches the caller.
 			try
 			{
 				// Required for Windows.Forms Class Composition Designer support
