@@ -14,7 +14,7 @@ namespace Treeview_Main
         private System.Windows.Forms.ToolStripMenuItem 添加同级节点ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 添加子节点ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 删除节点ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem 节点属性ToolStripMenuItem;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.HelpProvider helpProvider1;
@@ -36,7 +36,7 @@ namespace Treeview_Main
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.节点属性ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.属性配置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.动画连接ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.更改图标ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -86,7 +86,7 @@ namespace Treeview_Main
             // contextMenuStrip1
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
+            this.节点属性ToolStripMenuItem,
             this.属性配置ToolStripMenuItem,
             this.动画连接ToolStripMenuItem,
             this.更改图标ToolStripMenuItem,
@@ -97,12 +97,12 @@ namespace Treeview_Main
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(143, 180);
             // 
-            // toolStripMenuItem1
+            // 节点属性ToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(142, 22);
-            this.toolStripMenuItem1.Text = "节点属性";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.节点属性ToolStripMenuItem.Name = "节点属性ToolStripMenuItem";
+            this.节点属性ToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.节点属性ToolStripMenuItem.Text = "节点属性";
+            this.节点属性ToolStripMenuItem.Click += new System.EventHandler(this.NodePropertyToolStripMenuItem_Click);
             // 
             // 属性配置ToolStripMenuItem
             // 

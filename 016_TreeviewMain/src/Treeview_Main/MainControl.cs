@@ -34,7 +34,7 @@ namespace Treeview_Main
         private Dictionary<int, Bitmap> m_Imglst;
         private List<NodeScriptInfor> m_Nodescriptlst;
         public System.Windows.Forms.Timer m_Timer1;
-        private object se;
+        private object m_ScriptEngine;
 
         bool m_IsRuning = false;
 
@@ -363,7 +363,7 @@ namespace Treeview_Main
                     else
                     {
                         string aolmsg = Math.Round(Convert.ToSingle(GetValueEvent.Invoke(((NodeScriptInfor)tn1.Tag).M_Aovarname)), ((NodeScriptInfor)tn1.Tag).M_Aoptct).ToString();
-                        tn1.Text = aolmsg.ToString();
+                        tn1.Text = aolmsg;
                     }
                 }
                 if (((NodeScriptInfor)tn1.Tag).M_DoEnable)
@@ -501,7 +501,7 @@ namespace Treeview_Main
                             {
                                 Bitmap abmp = (Bitmap)Image.FromFile(openFileDialog1.FileName);
                                 imageList1.Images.RemoveByKey(treeView1.SelectedNode.ImageKey);
-                                imageList1.Images.Add(treeView1.SelectedNode.ImageKey, (Image)abmp);
+                                imageList1.Images.Add(treeView1.SelectedNode.ImageKey, abmp);
                                 m_Imglst[Convert.ToInt32(treeView1.SelectedNode.SelectedImageKey)] = abmp;
                             }
                         }
@@ -535,7 +535,7 @@ namespace Treeview_Main
                                 m_Imglst.Clear();
                                 for (int i = 0; i < bmparray.Length; i++)
                                 {
-                                    imageList1.Images.Add(i.ToString(), (Image)bmparray[i]);
+                                    imageList1.Images.Add(i.ToString(), bmparray[i]);
                                     m_Imglst.Add(i, bmparray[i]);
                                 }
                             }
@@ -583,7 +583,7 @@ namespace Treeview_Main
                     ResourceManager rm = new ResourceManager(typeof(图标));
                     Bitmap icon_0img = (Bitmap)rm.GetObject("icon_0");
 
-                    imageList1.Images.Add(m_Add1Num.ToString(), (Image)icon_0img);
+                    imageList1.Images.Add(m_Add1Num.ToString(), icon_0img);
                     treeView1.SelectedNode.Parent.Nodes.Add(tn);
 
                     m_Imglst.Add(m_Add1Num, icon_0img);
@@ -613,7 +613,7 @@ namespace Treeview_Main
                     ResourceManager rm = new ResourceManager(typeof(图标));
                     Bitmap icon_0img = (Bitmap)rm.GetObject("icon_0");
 
-                    imageList1.Images.Add(m_Add1Num.ToString(), (Image)icon_0img);
+                    imageList1.Images.Add(m_Add1Num.ToString(), icon_0img);
                     treeView1.Nodes.Add(tn);
 
                     m_Imglst.Add(m_Add1Num, icon_0img);
@@ -685,7 +685,7 @@ namespace Treeview_Main
 
                 ResourceManager rm = new ResourceManager(typeof(图标));
                 Bitmap icon_0img = (Bitmap)rm.GetObject("icon_0");
-                imageList1.Images.Add(m_Add1Num.ToString(), (Image)icon_0img);
+                imageList1.Images.Add(m_Add1Num.ToString(), icon_0img);
 
                 treeView1.SelectedNode.Nodes.Add(tn);
 
@@ -789,24 +789,22 @@ namespace Treeview_Main
                         {
                             foreach(string tabname in ndspt.M_Pagetabshowlst)
                             {
-                                string temp=tabname;
-                                RunJs = "System.SetPageVisible \"" +temp.Split(',')[1] + "\",true";
-                                se = GetSystemItemEvent("ScriptEngine");
-                                Type sgtype = se.GetType();
-                                MethodInfo mtmt = sgtype.GetMethod("ExecuteStatement");
-                                mtmt.Invoke(se, new object[] { RunJs });
+                                RunJs = "System.SetPageVisible \"" +tabname.Split(',')[1] + "\",true";
+                                m_ScriptEngine = GetSystemItemEvent("ScriptEngine");
+                                Type engineType = m_ScriptEngine.GetType();
+                                MethodInfo executeStatement = engineType.GetMethod("ExecuteStatement");
+                                executeStatement.Invoke(m_ScriptEngine, new object[] { RunJs });
                             }
                         }
                         if (ndspt.M_Pagetabhidelst != null && ndspt.M_Pagetabhidelst.Count!=0)
                         {
                             foreach(string tabname in ndspt.M_Pagetabhidelst)
                             {
-                                string temp=tabname;
-                                RunJs = "System.SetPageVisible \"" + temp.Split(',')[1] + "\",false";
-                                se = GetSystemItemEvent("ScriptEngine");
-                                Type sgtype = se.GetType();
-                                MethodInfo mtmt = sgtype.GetMethod("ExecuteStatement");
-                                mtmt.Invoke(se, new object[] { RunJs });
+                                RunJs = "System.SetPageVisible \"" + tabname.Split(',')[1] + "\",false";
+                                m_ScriptEngine = GetSystemItemEvent("ScriptEngine");
+                                Type engineType = m_ScriptEngine.GetType();
+                                MethodInfo executeStatement = engineType.GetMethod("ExecuteStatement");
+                                executeStatement.Invoke(m_ScriptEngine, new object[] { RunJs });
                             }
                         }
                     }
@@ -820,7 +818,7 @@ namespace Treeview_Main
         private void CreatTreeFromDatatable(TreeNode tnParent, string strValue, DataTable dttoadd)
         {
             if (tnParent == null || strValue == "" || dttoadd.Rows.Count == 0) return;
-            if (tnParent.ImageIndex.ToString() == strValue || tnParent.ImageKey.ToString() == strValue)
+            if (tnParent.ImageIndex.ToString() == strValue || tnParent.ImageKey == strValue)
             {
                 foreach (DataRow dr in dttoadd.Rows)
                 {
@@ -851,7 +849,7 @@ namespace Treeview_Main
                 {
                     while (tn1 != null)
                     {
-                        if (tn1.ImageIndex.ToString() == strValue || tn1.ImageKey.ToString() == strValue)
+                        if (tn1.ImageIndex.ToString() == strValue || tn1.ImageKey == strValue)
                         {
                             foreach (DataRow dr in dttoadd.Rows)
                             {
@@ -903,7 +901,7 @@ namespace Treeview_Main
             imageList1.Images.Clear();
             foreach (KeyValuePair<int, Bitmap> bm1 in m_Imglst)
             {
-                imageList1.Images.Add(bm1.Key.ToString(), (Image)bm1.Value);
+                imageList1.Images.Add(bm1.Key.ToString(), bm1.Value);
             }
         }
 
@@ -922,7 +920,7 @@ namespace Treeview_Main
                 {
                     if (tn1.ImageKey != "")
                     {
-                        dr["Index"] = tn1.ImageKey.ToString();
+                        dr["Index"] = tn1.ImageKey;
                     }
                     else
                     {
@@ -940,7 +938,7 @@ namespace Treeview_Main
                 {
                     if (tn1.ImageKey != "")
                     {
-                        RecordATree(tnson, tn1.ImageKey.ToString());
+                        RecordATree(tnson, tn1.ImageKey);
                     }
                     else
                     {
@@ -952,7 +950,7 @@ namespace Treeview_Main
 
 
         ///<summary>节点属性更改</summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void NodePropertyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NodeProperty frm = new NodeProperty();
             frm.Node_ID = ((NodeScriptInfor)treeView1.SelectedNode.Tag).M_NodeKeyName;
@@ -988,7 +986,7 @@ namespace Treeview_Main
                             m_Imglst.Clear();
                             for (int i = 0; i < bmparray.Length; i++)
                             {
-                                imageList1.Images.Add((Image)bmparray[i]);
+                                imageList1.Images.Add(bmparray[i]);
                                 m_Imglst.Add(i, bmparray[i]);
                             }
                         }
@@ -1016,7 +1014,7 @@ namespace Treeview_Main
                             IDRem = ((NodeScriptInfor)treeView1.GetNodeAt(new Point(e.X, e.Y)).Tag).M_NodeKeyName;
                             if (treeView1.GetNodeAt(new Point(e.X, e.Y)) != null)
                             {
-                                toolTip1.Show("ID=" + treeView1.GetNodeAt(new Point(e.X, e.Y)).Name.ToString() + "\r" + ((NodeScriptInfor)treeView1.GetNodeAt(new Point(e.X, e.Y)).Tag).M_NodeTooltip, this, new Point(e.X, e.Y), 2000);
+                                toolTip1.Show("ID=" + treeView1.GetNodeAt(new Point(e.X, e.Y)).Name + "\r" + ((NodeScriptInfor)treeView1.GetNodeAt(new Point(e.X, e.Y)).Tag).M_NodeTooltip, this, new Point(e.X, e.Y), 2000);
                             }
                         }
                     }
@@ -1053,7 +1051,7 @@ namespace Treeview_Main
 
                     ResourceManager rm = new ResourceManager(typeof(图标));
                     Bitmap icon_0img = (Bitmap)rm.GetObject("icon_0");
-                    imageList1.Images.Add(m_Add1Num.ToString(), (Image)icon_0img);
+                    imageList1.Images.Add(m_Add1Num.ToString(), icon_0img);
                     treeView1.Nodes.Add(tn);
 
                     m_Imglst.Add(m_Add1Num, icon_0img);
@@ -1157,8 +1155,8 @@ namespace Treeview_Main
                     }
                     else if (tn1.Nodes.Count != 0)
                     {
-                        bool d = ExpandOrCollapseNode(tn1, nodekey, IsExpandOrCollapse);
-                        if (d)
+                        bool found = ExpandOrCollapseNode(tn1, nodekey, IsExpandOrCollapse);
+                        if (found)
                         {
                             return true;
                         }
@@ -1207,8 +1205,8 @@ namespace Treeview_Main
                     }
                     else if (tn1.Nodes.Count != 0)
                     {
-                        bool d = SetNodeSelected(tn1, nodekey);
-                        if (d)
+                        bool found = SetNodeSelected(tn1, nodekey);
+                        if (found)
                         {
                             return true;
                         }
@@ -1248,8 +1246,8 @@ namespace Treeview_Main
                     }
                     else if (tn1.Nodes.Count != 0)
                     {
-                        bool d = DeleteNodeFromTree(tn1, nodekey);
-                        if (d)
+                        bool found = DeleteNodeFromTree(tn1, nodekey);
+                        if (found)
                         {
                             return true;
                         }
@@ -1268,8 +1266,8 @@ namespace Treeview_Main
                     }
                     else if (tn1.Nodes.Count != 0)
                     {
-                        bool d = DeleteNodeFromTree(tn1, nodekey);
-                        if (d)
+                        bool found = DeleteNodeFromTree(tn1, nodekey);
+                        if (found)
                         {
                             return true;
                         }
@@ -1302,7 +1300,7 @@ namespace Treeview_Main
 
                         ResourceManager rm = new ResourceManager(typeof(图标));
                         Bitmap icon_0img = (Bitmap)rm.GetObject("icon_0");
-                        imageList1.Images.Add(m_Add1Num.ToString(), (Image)icon_0img);
+                        imageList1.Images.Add(m_Add1Num.ToString(), icon_0img);
                         tn1.Nodes.Add(tn);
 
                         m_Imglst.Add(m_Add1Num, icon_0img);
@@ -1311,8 +1309,8 @@ namespace Treeview_Main
                     }
                     else if (tn1.Nodes.Count != 0)
                     {
-                        bool d = AddChildNodeToTheNode(tn1, fathernodekey, nodekey, nodetext, nodedata);
-                        if (d)
+                        bool found = AddChildNodeToTheNode(tn1, fathernodekey, nodekey, nodetext, nodedata);
+                        if (found)
                         {
                             return true;
                         }
@@ -1340,7 +1338,7 @@ namespace Treeview_Main
 
                         ResourceManager rm = new ResourceManager(typeof(图标));
                         Bitmap icon_0img = (Bitmap)rm.GetObject("icon_0");
-                        imageList1.Images.Add(m_Add1Num.ToString(), (Image)icon_0img);
+                        imageList1.Images.Add(m_Add1Num.ToString(), icon_0img);
                         tn1.Nodes.Add(tn);
 
                         m_Imglst.Add(m_Add1Num, icon_0img);
@@ -1349,8 +1347,8 @@ namespace Treeview_Main
                     }
                     else if (tn1.Nodes.Count != 0)
                     {
-                        bool d = AddChildNodeToTheNode(tn1, fathernodekey, nodekey, nodetext, nodedata);
-                        if (d)
+                        bool found = AddChildNodeToTheNode(tn1, fathernodekey, nodekey, nodetext, nodedata);
+                        if (found)
                         {
                             return true;
                         }
