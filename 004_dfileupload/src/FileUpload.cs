@@ -468,16 +468,7 @@ namespace d_fileupload
                             // A file the server gives no key for is not sent: it counts as done and,
                             // as a failed upload thread does, cancels the upload and is reported.
                             _iscancel = true;
-                            bool done;
-                            lock (this)
-                            {
-                                _leavefiles--;
-                                done = _leavefiles == 0;
-                            }
-                            if (done)
-                            {
-                                this.BeginInvoke(new MethodInvoker(complete));
-                            }
+                            fileDone();
                             MessageBox.Show(ex.Message);
                         }
                     }
@@ -591,16 +582,7 @@ namespace d_fileupload
                 #endregion
                 fs.Close();
                 socket.Close();
-                // Several upload threads decrement this shared count, so the decrement is locked.
-                // Whichever thread reaches 0 schedules complete on the UI thread.
-                lock (this)
-                {
-                    _leavefiles--;
-                }
-                if (_leavefiles == 0)
-                {
-                    this.BeginInvoke(new MethodInvoker(complete));
-                }
+                fileDone();
             }
             catch (Exception ex)
             {
@@ -641,6 +623,22 @@ namespace d_fileupload
                 if (rows[0]["大小(字节)"] != DBNull.Value)
                     _nowsize-=Convert.ToInt64(rows[0]["大小(字节)"].ToString());
                 _dt.Rows.Remove(rows[0]);
+            }
+        }
+
+        /// <summary>
+        /// Counts one file as done. Several upload threads decrement this shared count, so the
+        /// decrement is locked. Whichever thread reaches 0 schedules complete on the UI thread.
+        /// </summary>
+        private void fileDone()
+        {
+            lock (this)
+            {
+                _leavefiles--;
+            }
+            if (_leavefiles == 0)
+            {
+                this.BeginInvoke(new MethodInvoker(complete));
             }
         }
 
