@@ -232,6 +232,7 @@ namespace Guan
             settings.lowpst = lowpst;
             settings.colortype = colortype;//8.10
             settings.setcolortype = setcolortype;
+            settings.bgcolor = bgcolor;
 
             serializer.Serialize(stream, settings);
 
@@ -259,6 +260,9 @@ namespace Guan
                 lowpst = settings.lowpst;
                 colortype = settings.colortype;
                 setcolortype = settings.setcolortype;
+                // screens saved before bgcolor was stored keep the white background
+                if (!settings.bgcolor.IsEmpty)
+                    bgcolor = settings.bgcolor;
             }
             catch(Exception)
             {
@@ -290,7 +294,7 @@ namespace Guan
 
     /// <summary>
     /// BinaryFormatter stores these fields by name and type. Renaming or retyping one stops saved
-    /// screens from loading.
+    /// screens from loading; a field added later is marked OptionalField so that they still load.
     /// </summary>
     [Serializable]
     public class SaveC8
@@ -305,6 +309,8 @@ namespace Guan
         public int lowpst;
         public System.Drawing.Color colortype;
         public System.Drawing.Color setcolortype;
+        [System.Runtime.Serialization.OptionalField]
+        public System.Drawing.Color bgcolor;
     }
 
 

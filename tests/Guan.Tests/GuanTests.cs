@@ -168,8 +168,14 @@ public class GuanTests
         tags.Parse("T1=30");
         PixieView view, readView, copyView;
         drawbitmap8 bar = Bar(tags, Settings("T1", 10, 50, 10, 90, Color.Blue), out view);
-        bar.RefreshControl();
+        // the background colour is set in the dialog and kept with the rest
+        WithDialog(bar, dialog =>
+        {
+            Find<Label>(dialog, "lblBgcolor").BackColor = Color.Yellow;
+            Find<Button>(dialog, "btnOk").PerformClick();
+        });
         int[] expected = Column(view);
+        Assert.Equal(Color.Yellow.ToArgb(), expected[20]);
 
         drawbitmap8 read = Bar(tags, null, out readView);
         read.Deserialize(bar.Serialize());
