@@ -331,10 +331,13 @@ namespace DalvaVan
                     streamWindows.Remove(id);
                 CHCNetSDK.NET_DVR_StopRealPlay(id);
                 CHCNetSDK.TPS_Stop(id);
-                // These release and cleanup calls are library-wide and also affect other instances
-                // that are still playing.
-                CHCNetSDK.TPS_ReleaseAll();
-                CHCNetSDK.NET_DVR_Cleanup();
+                // These release and cleanup calls are library-wide, so they wait until no other
+                // instance is still playing.
+                if (streamWindows.Count == 0)
+                {
+                    CHCNetSDK.TPS_ReleaseAll();
+                    CHCNetSDK.NET_DVR_Cleanup();
+                }
                 id = 0;
             }
             catch (Exception)

@@ -147,6 +147,35 @@ public class VideoControlTests : IDisposable
         }
     }
 
+    [Fact]
+    public void StoppingOneControlLeavesAnotherPlaying()
+    {
+        var first = Hosted();
+        var second = Hosted();
+        foreach (var control in new[] { first, second })
+        {
+            control.IPAddress = "127.0.0.1";
+            control.Port = port;
+        }
+        first.isRuning = true;
+        using (TcpClient firstSession = camera.AcceptTcpClient())
+        {
+            second.isRuning = true;
+            int stream = Stream(second);
+            using (TcpClient session = camera.AcceptTcpClient())
+            {
+                session.GetStream().Write(new byte[536], 0, 536);
+                AssertCalls("TPS_Play " + stream + " 0x" + second.Handle.ToInt32().ToString("x") + " -> 1");
+                first.Stop();
+                Thread.Sleep(300);
+                session.GetStream().Write(Encoding.ASCII.GetBytes("frame-two"), 0, 9);
+                AssertCalls("TPS_InputVideoData " + stream + " 9 1 " + Hex("frame-two") + " -> 1");
+                second.Stop();
+                AssertCalls("NET_DVR_StopRealPlay " + stream + " -> 1", "TPS_ReleaseAll -> 1", "NET_DVR_Cleanup -> 1");
+            }
+        }
+    }
+
     /// <summary>The host sets run mode off on a first start, on unticking Running and on closing: only switching
     /// it on starts the video.</summary>
     [Fact]
