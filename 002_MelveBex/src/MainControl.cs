@@ -11,6 +11,7 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -499,6 +500,7 @@ namespace MelveBex
                 {
                     Dictionary<string, byte[]> dc;
                     BinaryFormatter b = new BinaryFormatter();
+                    b.Binder = new SetupDataBinder();
                     using (FileStream fs = new FileStream(srcFile, FileMode.Open))
                     {
                         dc = (Dictionary<string, byte[]>) b.Deserialize(fs);
@@ -532,6 +534,19 @@ namespace MelveBex
             return full;
         }
 
+        private sealed class SetupDataBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in new Type[] { typeof (Dictionary<string, byte[]>), typeof (KeyValuePair<string, byte[]>), EqualityComparer<string>.Default.GetType() })
+                {
+                    if (typeName == type.FullName)
+                        return type;
+                }
+                throw new SerializationException("不允许的类型: " + typeName);
+            }
+        }
+
         private void wc_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             try
@@ -540,6 +555,7 @@ namespace MelveBex
                              @"\MapX 5.0\";
                 Dictionary<string, byte[]> dc;
                 BinaryFormatter b = new BinaryFormatter();
+                b.Binder = new SetupDataBinder();
                 using (FileStream fs = new FileStream(dir + "MapXSetup.data", FileMode.Open))
                 {
                     dc = (Dictionary<string, byte[]>) b.Deserialize(fs);

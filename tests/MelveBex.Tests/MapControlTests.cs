@@ -364,4 +364,48 @@ public class MapControlTests : IDisposable
         var refused = Assert.Throws<TargetInvocationException>(() => resolve.Invoke(null, new object[] { dir, Path.Combine("..", "x") }));
         Assert.IsType<IOException>(refused.InnerException);
     }
+
+    [Fact]
+    public void InstallerUnpacksOnlyAFileDictionary()
+    {
+        // the payload beside the control, and the copy downloaded into the install folder
+        string dir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\MapX 5.0\";
+        var entrances = new[]
+        {
+            Tuple.Create(AppDomain.CurrentDomain.BaseDirectory + "MapXSetup.data", "installButton_Click", (object)EventArgs.Empty),
+            Tuple.Create(dir + "MapXSetup.data", "wc_DownloadFileCompleted", (object)new System.ComponentModel.AsyncCompletedEventArgs(null, false, null))
+        };
+        string name = Guid.NewGuid() + ".txt";
+        Directory.CreateDirectory(dir);
+        using (var control = new MainControl())
+        {
+            foreach (var entrance in entrances)
+            {
+                MethodInfo install = typeof(MainControl).GetMethod(entrance.Item2, BindingFlags.NonPublic | BindingFlags.Instance);
+                try
+                {
+                    Pack(entrance.Item1, new Dictionary<string, byte[]> { { name, new byte[] { 1 } } });
+                    install.Invoke(control, new[] { null, entrance.Item3 });
+                    Assert.Equal(new byte[] { 1 }, File.ReadAllBytes(dir + name));
+                    File.Delete(dir + name);
+
+                    // a dictionary with a comparer the payload never holds is refused
+                    Pack(entrance.Item1, new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase) { { name, new byte[] { 2 } } });
+                    install.Invoke(control, new[] { null, entrance.Item3 });
+                    Assert.False(File.Exists(dir + name));
+                }
+                finally
+                {
+                    File.Delete(entrance.Item1);
+                    File.Delete(dir + name);
+                }
+            }
+        }
+    }
+
+    static void Pack(string path, Dictionary<string, byte[]> files)
+    {
+        using (FileStream fs = File.Create(path))
+            new BinaryFormatter().Serialize(fs, files);
+    }
 }
