@@ -47,8 +47,8 @@ namespace ZalnoDex
 			_p.Width = 2;
 			_fm = FillMode.Winding;
 			// Fill first and outline second, so the border is drawn on top.
-			g.FillRectangle(_b, 21, 1600, 679, 323);
-			g.DrawRectangle(_p, 21, 1600, 679, 323);
+			g.FillRectangle(_b, 21, 54, 679, 323);
+			g.DrawRectangle(_p, 21, 54, 679, 323);
 			// Leaves the Graphics with an identity transform for the caller.
 			g.ResetTransform();
 		}

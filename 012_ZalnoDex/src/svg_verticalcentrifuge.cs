@@ -6,25 +6,12 @@ namespace ZalnoDex
 {
 	/// <summary>
 	/// Centrifuge symbol in a 735 by 631 space. Pieces are drawn in order, so the body, drawn
-	/// second, paints over any part of the left arrowhead that overlaps it.
+	/// first, lies under the arrowheads, brackets and shafts drawn on it.
 	/// </summary>
 	public class svg_verticalcentrifuge :SVG
 	{
 		public override void Paint(System.Drawing.Graphics g)
 		{
-			_b.Color = Color.FromArgb(255, 0, 255, 255);
-			_p.Color = Color.FromArgb(255, 0, 0, 0);
-			_p.Width = 2.000000F;
-			
-			_fm = FillMode.Winding;
-			// Left arrowhead with its tip at (219, 246). The intermediate points on x 254 are
-			// collinear and change only the outline, not the fill.
-			this._pointfs = new PointF[7] {new PointF(219.00000F, 246.00000F), new PointF(254.00000F, 255.00000F), 
-				new PointF(254.00000F, 248.00000F), new PointF(254.00000F, 246.00000F), new PointF(254.00000F, 245.00000F),
-				new PointF(254.00000F, 238.00000F), new PointF(219.00000F, 246.00000F)};
-			g.FillPolygon(_b, _pointfs, _fm);
-			g.DrawPolygon(_p, _pointfs);
-			
 			_b.Color = Color.FromArgb(255, 0, 255, 255);
 			_p.Color = Color.FromArgb(255, 0, 0, 0);
 			_p.Width = 2.000000F;
@@ -41,6 +28,19 @@ namespace ZalnoDex
 				new PointF(626.00000F, 561.00000F), new PointF(643.00000F, 573.00000F), new PointF(663.00000F, 577.00000F),
 				new PointF(683.00000F, 573.00000F), new PointF(700.00000F, 561.00000F), new PointF(711.00000F, 545.00000F),
 				new PointF(715.00000F, 525.00000F)};
+			g.FillPolygon(_b, _pointfs, _fm);
+			g.DrawPolygon(_p, _pointfs);
+			
+			_b.Color = Color.FromArgb(255, 0, 255, 255);
+			_p.Color = Color.FromArgb(255, 0, 0, 0);
+			_p.Width = 2.000000F;
+			
+			_fm = FillMode.Winding;
+			// Left arrowhead with its tip at (219, 246). The intermediate points on x 254 are
+			// collinear and change only the outline, not the fill.
+			this._pointfs = new PointF[7] {new PointF(219.00000F, 246.00000F), new PointF(254.00000F, 255.00000F), 
+				new PointF(254.00000F, 248.00000F), new PointF(254.00000F, 246.00000F), new PointF(254.00000F, 245.00000F),
+				new PointF(254.00000F, 238.00000F), new PointF(219.00000F, 246.00000F)};
 			g.FillPolygon(_b, _pointfs, _fm);
 			g.DrawPolygon(_p, _pointfs);
 			
