@@ -258,6 +258,18 @@ namespace WebServer
             }
         }
 
+        /// <summary>客户端给出的路径(绝对路径, 或相对于发布的工程文件夹)的完整路径; 不在工程文件夹内的路径按错误请求拒绝</summary>
+        private static string ServedPath(string path)
+        {
+            string root = Path.GetFullPath(GlobalEnvironment.ProjectPath + Path.DirectorySeparatorChar);
+            string full = Path.GetFullPath(Path.Combine(GlobalEnvironment.ProjectPath, path));
+            if (!(full + Path.DirectorySeparatorChar).StartsWith(root, Path.DirectorySeparatorChar == '\\' ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal))
+            {
+                throw new UnauthorizedAccessException("不在发布的文件夹内: " + path);
+            }
+            return full;
+        }
+
 		public override bool Process(IHttpRequest request, IHttpResponse response, IHttpSession session)//构造文件服务器资源用于文件服务
 		{	
 
@@ -265,7 +277,7 @@ namespace WebServer
 			{
                 if (request.Uri.AbsolutePath == "/createfile/")//用于创建文件，参数为文件路径和文件名
                 {
-                    string serverpath = request.QueryString["serverpath"].Value;
+                    string serverpath = ServedPath(request.QueryString["serverpath"].Value);
                     string filenames = request.QueryString["filenames"].Value;
                     string[] filenamelist = filenames.Split(':');
                     string existfiles = "";
@@ -275,7 +287,7 @@ namespace WebServer
                     }
                     foreach (string name in filenamelist)
                     {
-                        if (name != "" && System.IO.File.Exists(serverpath + "\\" + name))
+                        if (name != "" && System.IO.File.Exists(ServedPath(serverpath + "\\" + name)))
                         {
                             existfiles = existfiles + name + ":";
                         }
@@ -293,8 +305,9 @@ namespace WebServer
 				else if (request.Uri.AbsolutePath == "/upload/")//用于上传客户端已经取得了连接，参数为文件路径和文件名和每次上传的缓冲区大小
 				{
 					MyFileInfo mfi = new MyFileInfo();
-					mfi.FileServerPath = request.QueryString["serverpath"].Value; //从URL头信息中得到文件存放路径
+					mfi.FileServerPath = ServedPath(request.QueryString["serverpath"].Value); //从URL头信息中得到文件存放路径
 					mfi.FileName = request.QueryString["filename"].Value;         //从URL头信息中得到文件名
+					ServedPath(mfi.FileServerPath + "\\" + mfi.FileName);        //文件也须在发布的文件夹内
 					mfi.ReSize = 0;
 					mfi.BufferSize = Convert.ToInt32(request.QueryString["sendsize"].Value);   //从URL头信息中得到每次发送的大小
 					mfi.FileSize = Convert.ToInt64(request.QueryString["filesize"].Value);   //从URL头信息中得到文件大小
@@ -305,7 +318,7 @@ namespace WebServer
 				}
 				else if (request.Uri.AbsolutePath == "/download/")//用于下载
 				{
-					string fileserverpath = request.QueryString["fileserverpath"].Value;  //得到要下载文件的文件路径
+					string fileserverpath = ServedPath(request.QueryString["fileserverpath"].Value);  //得到要下载文件的文件路径
                     if (System.IO.File.Exists(fileserverpath))//当前WEB服务器上存在该文件
 					{
 						MyFileInfo mfi = new MyFileInfo();
@@ -369,6 +382,7 @@ namespace WebServer
 					string path = request.QueryString["fileserverpath"].Value;
                     if (path == "null")//请求文件列表
                     {
+                        folderPath = ServedPath(folderPath);
                         if (System.IO.Directory.Exists(folderPath))//目录存在
                         {
                             string[] pathes = System.IO.Directory.GetFiles(folderPath);
@@ -390,7 +404,7 @@ namespace WebServer
                         }
                         response.Send();
                     }
-                    else if (System.IO.File.Exists(path))//文件存在
+                    else if (System.IO.File.Exists(path = ServedPath(path)))//文件存在
                     {
                         if (downloadingFileDict.ContainsKey(path))//如果是正在下载的文件
                         {

@@ -44,7 +44,7 @@ namespace WebServer.Tests
         public void TheFileServiceMenuMovesTheFilePortWhereAFileIsUploaded()
         {
             int filePort = WebServerRun.FreePort();
-            string folder = Path.Combine(Project.Folder, "uploads");
+            string folder = Path.Combine(Project.Output, "uploads");
             byte[] data = new byte[30000];
             new Random(5).NextBytes(data);
             using (WebServerRun run = new WebServerRun(form =>
@@ -108,6 +108,29 @@ namespace WebServer.Tests
                 Assert.Equal(new FileInfo(page).Length.ToString(), Encoding.Unicode.GetString(size.Body));
                 Response missing = Client.Request(run.Port, "POST", "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(page + ".missing"));
                 Assert.Equal("-1", Encoding.Unicode.GetString(missing.Body));
+            }
+        }
+
+        [Fact]
+        public void FileRequestsOutsideTheServedFolderAreRefused()
+        {
+            // the project folder holds the served Output folder and the project's own files
+            string folder = Project.Folder;
+            string file = Path.Combine(Project.Folder, "Demo.dhp");
+            string uploads = Path.Combine(Project.Folder, "elsewhere");
+            using (WebServerRun run = new WebServerRun())
+            {
+                Assert.Equal(404, Client.Request(run.Port, "POST", "/fileinfo/?fileserverpath=null&folderpath=" + Uri.EscapeDataString(folder)).Status);
+                Assert.Equal(404, Client.Request(run.Port, "POST", "/fileinfo/?fileserverpath=" + Uri.EscapeDataString(file)).Status);
+                Assert.Equal(404, Client.Request(run.Port, "POST", "/download/?fileserverpath=" + Uri.EscapeDataString(file) + "&sendsize=12288").Status);
+                Assert.Equal(404, Client.Request(run.Port, "POST", "/createfile/?serverpath=" + Uri.EscapeDataString(uploads) + "&filenames=a.bin:").Status);
+                Assert.Equal(404, Client.Request(run.Port, "POST", "/upload/?serverpath=" + Uri.EscapeDataString(uploads)
+                    + "&filename=a.bin&filesize=5&sendsize=12288").Status);
+                Assert.False(Directory.Exists(uploads));
+                // the served folder itself is listed
+                string listed = Encoding.Unicode.GetString(Client.Request(run.Port, "POST", "/fileinfo/?fileserverpath=null&folderpath="
+                    + Uri.EscapeDataString(Project.Output)).Body);
+                Assert.Contains("main.htm:", listed);
             }
         }
 
