@@ -2027,6 +2027,7 @@ namespace HistoryLines
 			try
 			{
 				IFormatter formatter = new BinaryFormatter();
+				formatter.Binder = new HistoryXYSaveBinder();
 				Stream stream = new MemoryStream(bytes);
 				Save save = (Save)formatter.Deserialize(stream);
 				stream.Close();

@@ -304,6 +304,7 @@ namespace HistoryLines
         public void DeSerialize(byte[] bytes)
         {
             IFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new HistoryXYSaveBinder();
             MemoryStream stream = new MemoryStream(bytes);
             object o = formatter.Deserialize(stream);
             if (o.GetType() == typeof(Save))

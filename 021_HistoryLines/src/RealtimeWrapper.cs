@@ -460,6 +460,7 @@ namespace HistoryLines
         public void DeSerialize(byte[] bytes)
         {
             IFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new HistoryXYSaveBinder();
             MemoryStream serializationStream = new MemoryStream(bytes);
             object obj2 = formatter.Deserialize(serializationStream);
             if (obj2.GetType() == typeof(Save))

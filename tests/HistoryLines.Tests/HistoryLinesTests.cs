@@ -1,11 +1,15 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using ControlHost;
@@ -312,6 +316,33 @@ public partial class HistoryLinesTests
         DateTime loaded = DateTime.Now;
         copy.DeSerialize(wrapper.Serialize());
         Assert.InRange(copy.chart.Starttime, loaded.AddHours(-1), DateTime.Now.AddHours(-1));
+    }
+
+    [Fact]
+    public void SavedLayoutHoldingATypeItNeverHoldsIsRefusedAndTheControlsKeepWorking()
+    {
+        item odd = new item(DashStyle.Solid, Color.Blue, 1, "T9", 100, 0, 2, Begin, TimeSpan.FromDays(1), 1f, false, false);
+        odd.tps.Add(new TP { dt = Begin, value = new Hashtable() });
+        MemoryStream stream = new MemoryStream();
+        new BinaryFormatter().Serialize(stream, new Save { Lis = new List<item> { odd } });
+        byte[] bytes = stream.ToArray();
+
+        HistoryWrapper history = RunningHistory("T1");
+        Assert.Throws<SerializationException>(() => history.DeSerialize(bytes));
+        history.chart.DeSerialize(bytes);
+        Assert.Equal(new[] { "T1" }, history.chart.Lis.Select(l => l.ioName));
+
+        Tags tags = new Tags();
+        tags.Parse("R1=3");
+        RealtimeWrapper live = Hosted(new RealtimeWrapper(), tags);
+        Assert.True(live.Add("R1", 0x0000FF, 60));
+        live.chart.Reflashtime = 0.2;
+        live.isRuning = true;
+        Pump(() => live.chart.Lis[0].tps.Count >= 1);
+        Assert.Throws<SerializationException>(() => live.DeSerialize(bytes));
+        RealtimeWrapper copy = new RealtimeWrapper();
+        copy.DeSerialize(live.Serialize());
+        Assert.Equal(3.0, copy.chart.Lis.Single(l => l.ioName == "R1").tps[0].value);
     }
 
     [Fact]
