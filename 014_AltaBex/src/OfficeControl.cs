@@ -433,6 +433,7 @@ namespace AltaBex
 
                         if (IsExcel)
                             file = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\DView\\" +filename+ ".xls";
+                        m_bDocSaveOK = false;
                         axFramerControl1.Save(file, true, System.Type.Missing, System.Type.Missing);
                         do
                         {
@@ -552,7 +553,6 @@ namespace AltaBex
 
                     File.Copy(e.fullFileLocation, file);
                     filedata = File.ReadAllBytes(file);
-                    m_bDocSaveOK = true;
                 }
                 catch (Exception ex)
                 {
@@ -565,6 +565,7 @@ namespace AltaBex
                     File.Delete(file);
 
             }
+            m_bDocSaveOK = true;
         }
 
         private void OnExcelConfigDlgShowButtonClick(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -92,6 +93,48 @@ public class AltaBexTests : IDisposable
         byte[] state = design.Serialize();
         Dispose();
         return state;
+    }
+
+    /// <summary>Serialize as the runtime calls it; a wait for a save that never ends is released after ten seconds
+    /// and fails the test instead of hanging the run.</summary>
+    static byte[] SerializeWithin(OfficeControl control)
+    {
+        bool late = false;
+        System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 10000 };
+        watchdog.Tick += delegate
+        {
+            late = true;
+            watchdog.Stop();
+            typeof(OfficeControl).GetField("m_bDocSaveOK", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, true);
+        };
+        watchdog.Start();
+        byte[] state = control.Serialize();
+        watchdog.Dispose();
+        Assert.False(late, "Serialize kept waiting for its save");
+        return state;
+    }
+
+    [Fact]
+    public void SerializeTakesEachEditAndEndsWhileRunning()
+    {
+        Word word = Hosted(new Word(), false);
+        TextBox text = word.axFramerControl1.Controls.OfType<TextBox>().Single();
+        text.Text = "pump A checked";
+        byte[] first = SerializeWithin(word);
+        text.Text = "pump A and B checked";
+        byte[] second = SerializeWithin(word);
+        Assert.Equal("pump A checked", Encoding.UTF8.GetString(((OfficeDocument)Hosted(new Word(), false, first).Document).Content));
+        Assert.Equal("pump A and B checked", Encoding.UTF8.GetString(((OfficeDocument)Hosted(new Word(), false, second).Document).Content));
+
+        // a cell typed while running is saved, but the state keeps the designed workbook, not the replaced values
+        byte[] state = SavedWorkbook(100, 0, null);
+        tags.SetValue("[v]", 5);
+        Excel running = Hosted(new Excel(), true, state);
+        Until(() => "v = 5 m".Equals(Cell(running.Document, 2, 2).Value2));
+        running.axFramerControl1.Controls.OfType<DataGridView>().Single()[0, 4].Value = "checked";
+        Assert.True(running.axFramerControl1.IsDirty);
+        Excel reopened = Hosted(new Excel(), false, SerializeWithin(running));
+        Assert.Equal("v = $REPLACE[v] m", Cell(reopened.Document, 2, 2).Value2);
     }
 
     [Fact]
