@@ -437,7 +437,7 @@ namespace MyExcel
             string r = "";
             if (rcount > 0 && ccount > 0)
             {
-                r = axSpreadsheet1.Cells[rcount, ccount].Value2.ToString();
+                r = Convert.ToString(axSpreadsheet1.Cells[rcount, ccount].Value2);
             }
             return r;
 

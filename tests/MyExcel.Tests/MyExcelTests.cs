@@ -103,6 +103,7 @@ public class MyExcelTests : IDisposable
         var running = Hosted(true, state);
         Assert.Equal("42", running.GetCellText(1, 2));
         Assert.Equal("label", running.GetCellText(2, 2));
+        Assert.Equal("", running.GetCellText(4, 4));
         Assert.Equal(5, Main(running).Charttype);
         Assert.Equal("(2,2)", Main(running).itemlist["(2,1)"].anitem["(1,2)"]);
 
