@@ -59,13 +59,13 @@ namespace DBDesigner
             //写XML配置
             XmlTextWriter TW = new XmlTextWriter(__Global.ProjectPath + "System.config", System.Text.Encoding.UTF8);
             TW.WriteStartElement("DBDesigner");//开始节点：配置
-            TW.WriteStartElement("DMSource");//开始节点：数据源
 
             Type _clsType = typeof(DMSource);
-            // The attributes of every source are written onto the single DMSource element opened
-            // above.
+            // Each source is written as its own DMSource element, one row when the file is read
+            // back into a DataSet.
             foreach (DMSource _source in DicSource.Values)
             {
+                TW.WriteStartElement("DMSource");//开始节点：数据源
                 foreach (System.Reflection.PropertyInfo _pro in _clsType.GetProperties())
                 {
                     // Only properties with a setter are written, so that the saved attributes can
@@ -79,8 +79,8 @@ namespace DBDesigner
                         TW.WriteEndAttribute();
                     }
                 }
+                TW.WriteEndElement();//结束节点：数据源
             }
-            TW.WriteEndElement();//结束节点：数据源
             TW.WriteEndElement();//结束节点：配置
             // Closing the writer also flushes the buffered XML to the file.
             TW.Close();//关闭文件流

@@ -441,8 +441,8 @@ namespace DBDesigner
             try
             {
                 // The current row is saved so the cursor can return to it after the reload. If the
-                // table now has fewer rows, line 417 throws and the silent catch leaves the
-                // selection unset.
+                // table now has fewer rows, the lookup of that row below throws and the silent
+                // catch leaves the selection unset.
                 int cur_row = dgv.CurrentRow.Index;
                 dgv.DataSource = null;
                 _currenttable = __Global.CurrentTable.Name;
@@ -462,6 +462,11 @@ namespace DBDesigner
                 // tempdt is a copy, so grid edits do not change the values later used as WHERE
                 // keys.
                 tempdt = ds.Tables[0].Copy();
+                //设置整列是不可排序的
+                for (int i = 0; i < dgv.Columns.Count; i++)
+                {
+                    dgv.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
+                }
                 string rowname = SelectAntoincColumn(_currenttable);
                 if (rowname != null)
                 {

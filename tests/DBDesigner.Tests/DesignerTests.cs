@@ -32,6 +32,31 @@ public class DesignerTests
     }
 
     [Fact]
+    public void EverySavedSourceIsListedInTheConnectForm()
+    {
+        using (var ui = new Ui())
+        using (formMain main = App.Main())
+        {
+            __Global.ProjectPath = Ui.TempDir("config");
+            __Global.DicSource["127.0.0.1"] = new DMSource { Name = "127.0.0.1", UserID = "root", Password = Db.Password, ServiceType = ServiceType.MySQL };
+            __Global.DicSource["localhost"] = new DMSource { Name = "localhost", UserID = "sa", ServiceType = ServiceType.MSSQL };
+            __Global.SaveConfigToLocal();
+            // Read back as the main window reads it at start.
+            __Global.DSConfig = new DataSet();
+            __Global.DSConfig.ReadXml(__Global.ProjectPath + "System.config");
+            string[] listed = null;
+            ui.On<formConnect>(f =>
+            {
+                listed = Priv.Get<ComboBox>(f, "cbbDBSource").Items.Cast<PairProvider>().Select(p => p.Name + " " + p.Value + " " + p.Tag).ToArray();
+                Priv.Click(f, "btnCancel");
+                return true;
+            });
+            Priv.Click(App.Nav(main), "newConnection");
+            Assert.Equal(new[] { "127.0.0.1 root " + Db.Password, "localhost sa " }, listed);
+        }
+    }
+
+    [Fact]
     public void DatabasePickedAfterTheListIsOpenedAgainIsTheOneEntered()
     {
         Db.Fresh("dbd_pick1");
@@ -307,6 +332,29 @@ public class DesignerTests
             Priv.Click(rows, "Delete");
             Assert.Equal(new[] { "nut" }, Db.Column("SELECT name FROM goods ORDER BY id", db));
             Assert.Equal(new[] { "您将要删除1行，确定？" }, ui.Messages);
+        }
+    }
+
+    [Fact]
+    public void RowEditedAfterADeleteAndAColumnClickChangesTheRowShown()
+    {
+        string db = Db.Fresh("dbd_sort");
+        Db.Run("INSERT INTO goods (name, qty) VALUES ('washer', 5)", db);
+        using (var ui = new Ui())
+        using (formMain main = App.Connected(ui, db))
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = App.Query(main, db, "goods");
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            Priv.Click(rows, "Delete");
+            // A click on the qty header, as the grid's mouse handling raises it.
+            Priv.Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(grid.Columns["qty"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            object shown = grid.Rows[0].Cells["id"].Value;
+            Edit(grid, 0, "name", "spring");
+            Leave(grid, 0, 1);
+            Assert.Equal(new[] { Convert.ToString(shown) }, Db.Column("SELECT id FROM goods WHERE name = 'spring'", db));
+            Assert.Equal(2, Db.Column("SELECT DISTINCT name FROM goods", db).Length);
         }
     }
 
