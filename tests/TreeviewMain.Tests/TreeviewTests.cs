@@ -2,8 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using ControlHost;
@@ -157,6 +159,31 @@ public class TreeviewTests : IDisposable
         foreach (TreeNode node in new[] { tree.Nodes[0], pump, tree.Nodes[1] })
             Assert.True(tree.ImageList.Images.ContainsKey(node.ImageKey), node.Name);
         Assert.NotNull(copy.GetLogo());
+    }
+
+    [Fact]
+    public void SavedBytesOfAnotherTypeAreRefusedAndTheTreeStillReopens()
+    {
+        MainControl control = Shown(new Tags());
+        Menu(control, "0", "添加子节点");
+        byte[] saved = control.Serialize();
+        host.Hide();
+        MemoryStream other = new MemoryStream();
+        new BinaryFormatter().Serialize(other, new Hashtable());
+
+        MainControl copy = new MainControl();
+        new Tags().Attach(copy);
+        string shown = null;
+        WhenShown<Form>(box =>
+        {
+            shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Close();
+        });
+        copy.DeSerialize(other.ToArray());
+        Assert.Equal("System.Collections.Hashtable is not part of a saved tree", shown);
+
+        copy.DeSerialize(saved);
+        Assert.Equal("1", Tree(copy).Nodes[0].Nodes.Cast<TreeNode>().Single().Name);
     }
 
     [Fact]

@@ -202,6 +202,7 @@ namespace Treeview_Main
                 }
                 treeView1.Nodes.Clear();
                 IFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new SerializeCopyBinder();
                 Stream stream = new MemoryStream(bytes);
                 SerializeCopy copy = (SerializeCopy)formatter.Deserialize(stream);
                 stream.Close();
