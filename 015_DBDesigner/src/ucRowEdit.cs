@@ -465,6 +465,8 @@ namespace DBDesigner
                 //设置整列是不可排序的
                 for (int i = 0; i < dgv.Columns.Count; i++)
                 {
+                    // The reload rebinds the columns, so sorting has to be turned off again to
+                    // keep grid and tempdt indices aligned.
                     dgv.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
                 string rowname = SelectAntoincColumn(_currenttable);
@@ -844,13 +846,6 @@ namespace DBDesigner
             try
             {
                 RefreshData();
-                //设置整列是不可排序的
-                for (int i = 0; i < dgv.Columns.Count; i++)
-                {
-                    // The reload rebinds the columns, so sorting has to be turned off again to
-                    // keep grid and tempdt indices aligned.
-                    dgv.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
-                }
             }
             catch(Exception ex)
             {}
