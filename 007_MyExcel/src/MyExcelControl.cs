@@ -1029,7 +1029,7 @@ namespace MyExcel
                             ch.Legend.Position = ChartLegendPositionEnum.chLegendPositionBottom;
                         }
                         int k1 = 0;
-                        if (ch.SeriesCollection.Count < itemlist.Count)
+                        if (ch.SeriesCollection.Count < itemlist[itemvalue[i]].anitem.Keys.Count)
                         {
                             for (int i2 = 0; i2 < itemlist[itemvalue[i]].anitem.Keys.Count && ch.SeriesCollection.Count < itemlist[itemvalue[i]].anitem.Keys.Count; i2++)
                             {
@@ -1239,7 +1239,7 @@ namespace MyExcel
                             ch.Legend.Position = ChartLegendPositionEnum.chLegendPositionBottom;
                         }
                         int k1 = 0;
-                        if (ch.SeriesCollection.Count < itemlist.Count)
+                        if (ch.SeriesCollection.Count < itemlist[itemvalue[i]].anitem.Keys.Count)
                         {
                             for (int i2 = 0; i2 < itemlist[itemvalue[i]].anitem.Keys.Count && ch.SeriesCollection.Count < itemlist[itemvalue[i]].anitem.Keys.Count; i2++)
                             {
@@ -1429,7 +1429,7 @@ namespace MyExcel
                             }
                             ch.Type = ChartChartTypeEnum.chChartTypeLine;
                             ch.HasLegend = IsHasLegend_1;
-                            if (Ishaslegend)
+                            if (ZXIshaslegend)
                             {
                                 ch.Legend.Position = ChartLegendPositionEnum.chLegendPositionBottom;
                             }

@@ -1,7 +1,7 @@
 // Stand-in for the chart part of Microsoft.Office.Interop.Owc11, the interop of the Office Web Components 11
 // (OWC11) ActiveX, which can't be had here. It holds only the members the MyExcel control calls: a chart
-// space keeps its charts, each chart its type, title, legend, axes and series, each series the data set
-// on it and the colours of its points; AxChartSpace draws them.
+// space keeps its charts, each chart its type, title, legend (none while HasLegend is off, as in OWC11), axes
+// and series, each series the data set on it and the colours of its points; AxChartSpace draws them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -64,12 +64,13 @@ namespace Microsoft.Office.Interop.Owc11
     {
         readonly Control owner;
         ChartChartTypeEnum type;
+        readonly ChLegend legend;
 
         internal ChChart(Control owner)
         {
             this.owner = owner;
             Title = new ChTitle();
-            Legend = new ChLegend();
+            legend = new ChLegend();
             Axes = new ChAxes();
             SeriesCollection = new ChSeriesCollection(owner);
         }
@@ -77,7 +78,10 @@ namespace Microsoft.Office.Interop.Owc11
         public bool HasTitle { get; set; }
         public ChTitle Title { get; private set; }
         public bool HasLegend { get; set; }
-        public ChLegend Legend { get; private set; }
+        public ChLegend Legend
+        {
+            get { return HasLegend ? legend : null; }
+        }
         public ChAxes Axes { get; private set; }
         public ChSeriesCollection SeriesCollection { get; private set; }
 

@@ -165,6 +165,7 @@ public class MyExcelTests : IDisposable
     public void ChartSetupDialogTakesASheetRangeAndRedrawsAsALineChart()
     {
         var control = Hosted(false);
+        control.ZXIshaslegend = false;
         MyExcelControl main = Main(control);
         AxSpreadsheet sheet = Field<AxSpreadsheet>(main, "axSpreadsheet1");
         AxChartSpace chart = Field<AxChartSpace>(main, "axChartSpace1");
@@ -187,6 +188,19 @@ public class MyExcelTests : IDisposable
         Assert.Equal(ChartChartTypeEnum.chChartTypeLine, chart.Charts[0].Type);
         Assert.Equal(2, chart.Charts[0].SeriesCollection.Count);
         Assert.Equal(2, chart.Charts[0].SeriesCollection[1].Points.Count);
+    }
+
+    [Fact]
+    public void AddMyRangeRedrawsAColumnChartWithASeriesForEachKeyTheTableGains()
+    {
+        var control = Hosted(false);
+        AxChartSpace chart = Field<AxChartSpace>(Main(control), "axChartSpace1");
+        control.SetCellText(1, 2, "Mon");
+        control.SetCellText(1, 3, "Tue");
+        Main(control).Charttype = 1;
+        control.AddMyRange("1,A", "2,B");
+        control.AddMyRange("1,A", "2,C");
+        Assert.Equal(2, chart.Charts[0].SeriesCollection.Count);
     }
 
     [Fact]
