@@ -165,8 +165,10 @@ namespace VideoWall
             struStop.dwMinute = Int32.Parse(Convert.ToDateTime(endtime).ToString("mm"));
             struStop.dwSecond = Int32.Parse(Convert.ToDateTime(endtime).ToString("ss"));
 
-            //按时间下载
-            int downloadHandle = Hik_HCNetSDK.NET_DVR_GetFileByTime(userID[0], channelID + 1, ref struStart, ref struStop, "D:\\test\\test.mp4");
+            //按时间下载，文件按通道和起止时间命名，存于工程目录
+            string fileName = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HMIProjectPath") ?? AppDomain.CurrentDomain.BaseDirectory,
+                channelID + "_" + Convert.ToDateTime(starttime).ToString("yyyyMMddHHmmss") + "_" + Convert.ToDateTime(endtime).ToString("yyyyMMddHHmmss") + ".mp4");
+            int downloadHandle = Hik_HCNetSDK.NET_DVR_GetFileByTime(userID[0], channelID + 1, ref struStart, ref struStop, fileName);
             int nPos = 0;
             if (downloadHandle < 0)
             {
@@ -259,11 +261,10 @@ namespace VideoWall
         //实时视频
         public void StopChannel()
         {
-            // The handle is not reset to -1 after stopping, so a later call stops the same handle
-            // again.
             if (channelRealplayHandle != -1)
             {
                 CHCNetSDK.NET_DVR_StopRealPlay(channelRealplayHandle);
+                channelRealplayHandle = -1;
             }
         }
     }

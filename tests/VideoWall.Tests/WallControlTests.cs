@@ -123,6 +123,8 @@ public class WallControlTests : IDisposable
         menu.Items[7].PerformClick();
 
         Assert.Equal(7, wall.Channel);
+        lock (CHCNetSDK.Calls)
+            Assert.Single(CHCNetSDK.Calls.GetRange(mark, CHCNetSDK.Calls.Count - mark), call => call.StartsWith("NET_DVR_StopRealPlay " + before + " "));
         AssertCalls("NET_DVR_StopRealPlay " + before + " -> True",
             "NET_DVR_RealPlay_V30 " + Tile(wall).userID[0] + " 8 " + Hex(Tile(wall).Handle) + " 0x0 -> " + Tile(wall).channelRealplayHandle);
         wall.Stop();
@@ -172,12 +174,13 @@ public class WallControlTests : IDisposable
     [Fact]
     public void DownloadPollsUntilCompleteThenStopsTheTransfer()
     {
+        Environment.SetEnvironmentVariable("HMIProjectPath", System.IO.Path.GetTempPath());
         var wall = Running();
         int user = Tile(wall).userID[0];
         int file = Tile(wall).channelRealplayHandle + 1;
         wall.DownLoadBack("2024-05-01 10:00:00", "2024-05-01 10:01:00");
 
-        AssertCalls("NET_DVR_GetFileByTime " + user + " 3 2024-05-01 10:00:00 2024-05-01 10:01:00 D:\\test\\test.mp4 -> " + file,
+        AssertCalls("NET_DVR_GetFileByTime " + user + " 3 2024-05-01 10:00:00 2024-05-01 10:01:00 " + System.IO.Path.Combine(System.IO.Path.GetTempPath(), "2_20240501100000_20240501100100.mp4") + " -> " + file,
             "NET_DVR_PlayBackControl " + file + " 1 0 0 -> True",
             "NET_DVR_GetDownloadPos " + file + " -> 100",
             "NET_DVR_StopGetFile " + file + " -> True");
