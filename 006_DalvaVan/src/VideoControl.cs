@@ -112,6 +112,7 @@ namespace DalvaVan
 
         protected override void Dispose(bool disposing)
         {
+            StopVideo();
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -301,6 +302,8 @@ namespace DalvaVan
         {
             try
             {
+                // Any stream still open is stopped first, as the new handle replaces id.
+                StopVideo();
                 CHCNetSDK.NET_DVR_Init();
                 CHCNetSDK.NET_DVR_SetStatusEventCallBack(statusEventCallBack, 0);
                 CHCNetSDK.LPTOPSEE_VIDEOINFO info = new CHCNetSDK.LPTOPSEE_VIDEOINFO();
@@ -309,7 +312,6 @@ namespace DalvaVan
                 info.nVideoChannle = 0;
                 info.pUserData = 0;
 
-                // The new handle replaces id, so a caller stops the earlier stream first (StopVideo).
                 id = CHCNetSDK.NET_DVR_RealPlayEx(ipaddress, username, password, realDataCallBack, ref info, true);
                 streamWindows.Add(id, this.Handle.ToInt32());
             }

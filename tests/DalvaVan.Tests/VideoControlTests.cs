@@ -148,6 +148,23 @@ public class VideoControlTests : IDisposable
     }
 
     [Fact]
+    public void DisposingTheControlEndsItsStream()
+    {
+        var control = Hosted();
+        control.IPAddress = "127.0.0.1";
+        control.Port = port;
+        control.isRuning = true;
+        int stream = Stream(control);
+        using (TcpClient session = camera.AcceptTcpClient())
+        {
+            control.Dispose();
+            AssertCalls("NET_DVR_StopRealPlay " + stream + " -> 1", "TPS_ReleaseAll -> 1", "NET_DVR_Cleanup -> 1");
+            session.ReceiveTimeout = 5000;
+            Assert.Equal(0, session.GetStream().Read(new byte[1], 0, 1));
+        }
+    }
+
+    [Fact]
     public void StoppingOneControlLeavesAnotherPlaying()
     {
         var first = Hosted();
@@ -218,7 +235,17 @@ public class VideoControlTests : IDisposable
                     "NET_DVR_RealPlayEx 127.0.0.1 " + port + " admin 0 0 1 -> " + Stream(control));
                 session.ReceiveTimeout = 5000;
                 Assert.Equal(0, session.GetStream().Read(new byte[1], 0, 1));
-                control.Stop();
+                // a script's StartVideo also ends the stream still open, which then leaves the map
+                int second = Stream(control);
+                control.StartVideo();
+                using (camera.AcceptTcpClient())
+                {
+                    int third = Stream(control);
+                    control.Stop();
+                    AssertCalls("NET_DVR_StopRealPlay " + second + " -> 1",
+                        "NET_DVR_RealPlayEx 127.0.0.1 " + port + " admin 0 0 1 -> " + third,
+                        "NET_DVR_StopRealPlay " + third + " -> 1", "TPS_ReleaseAll -> 1");
+                }
             }
         }
     }
