@@ -13,7 +13,7 @@ namespace ZalnoDex
         private Pen _p;
         private SolidBrush _b;
         private PointF[] _points;
-        private Regex PathDataRegex = new Regex(@"(?<Command>|[MmLlHhVv] *)(?<X>[0-9.-]+)(?<Splitter>[,])(?<Y>[0-9.-]+)");
+        private Regex PathDataRegex = new Regex(@"(?<Command>|[MmLlHhVvCcSsQqTtAa] *)(?<X>[0-9.-]+)(?<Splitter>[,])(?<Y>[0-9.-]+)");
 
         private Regex StyleRegex = new Regex(@"(?<PropertyName>fill-rule:|fill:|fill:#|stroke:|stroke:#|stroke-width:)(?<PropertyValue>(none)|(evenodd)|(nonzero)|[a-fA-F\d]+)");
         private FillMode _fm;
@@ -52,8 +52,9 @@ namespace ZalnoDex
                                     // The viewBox is split on single spaces only. The size is
                                     // written only when exactly four parts result, and it is taken
                                     // from the third and fourth. For example, "0 0 100 50" gives a
-                                    // width of 100 and a height of 50.
-                                    vw = xr["viewBox"].Split(' ');
+                                    // width of 100 and a height of 50. Without a viewBox the size
+                                    // is the svg's width and height, e.g. width="100" height="50".
+                                    vw = (xr["viewBox"] ?? "0 0 " + xr["width"] + " " + xr["height"]).Split(' ');
                                     if (vw.Length == 4)
                                     {
                                         _sbsvg.Append(string.Format(@"            
@@ -322,9 +323,9 @@ namespace ZalnoDex
         /// </summary>
         public void GetStyles(string style)
         {
-            MatchCollection smc = this.StyleRegex.Matches(style);
-            // With no stroke property, the outline stays black at width 0. With no fill property,
-            // the brush stays transparent.
+            MatchCollection smc = this.StyleRegex.Matches(style ?? "");
+            // With no style attribute or no stroke property, the outline stays black at width 0.
+            // With no fill property, the brush stays transparent.
             _p = new Pen(Color.Black, 0.0f);
             _b = new SolidBrush(Color.Transparent);
             _fm = FillMode.Winding;
@@ -405,17 +406,22 @@ namespace ZalnoDex
         public PointF[] GetPointsFromData(string d)
         {
             MatchCollection mc = this.PathDataRegex.Matches(d);
+            string command = "";
             // The array has one slot per match and is filled by index. If a parse fails, or a
-            // relative command comes first and reads index -1, the catch below returns the array
-            // as it stands, with the unfilled slots left at (0,0).
+            // relative line, H or V comes first and reads index -1, the catch below returns the
+            // array as it stands, with the unfilled slots left at (0,0).
             _points = new PointF[mc.Count];
             try
             {
                 for (int i = 0; i < mc.Count; i++)
                 {
-                    // A pair with no command letter in front of it (as in a polygon's points) is
-                    // taken as an absolute point, like L.
-                    switch (mc[i].Groups["Command"].Value.Trim())
+                    // A pair with no command letter in front of it repeats the command before it
+                    // (after M or m it is a line, which M and m resolve as L and l do). Before any
+                    // command (as in a polygon's points), and after a curve or arc letter, a pair
+                    // is taken as an absolute point, like L.
+                    if (mc[i].Groups["Command"].Value.Trim() != "")
+                        command = mc[i].Groups["Command"].Value.Trim();
+                    switch (command)
                     {
                         case "M":
                             {
@@ -426,12 +432,16 @@ namespace ZalnoDex
                             {
                                 _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));
                                 // Relative coordinates are offsets from the previous point. For
-                                // example, "M10,20 m5,5" gives (10,20) and then (15,25).
-                                _points[i].X = _points[i - 1].X + _points[i].X;
-                                _points[i].Y = _points[i - 1].Y + _points[i].Y;
+                                // example, "M10,20 m5,5" gives (10,20) and then (15,25). An m
+                                // that begins the path has no point before it and is absolute.
+                                if (i > 0)
+                                {
+                                    _points[i].X = _points[i - 1].X + _points[i].X;
+                                    _points[i].Y = _points[i - 1].Y + _points[i].Y;
+                                }
                                 break;
                             }
-                        case "":
+                        default:
                         case "L":
                             {
                                 _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));
