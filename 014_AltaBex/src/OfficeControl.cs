@@ -599,6 +599,7 @@ namespace AltaBex
                 excelConfigButton.Visible = IsExcel;
             }
             #region 保存当前标签信息
+            m_defCellsList.Clear();
             if (IsExcel)
             {
                 //Excel文档
@@ -609,7 +610,15 @@ namespace AltaBex
                 for (int i = 1; i <= workbook.Worksheets.Count; i++)
                 {
                     ws = ((Worksheet)workbook.Worksheets.get_Item(i));
-                    m_defCellsList.Add((object[,])ws.get_Range(ws.Cells[1, 1], ws.Cells[ws.UsedRange.Cells.Row + ws.UsedRange.Cells.Rows.Count - 1, ws.UsedRange.Cells.Column + ws.UsedRange.Cells.Columns.Count - 1]).Value2);
+                    object cells = ws.get_Range(ws.Cells[1, 1], ws.Cells[ws.UsedRange.Cells.Row + ws.UsedRange.Cells.Rows.Count - 1, ws.UsedRange.Cells.Column + ws.UsedRange.Cells.Columns.Count - 1]).Value2;
+                    if (!(cells is object[,]))
+                    {
+                        //只用A1或空的表，Value2是单元格的值而不是数组
+                        object[,] cell = (object[,])Array.CreateInstance(typeof(object), new int[] { 1, 1 }, new int[] { 1, 1 });
+                        cell[1, 1] = cells;
+                        cells = cell;
+                    }
+                    m_defCellsList.Add((object[,])cells);
                 }
             }
 

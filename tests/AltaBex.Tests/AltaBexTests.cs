@@ -215,6 +215,15 @@ public class AltaBexTests : IDisposable
         tags.SetValue("[v]", 7.5);
         Until(() => "v = 7.5 m".Equals(Cell(running.Document, 2, 2).Value2));
         Assert.Equal("Level", Cell(running.Document, 2, 1).Value2);
+
+        // a workbook opened next is refreshed from its own cells, here its sheet's only cell A1
+        string file = Path.Combine(Path.GetTempPath(), "AltaBex-" + Guid.NewGuid() + ".xls");
+        Workbook book = new ApplicationClass().Workbooks.Add();
+        Cell(book, 1, 1).Value2 = "$REPLACE[v]";
+        book.SaveAs(file);
+        running.FileName = file;
+        File.Delete(file);
+        Until(() => "7.5".Equals(Cell(running.Document, 1, 1).Value2));
     }
 
     [Fact]
