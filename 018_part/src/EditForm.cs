@@ -823,12 +823,13 @@ namespace 公式编辑器
                 {
                     //保存XML文档
                     str_gs = txt_formula.Text;
-                    FileInfo fi = new FileInfo(Path.Combine(Environment.SystemDirectory, "hmi_save.xml"));
+                    string aSysDir = VarForm.save_dir();
+                    FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                     // A missing file is first created holding just an empty XMLRoot element, so
                     // that Load has a root to parse.
                     if (!fi.Exists)
                     {
-                        FileStream fs = new FileStream(Path.Combine(Environment.SystemDirectory, "hmi_save.xml"), FileMode.OpenOrCreate);
+                        FileStream fs = new FileStream(Path.Combine(aSysDir, "hmi_save.xml"), FileMode.OpenOrCreate);
                         StreamWriter sw = new StreamWriter(fs);
                         sw.WriteLine("<?xml version='1.0' encoding='gb2312'?>");
                         sw.WriteLine("<XMLRoot>");
@@ -840,7 +841,7 @@ namespace 公式编辑器
                     // With no resolver set, Load does not fetch external resources the file refers
                     // to.
                     xmldoc.XmlResolver = null;
-                    xmldoc.Load(Path.Combine(Environment.SystemDirectory, "hmi_save.xml"));
+                    xmldoc.Load(Path.Combine(aSysDir, "hmi_save.xml"));
                     XmlNode nodediv = xmldoc.SelectSingleNode("XMLRoot");
 
                     // The node name joins the control ID and the variable name with its square
@@ -855,7 +856,7 @@ namespace 公式编辑器
                         ((XmlElement)nodeadd).SetAttribute("str_gs", str_gs);
                         ((XmlElement)nodeadd).SetAttribute("refreshtime", refreshtime.ToString());
                     }
-                    xmldoc.Save(Path.Combine(Environment.SystemDirectory, "hmi_save.xml"));
+                    xmldoc.Save(Path.Combine(aSysDir, "hmi_save.xml"));
                     // The OK result tells the caller to read str_gs, vartoset and refreshtime.
                     this.DialogResult = DialogResult.OK;
                     this.Close();

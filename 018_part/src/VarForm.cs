@@ -38,13 +38,38 @@ namespace 公式编辑器
             dt_tobind.Columns.Add(new DataColumn("公式", typeof(string)));
         }
 
+        /// <summary>
+        /// The folder of hmi_save.xml: the system directory (System32 on Windows, the current folder
+        /// under Mono) if this user may write the file there, else the user's application data folder
+        /// (an ordinary user may not write to System32).
+        /// </summary>
+        internal static string save_dir()
+        {
+            string aSysDir = Environment.SystemDirectory;
+            string aPath = Path.Combine(aSysDir, "hmi_save.xml");
+            bool b_exist = File.Exists(aPath);
+            try
+            {
+                // Opened for writing as the forms write it; a file made only for this is removed again.
+                new FileStream(aPath, FileMode.OpenOrCreate, FileAccess.Write).Close();
+                if (!b_exist)
+                {
+                    File.Delete(aPath);
+                }
+                return aSysDir;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
+            }
+        }
+
         private void VarForm_Load(object sender, EventArgs e)
         {
             dg_1.MultiSelect = false;
             dg_1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            string aSysDir = Environment.SystemDirectory;
-            // If the list file is missing, it is created in the system directory with an empty
-            // XMLRoot.
+            string aSysDir = save_dir();
+            // If the list file is missing, it is created in its folder with an empty XMLRoot.
             FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
             if (!fi.Exists)
             {
@@ -112,7 +137,7 @@ namespace 公式编辑器
                     aNewRow["公式"] = "[" + bareName + "]" ;
 
                     dt_tobind.Rows.Add(aNewRow);
-                    string aSysDir = Environment.SystemDirectory;
+                    string aSysDir = save_dir();
                     FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                     if (!fi.Exists)
                     {
@@ -204,7 +229,7 @@ namespace 公式编辑器
                 string _time = drc1[0].Cells["刷新时间"].Value.ToString();
                 string _gs = drc1[0].Cells["公式"].Value.ToString();
 
-                string aSysDir = Environment.SystemDirectory;
+                string aSysDir = save_dir();
                 FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                 if (!fi.Exists)
                 {
@@ -272,7 +297,7 @@ namespace 公式编辑器
                 {
                     DataGridViewSelectedRowCollection drc1 = this.dg_1.SelectedRows;
                     string variableName = drc1[0].Cells["变量"].Value.ToString();
-                    string aSysDir = Environment.SystemDirectory;
+                    string aSysDir = save_dir();
                     FileInfo fi = new FileInfo(Path.Combine(aSysDir, "hmi_save.xml"));
                     if (!fi.Exists)
                     {
@@ -311,7 +336,7 @@ namespace 公式编辑器
             {
                 return;
             }
-            string aSysDir = Environment.SystemDirectory;
+            string aSysDir = save_dir();
             // Cells 0 to 2 follow the column order set in the constructor.
             string variableName = dg_1.CurrentRow.Cells[0].Value.ToString();
             string _time = dg_1.CurrentRow.Cells[1].Value.ToString();

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -148,6 +149,48 @@ public class FormulaEditorTests : IDisposable
         finally
         {
             form.Close();
+        }
+    }
+
+    [DllImport("libc")]
+    static extern int setfsuid(int fsuid);
+    [DllImport("libc")]
+    static extern int chmod(string path, int mode);
+
+    // An ordinary user: the current folder is made read-only, and this thread's file access that of the user
+    // nobody (root writes there anyway). The list goes to the user's application data folder instead.
+    [Fact]
+    public void AddAndOkByAUserWhoMayNotWriteTheSystemDirectoryKeepTheListInApplicationData()
+    {
+        string appData = Directory.CreateDirectory(Path.Combine(folder, "appdata")).FullName;
+        string previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
+        chmod(appData, Convert.ToInt32("777", 8));
+        chmod(folder, Convert.ToInt32("555", 8));
+        new Form().Dispose(); // connects to the display while this thread may still read its authority file
+        int user = setfsuid(65534);
+        VarForm form = null;
+        try
+        {
+            form = ShownVarForm("T");
+            WithDialogs(() => Click(form, "btn_add"), edit =>
+            {
+                Field<TextBox>(edit, "txt_formula").Text = "[T]+1";
+                Click(edit, "btn_OK");
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            });
+            var document = new XmlDocument();
+            document.Load(Path.Combine(appData, "hmi_save.xml"));
+            Assert.Equal("[T]+1", ((XmlElement)document.SelectSingleNode("/XMLRoot/c1/c1_T")).GetAttribute("str_gs"));
+            Assert.False(File.Exists("hmi_save.xml"));
+        }
+        finally
+        {
+            if (form != null)
+                form.Close();
+            setfsuid(user);
+            chmod(folder, Convert.ToInt32("755", 8));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", previousConfig);
         }
     }
 
