@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using DBProvider;
@@ -54,6 +55,21 @@ namespace DBDesigner
             // a\\_b in the literal, which MySQL reads back as a\_b and matches only the literal
             // underscore.
             return EscapeMysql(value.Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_"));
+        }
+
+        /// <summary>
+        /// 值在SQL字符串常量中的文本，与当前区域设置无关
+        /// </summary>
+        private static string SqlText(object value)
+        {
+            // A date keeps its milliseconds in the ISO 8601 form that both servers read whatever their
+            // language, a number keeps the point, and a yes/no value (bit, or MySQL's tinyint(1)) is
+            // 1 or 0, which MySQL does not read as True and False. Example: 2024-03-25T10:00:00.120, 2.50.
+            if (value is DateTime)
+                return ((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture);
+            if (value is bool)
+                return (bool)value ? "1" : "0";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -225,19 +241,19 @@ namespace DBDesigner
                     // because = '' would not match a NULL.
                     if (tempdt.Rows[rowindex][dc.ColumnIndex].ToString() != "")
                     {
-                        if (tempdt.Rows[rowindex][dc.ColumnIndex].ToString().Contains("'"))
+                        if (SqlText(tempdt.Rows[rowindex][dc.ColumnIndex]).Contains("'"))
                         {
-                            columnvalue = tempdt.Rows[rowindex][dc.ColumnIndex].ToString().Replace("'", "''");
+                            columnvalue = SqlText(tempdt.Rows[rowindex][dc.ColumnIndex]).Replace("'", "''");
                         }
                         else
                         {
-                            columnvalue = tempdt.Rows[rowindex][dc.ColumnIndex].ToString();
+                            columnvalue = SqlText(tempdt.Rows[rowindex][dc.ColumnIndex]);
                         }
                         // The WHERE clause comes from tempdt, the snapshot taken at load, so it
-                        // matches the row as it was before the user edited it. DateTime values are
-                        // written as yyyy-MM-dd HH:mm:ss.fff so the text does not depend on the
-                        // current culture and keeps milliseconds.
-                        key += " " + QuoteMssql(dgv.Columns[dc.ColumnIndex].HeaderText) + "='" + (tempdt.Rows[rowindex][dc.ColumnIndex] is DateTime? ((DateTime)tempdt.Rows[rowindex][dc.ColumnIndex]).ToString("yyyy-MM-dd HH:mm:ss.fff") : columnvalue) + "' and";
+                        // matches the row as it was before the user edited it. SqlText writes dates
+                        // and numbers so the text does not depend on the current culture and keeps
+                        // milliseconds.
+                        key += " " + QuoteMssql(dgv.Columns[dc.ColumnIndex].HeaderText) + "='" + columnvalue + "' and";
                     }
                 }
                 editingrow += key;
@@ -260,20 +276,22 @@ namespace DBDesigner
                     {
                         string columnvalue1 = "";
                         
-                        if (dc.Value.ToString().Contains("'"))
+                        if (SqlText(dc.Value).Contains("'"))
                         {
-                            columnvalue1 = dc.Value.ToString().Replace("'", "''");
+                            columnvalue1 = SqlText(dc.Value).Replace("'", "''");
                         }
                         else
                         {
-                            columnvalue1 = dc.Value.ToString();
+                            columnvalue1 = SqlText(dc.Value);
                         }
                         // The identity column is left out of SET because it cannot be assigned.
                         // This comparison is case-sensitive, unlike the ToUpper comparison in
                         // AddRow.
                         if (dgv.Columns[dc.ColumnIndex].HeaderText != _autoIncRname)
                         {
-                            _sql = _sql + QuoteMssql(dgv.Columns[dc.ColumnIndex].HeaderText) + "='" + columnvalue1 + "',";
+                            // A NULL left as it was stays NULL: '' would make a number 0 and a date
+                            // the server's default date.
+                            _sql = _sql + QuoteMssql(dgv.Columns[dc.ColumnIndex].HeaderText) + "=" + (dc.Value is DBNull && tempdt.Rows[rowindex][dc.ColumnIndex] is DBNull ? "NULL" : "'" + columnvalue1 + "'") + ",";
                         }
                     }
                     _sql = _sql.Substring(0, _sql.Length - 1);
@@ -309,16 +327,18 @@ namespace DBDesigner
                     if (tempdt.Rows[rowindex][dc.ColumnIndex].ToString() != "")
                     {
                         // LIKE with escaped wildcards acts as a literal match on the original
-                        // value. No count check runs before the update, so every row that matches
-                        // is changed.
-                        editingrow += " " + QuoteMysql(dgv.Columns[dc.ColumnIndex].HeaderText) + " like \"" + EscapeMysqlLike(tempdt.Rows[rowindex][dc.ColumnIndex].ToString()) + "\" and";
+                        // value; a date is compared with =, as its text on the server depends on
+                        // the column's fraction digits. No count check runs before the update, so
+                        // every row that matches is changed.
+                        editingrow += " " + QuoteMysql(dgv.Columns[dc.ColumnIndex].HeaderText) + (tempdt.Rows[rowindex][dc.ColumnIndex] is DateTime ? "=\"" : " like \"") + EscapeMysqlLike(SqlText(tempdt.Rows[rowindex][dc.ColumnIndex])) + "\" and";
                     }
                 }
                 foreach (DataGridViewCell dc in dr.Cells)
                 {
                     if (dgv.Columns[dc.ColumnIndex].HeaderText != _autoIncRname)
                     {
-                        _sql = _sql + QuoteMysql(dgv.Columns[dc.ColumnIndex].HeaderText) + "=\"" + EscapeMysql(dc.Value.ToString()) + "\",";
+                        // As in UpdateRow, a NULL left as it was stays NULL.
+                        _sql = _sql + QuoteMysql(dgv.Columns[dc.ColumnIndex].HeaderText) + "=" + (dc.Value is DBNull && tempdt.Rows[rowindex][dc.ColumnIndex] is DBNull ? "NULL" : "\"" + EscapeMysql(SqlText(dc.Value)) + "\"") + ",";
                     }
                 }
                 _sql = _sql.Substring(0, _sql.Length - 1);
@@ -361,11 +381,11 @@ namespace DBDesigner
                         if (tempdt.Rows[DelRows[i]][dc.ColumnIndex].ToString() != "")
                         {
                             String columnValue;
-                            if (tempdt.Rows[DelRows[i]][dc.ColumnIndex].ToString().Contains("'"))
-                                columnValue = tempdt.Rows[DelRows[i]][dc.ColumnIndex].ToString().Replace("'", "''");
+                            if (SqlText(tempdt.Rows[DelRows[i]][dc.ColumnIndex]).Contains("'"))
+                                columnValue = SqlText(tempdt.Rows[DelRows[i]][dc.ColumnIndex]).Replace("'", "''");
                             else
                             {
-                                columnValue = tempdt.Rows[DelRows[i]][dc.ColumnIndex].ToString();
+                                columnValue = SqlText(tempdt.Rows[DelRows[i]][dc.ColumnIndex]);
                             }
                             editingrow1 += " " + QuoteMssql(dgv.Columns[dc.ColumnIndex].HeaderText) + "='" + columnValue + "' and";
                         }
@@ -415,7 +435,7 @@ namespace DBDesigner
                     foreach (DataGridViewCell dc in dr.Cells)
                     {
                         if (tempdt.Rows[DelRows[i]][dc.ColumnIndex].ToString() != "")
-                            editingrow += " " + QuoteMysql(dgv.Columns[dc.ColumnIndex].HeaderText) + " like \"" + EscapeMysqlLike(tempdt.Rows[DelRows[i]][dc.ColumnIndex].ToString()) + "\" and";
+                            editingrow += " " + QuoteMysql(dgv.Columns[dc.ColumnIndex].HeaderText) + (tempdt.Rows[DelRows[i]][dc.ColumnIndex] is DateTime ? "=\"" : " like \"") + EscapeMysqlLike(SqlText(tempdt.Rows[DelRows[i]][dc.ColumnIndex])) + "\" and";
                     }
                         // Unlike the SQL Server path, there is no count check, so identical rows
                         // are all deleted together.
