@@ -139,8 +139,8 @@ namespace DBDesigner
             //删除xml中相应的模板
             ListViewItem item=listView1.SelectedItems[0];//选中某项目
 
-            // Builds the template path from ImageKey, the icon name, not from Tag.
-            string _modeldir=FileProvider.ProgramPath + _modfname + listView1.SelectedItems[0].ImageKey.ToString();
+            // The template file is the item's Tag, as OperateModule reads it.
+            string _modeldir=Path.Combine(FileProvider.ProgramPath + _modfname, item.Tag.ToString());
             File.Delete(_modeldir);
             // SelectedItems[0] still holds the item here; after the Remove below, the list is
             // empty.
@@ -149,6 +149,7 @@ namespace DBDesigner
             listView1.Items.Remove(item);//将模板从listview中移除
             File.Delete(_imagedir);//将模板对应的图片从文件中移除
             //移除xml数据
+            _ds = new DataSet();
             _ds.ReadXml(FileProvider.ProgramPath + "modules.xml");
             // The name is quoted into the filter, so a quote character in the name breaks the
             // expression.
@@ -159,8 +160,9 @@ namespace DBDesigner
                 {
                     row.Delete();//将指定模板从xml中选中
                 }
-                // Written once per matched row; when nothing matches, the file is not rewritten.
-                _ds.WriteXml(FileProvider.ProgramPath + "modules.xml");//将课修改的dataset写入文件
+                // Written once per matched row; when nothing matches, the file is not rewritten. The
+                // schema goes with the rows, so a catalogue emptied here still reads as one table.
+                _ds.WriteXml(FileProvider.ProgramPath + "modules.xml", XmlWriteMode.WriteSchema);//将课修改的dataset写入文件
             }
         }
         //模板重命名
@@ -171,6 +173,7 @@ namespace DBDesigner
                 // The visible text changes before the file write, so a failure leaves the list
                 // showing the new name.
                 this.listView1.SelectedItems[0].Text = newname.Text;//将原有的数据修改为新名字
+                _ds = new DataSet();
                 _ds.ReadXml(FileProvider.ProgramPath + "modules.xml");//读取xml数据
                 // Matches on the stable modulename key rather than the display name being changed.
                 DataRow[] rows = _ds.Tables[0].Select("modulename='" + listView1.SelectedItems[0].Name.ToString() + "'", "modulename");
@@ -192,6 +195,11 @@ namespace DBDesigner
 
         private void deletemodules_Click(object sender, System.EventArgs e)
         {
+            if (listView1.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("操作无效！");
+                return;
+            }
             if (MessageBox.Show("确定要删除吗？", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
 

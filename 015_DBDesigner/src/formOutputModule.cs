@@ -729,10 +729,10 @@ where table_name = '" + escapedTable + @"'";
                     script += "\r\n[" + fieldsInfo[i].Column_name + "]" + " [" + fieldsInfo[i].Data_type + "]";
 
                     // Columns with no maximum length give "" here and get no size suffix. Text
-                    // columns never get one either.
+                    // columns never get one either; a length of -1 is a column declared (max).
                     if (fieldsInfo[i].Maxlength != "" && fieldsInfo[i].Data_type.ToLower() != "text")
                     {
-                        script += "(" + fieldsInfo[i].Maxlength + ")";
+                        script += "(" + (fieldsInfo[i].Maxlength == "-1" ? "max" : fieldsInfo[i].Maxlength) + ")";
                     }
                     if (fieldsInfo[i].Isidentity)
                         script += " IDENTITY(1,1)";

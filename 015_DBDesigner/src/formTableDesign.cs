@@ -682,7 +682,7 @@ namespace DBDesigner
                         }
                         else
                         {
-                            if (df.num_precision != "" && df.FieldType == "numeric")
+                            if (df.num_precision != "" && (df.FieldType == "numeric" || df.FieldType == "decimal"))
                             {
                                 dataLength = "(" + df.num_precision + "," + df.num_precision_radix + ")";
                             }

@@ -714,6 +714,34 @@ public class DesignerTests
             Priv.Call(main, "moduleManage_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "goods" }, Db.Column("SHOW TABLES", "dbd_tpldst"));
             Assert.Equal(new[] { "完成" }, ui.Messages);
+
+            // Delete with nothing selected is refused; renamed twice it stays one template; deleted, its script
+            // goes, and the emptied gallery opens again.
+            string[] renamed = null;
+            ui.On<formModule>(f =>
+            {
+                ListView list = Priv.Get<ListView>(f, "listView1");
+                Priv.Click(f, "deletemodules");
+                foreach (string name in new[] { "甲", "乙" })
+                {
+                    list.Items[0].Selected = true;
+                    Priv.Get<ToolStripTextBox>(f, "newname").Text = name;
+                    Priv.Click(f, "ResetName");
+                }
+                renamed = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                list.Items[0].Selected = true;
+                Priv.Click(f, "deletemodules");
+                f.Close();
+                return true;
+            });
+            Priv.Call(main, "moduleManage_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "乙" }, renamed);
+            Assert.False(File.Exists(script));
+            int left = -1;
+            ui.On<formModule>(f => { left = Priv.Get<ListView>(f, "listView1").Items.Count; f.Close(); return true; });
+            Priv.Call(main, "moduleManage_Click", null, EventArgs.Empty);
+            Assert.Equal(0, left);
+            Assert.Equal(new[] { "完成", "操作无效！", "确定更改吗？", "确定更改吗？", "确定要删除吗？" }, ui.Messages);
         }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DBDesigner;
@@ -48,15 +49,16 @@ public class SqlServerTests : IDisposable
         foreach (string c in new[] { "name", "type", "length", "precision", "scale", "nullable", "identity", "key" }) columns.Columns.Add(c);
         columns.Rows.Add("id", "bigint", null, "19", "0", "NO", "1", "1");
         columns.Rows.Add("level", "numeric", null, "10", "2", "YES", "0", "0");
+        columns.Rows.Add("price", "decimal", null, "18", "9", "YES", "0", "0");
         server.Results = sql => sql.Contains("INFORMATION_SCHEMA.COLUMNS") ? columns : new DataTable();
 
         var design = new formTableDesign("tank", "update", App.Nav(main));
-        Assert.Equal("numeric(10,2)", Priv.Get<DataGridView>(design, "dgv").Rows[1].Cells[1].Value);
+        Assert.Equal(new[] { "numeric(10,2)", "decimal(18,9)" }, Priv.Get<DataGridView>(design, "dgv").Rows.Cast<DataGridViewRow>().Skip(1).Take(2).Select(r => r.Cells[1].Value));
         Priv.Click(design, "tsbSave");
         Assert.Equal(new[]
         {
-            "USE [plant]\r\nCREATE TABLE [Tmp_tank] ( [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,[level] numeric(10,2)  NULL  );",
-            " SET IDENTITY_INSERT [Tmp_tank] ON  if exists (select * from [tank])  exec('insert into [Tmp_tank] ([id],[level]) select [id],[level] from [tank] with (HOLDLOCK TABLOCKX)' ) SET IDENTITY_INSERT [Tmp_tank] OFF",
+            "USE [plant]\r\nCREATE TABLE [Tmp_tank] ( [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,[level] numeric(10,2)  NULL ,[price] decimal(18,9)  NULL  );",
+            " SET IDENTITY_INSERT [Tmp_tank] ON  if exists (select * from [tank])  exec('insert into [Tmp_tank] ([id],[level],[price]) select [id],[level],[price] from [tank] with (HOLDLOCK TABLOCKX)' ) SET IDENTITY_INSERT [Tmp_tank] OFF",
             " drop table [tank] Execute sp_rename N'dbo.Tmp_tank', N'tank','OBJECT'",
         }, Statements().Where(s => !s.Contains("INFORMATION_SCHEMA")));
         Assert.Empty(ui.Messages);
@@ -67,8 +69,44 @@ public class SqlServerTests : IDisposable
         design = new formTableDesign("tank", "update", App.Nav(main));
         Priv.Get<DataGridView>(design, "dgv").Rows.Add("id", "bigint", "False", "PRIMARY KEY", "IDENTITY(1,1)");
         Priv.Click(design, "tsbSave");
-        Assert.Equal(" if exists (select * from [tank])  exec('insert into [Tmp_tank] ([level]) select [level] from [tank] with (HOLDLOCK TABLOCKX)' )",
+        Assert.Equal(" if exists (select * from [tank])  exec('insert into [Tmp_tank] ([level],[price]) select [level],[price] from [tank] with (HOLDLOCK TABLOCKX)' )",
             Statements().Where(s => !s.Contains("INFORMATION_SCHEMA")).ElementAt(1));
+    }
+
+    [Fact]
+    public void NewTemplateScriptsTheTablesColumns()
+    {
+        var columns = new DataTable();
+        foreach (string c in new[] { "name", "type", "length", "nullable" }) columns.Columns.Add(c);
+        columns.Rows.Add("id", "bigint", null, "NO");
+        columns.Rows.Add("note", "nvarchar", "-1", "YES");
+        columns.Rows.Add("code", "varchar", "20", "YES");
+        var one = new DataTable();
+        one.Columns.Add("name");
+        server.Results = sql =>
+        {
+            one.Rows.Clear();
+            if (sql.Contains("sysdatabases")) one.Rows.Add("plant");
+            else if (sql.Contains("sysobjects where type='U'")) one.Rows.Add("tank");
+            else if (sql.Contains("information_schema.columns")) return columns;
+            else if (sql.Contains("IsIdentity") || sql.Contains("sysindexkeys")) one.Rows.Add("id");
+            return one;
+        };
+        DBSQL.GetInstance(ServiceType.MSSQL).AddConnection("sqlhost", new PairProvider("sqlhost", "Data Source=sqlhost"));
+        string root = Ui.TempDir("sqltemplates");
+        File.Copy(AppDomain.CurrentDomain.BaseDirectory + "modules.xml", root + "modules.xml");
+        FileProvider.ProgramPath = root;
+        ui.On<formOutputModule>(f =>
+        {
+            Priv.Get<CheckedListBox>(f, "clstTableInfo").SetItemChecked(0, true);
+            Priv.Click(f, "btnSelectTable");
+            Priv.Click(f, "btnOK");
+            return true;
+        });
+        Priv.Call(main, "moduleCreate_Click", null, EventArgs.Empty);
+        Assert.Equal("\r\nCREATE TABLE [dbo].[tank](\r\n[id] [bigint] IDENTITY(1,1) primary key NOT NULL,\r\n[note] [nvarchar](max) NULL,\r\n[code] [varchar](20) NULL)\r\n",
+            File.ReadAllText(Path.Combine(root, "module", "新建模板.sql")));
+        Assert.Equal(new[] { "完成" }, ui.Messages);
     }
 
     [Fact]
