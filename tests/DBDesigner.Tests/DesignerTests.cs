@@ -492,62 +492,7 @@ public class DesignerTests
         }
     }
 
-    [Fact]
-    public void RowEditedAndDeletedOnSqlServerKeepsItsDateNumberAndNull()
-    {
-        // The T-SQL sent to the recording provider that SqlServerTests puts behind DBSQL.
-        var server = new RecordingFactory();
-        var stock = new DataTable();
-        stock.Columns.Add("name");
-        stock.Columns.Add("made", typeof(DateTime));
-        stock.Columns.Add("price", typeof(decimal));
-        stock.Columns.Add("qty", typeof(int));
-        stock.Rows.Add("valve", new DateTime(2024, 3, 25, 10, 0, 0, 120), 2.50m, DBNull.Value);
-        stock.Rows.Add("pump", new DateTime(2024, 3, 26, 8, 0, 0), 1.00m, 3);
-        // Every count answers 1; the other queries (identity and key columns) find nothing.
-        var one = new DataTable();
-        one.Columns.Add("count", typeof(int));
-        one.Rows.Add(1);
-        server.Results = sql => sql.StartsWith("select count(*)") ? one : sql.Contains("* from [stock]") ? stock : one.Clone();
-        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-        DBSQL.GetInstance(ServiceType.MSSQL).Factory = server;
-        try
-        {
-            using (var ui = new Ui())
-            using (formMain main = App.Main())
-            {
-                __Global.CurrentSource = new DMSource { ServiceType = ServiceType.MSSQL, Name = "sqlhost", UserID = "sa", Password = "pw" };
-                __Global.CurrentDataBase = new DMDataBase { Name = "plant" };
-                __Global.CurrentTable = new DMTable { Name = "stock" };
-                DBSQL.GetInstance(ServiceType.MSSQL).AddConnection("sqlhost", new PairProvider("sqlhost", __Global.CurrentSource.Connection));
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                ucRowEdit rows = App.Grid(main);
-                DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
-                Priv.Click(rows, "CheckoutShow");
-                main.Activate();
-                grid.Focus();
-                Edit(grid, 0, "name", "tap");
-                Leave(grid, 0, 1);
-                Ui.Until(() => !Priv.Get<Timer>(rows, "timer1").Enabled);
-                grid.ClearSelection();
-                grid.Rows[0].Selected = true;
-                Priv.Click(rows, "Delete");
-                Assert.Equal(new[]
-                {
-                    "UPDATE [stock] SET [name]='tap',[made]='2024-03-25T10:00:00.120',[price]='2.50',[qty]=NULL where  [name]='valve' and [made]='2024-03-25T10:00:00.120' and [price]='2.50' ",
-                    " DELETE FROM [stock]  where  [name]='valve' and [made]='2024-03-25T10:00:00.120' and [price]='2.50' ",
-                }, server.Sent.Select(s => s.Value).Where(s => s.Contains("UPDATE") || s.Contains("DELETE")));
-                Assert.Equal(new[] { "您将要删除1行，确定？" }, ui.Messages);
-            }
-        }
-        finally
-        {
-            DBSQL.GetInstance(ServiceType.MSSQL).Factory = System.Data.SqlClient.SqlClientFactory.Instance;
-            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-        }
-    }
-
-    static void Edit(DataGridView grid, int row, string column, object value)
+    internal static void Edit(DataGridView grid, int row, string column, object value)
     {
         grid.CurrentCell = grid.Rows[row].Cells[column];
         grid.BeginEdit(true);
@@ -555,7 +500,7 @@ public class DesignerTests
         grid.EndEdit();
     }
 
-    static void Leave(DataGridView grid, int row, int to)
+    internal static void Leave(DataGridView grid, int row, int to)
     {
         grid.ClearSelection();
         grid.Rows[row].Selected = true;

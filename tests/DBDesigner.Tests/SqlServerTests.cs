@@ -110,6 +110,51 @@ public class SqlServerTests : IDisposable
     }
 
     [Fact]
+    public void RowEditedAndDeletedKeepsItsDateNumberAndNull()
+    {
+        var stock = new DataTable();
+        stock.Columns.Add("name");
+        stock.Columns.Add("made", typeof(DateTime));
+        stock.Columns.Add("price", typeof(decimal));
+        stock.Columns.Add("qty", typeof(int));
+        stock.Rows.Add("valve", new DateTime(2024, 3, 25, 10, 0, 0, 120), 2.50m, DBNull.Value);
+        stock.Rows.Add("pump", new DateTime(2024, 3, 26, 8, 0, 0), 1.00m, 3);
+        // Every count answers 1; the other queries (identity and key columns) find nothing.
+        var one = new DataTable();
+        one.Columns.Add("count", typeof(int));
+        one.Rows.Add(1);
+        server.Results = sql => sql.StartsWith("select count(*)") ? one : sql.Contains("* from [stock]") ? stock : one.Clone();
+        __Global.CurrentTable = new DMTable { Name = "stock" };
+        DBSQL.GetInstance(ServiceType.MSSQL).AddConnection("sqlhost", new PairProvider("sqlhost", __Global.CurrentSource.Connection));
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            ucRowEdit rows = App.Grid(main);
+            DataGridView grid = Priv.Get<DataGridView>(rows, "dgv");
+            Priv.Click(rows, "CheckoutShow");
+            main.Activate();
+            grid.Focus();
+            DesignerTests.Edit(grid, 0, "name", "tap");
+            DesignerTests.Leave(grid, 0, 1);
+            Ui.Until(() => !Priv.Get<Timer>(rows, "timer1").Enabled);
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            Priv.Click(rows, "Delete");
+            Assert.Equal(new[]
+            {
+                "UPDATE [stock] SET [name]='tap',[made]='2024-03-25T10:00:00.120',[price]='2.50',[qty]=NULL where  [name]='valve' and [made]='2024-03-25T10:00:00.120' and [price]='2.50' ",
+                " DELETE FROM [stock]  where  [name]='valve' and [made]='2024-03-25T10:00:00.120' and [price]='2.50' ",
+            }, Statements().Where(s => s.Contains("UPDATE") || s.Contains("DELETE")));
+            Assert.Equal(new[] { "您将要删除1行，确定？" }, ui.Messages);
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
     public void RestoreMovesTheBackupFilesIntoTheLogFolder()
     {
         var files = new DataTable();
