@@ -1818,7 +1818,7 @@ namespace MyExcel
             {
                 if (datadt[s11].IndexOf("*Normal*") == -1)
                 {
-                    if ("[" + datadt[s11] + "]" != axSpreadsheet1.Cells[s11.Split('|')[0], s11.Split('|')[1]].Value2.ToString())
+                    if ("[" + datadt[s11] + "]" != Convert.ToString(axSpreadsheet1.Cells[s11.Split('|')[0], s11.Split('|')[1]].Value2))
                     {
                         dellist.Add(s11);
                     }
@@ -2016,6 +2016,8 @@ namespace MyExcel
         {
            string s1 = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             char[] chs = s1.ToCharArray();
+            // a column beyond Z keeps its number, which AZCharToNum and every reader of the picked range take as it is
+            if (Convert.ToInt32(numstr) > chs.Length) return numstr;
             return  chs[Convert.ToInt32(numstr)-1].ToString();
         }
         /// <summary>

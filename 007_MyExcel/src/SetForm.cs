@@ -452,9 +452,12 @@ namespace MyExcel
             // such as a renamed chart, is returned unchanged.
             if (tbname.IndexOf('(') != -1 & tbname.IndexOf(')') != -1 & tbname.IndexOf(',') != -1)
             {
-                // The part between the comma and the closing parenthesis must be a number from 1
-                // to 26, or the lookup goes out of range. Example: "(3,2)" gives "(3,B)".
+                // The part between the comma and the closing parenthesis is a column number. From 1
+                // to 26 it becomes its letter; beyond Z it stays a number, which TableNameUnBoxing
+                // reads back unchanged. Example: "(3,2)" gives "(3,B)", "(3,27)" stays "(3,27)".
                 string _tem = tbname.Substring(tbname.IndexOf(',') + 1, tbname.IndexOf(')') - tbname.IndexOf(',') - 1);
+                if (Convert.ToInt32(_tem) > az.Length)
+                    return tbname;
                 string _letter = az[Convert.ToInt32(_tem) - 1].ToString();
                 return tbname.Substring(0, tbname.IndexOf(','))
                         + "," + _letter + ")";

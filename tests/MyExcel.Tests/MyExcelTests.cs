@@ -80,6 +80,12 @@ public class MyExcelTests : IDisposable
         Assert.Equal("[a]", control.GetCellText(3, 3));
         Assert.Equal("b", Main(control).datadt["2|3"]);
         Assert.Equal("a", Main(control).datadt["3|3"]);
+
+        control.SetCellText(2, 3, "");
+        Raise(Field<AxChartSpace>(Main(control), "axChartSpace1"), "OnDoubleClick", EventArgs.Empty);
+        Field<Button>((SetForm)Application.OpenForms["SetForm"], "btn_bind_0").PerformClick();
+        sheet.Cells[5, 5].Select();
+        Assert.False(Main(control).datadt.ContainsKey("2|3"));
     }
 
     [Fact]
@@ -188,6 +194,14 @@ public class MyExcelTests : IDisposable
         Assert.Equal(ChartChartTypeEnum.chChartTypeLine, chart.Charts[0].Type);
         Assert.Equal(2, chart.Charts[0].SeriesCollection.Count);
         Assert.Equal(2, chart.Charts[0].SeriesCollection[1].Points.Count);
+
+        Raise(chart, "OnDoubleClick", EventArgs.Empty);
+        setup = (SetForm)Application.OpenForms["SetForm"];
+        Field<Button>(setup, "btn_bind_0").PerformClick();
+        sheet.get_Range(sheet.Cells[1, 27], sheet.Cells[3, 28]).Select();
+        Raise(sheet, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        Assert.Equal("(1,27)|(3,28)", setup.txt1value);
+        Assert.Equal("(2,28)", main.itemlist["(2,27)"].anitem["(1,28)"]);
     }
 
     [Fact]
