@@ -460,7 +460,7 @@ namespace AltaBex
             }
             catch (Exception ex)
             {
-                return m_Datas;
+                throw;
             }
         }
 

@@ -126,6 +126,16 @@ public class AltaBexTests : IDisposable
         Assert.Equal("pump A checked", Encoding.UTF8.GetString(((OfficeDocument)Hosted(new Word(), false, first).Document).Content));
         Assert.Equal("pump A and B checked", Encoding.UTF8.GetString(((OfficeDocument)Hosted(new Word(), false, second).Document).Content));
 
+        // an edit that can't be saved (the application data folder lies under a file) fails Serialize, instead of
+        // handing back the state the control was loaded with as if it held the edit
+        Word edited = Hosted(new Word(), false, second);
+        edited.axFramerControl1.Controls.OfType<TextBox>().Single().Text = "pump C checked";
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(Path.Combine(folder, "file"), "");
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(folder, "file", "config"));
+        Assert.ThrowsAny<IOException>(() => edited.Serialize());
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+
         // a cell typed while running is saved, but the state keeps the designed workbook, not the replaced values
         byte[] state = SavedWorkbook(100, 0, null);
         tags.SetValue("[v]", 5);
