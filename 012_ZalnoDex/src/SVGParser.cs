@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -15,7 +16,7 @@ namespace ZalnoDex
         private PointF[] _points;
         private Regex PathDataRegex = new Regex(@"(?<Command>|[MmLlHhVvCcSsQqTtAa] *)(?<X>[0-9.-]+)(?<Splitter>[,])(?<Y>[0-9.-]+)");
 
-        private Regex StyleRegex = new Regex(@"(?<PropertyName>fill-rule:|fill:|fill:#|stroke:|stroke:#|stroke-width:)(?<PropertyValue>(none)|(evenodd)|(nonzero)|[a-fA-F\d]+)");
+        private Regex StyleRegex = new Regex(@"(?<PropertyName>fill-rule:|fill:|fill:#|stroke:|stroke:#|stroke-width:)(?<PropertyValue>(none)|(evenodd)|(nonzero)|\d*\.\d+|[a-fA-F\d]+)");
         private FillMode _fm;
 
         private char[] _chars;
@@ -57,12 +58,12 @@ namespace ZalnoDex
                                     vw = (xr["viewBox"] ?? "0 0 " + xr["width"] + " " + xr["height"]).Split(' ');
                                     if (vw.Length == 4)
                                     {
-                                        _sbsvg.Append(string.Format(@"            
+                                        _sbsvg.Append(string.Format(CultureInfo.InvariantCulture, @"            
             _originalsize.Width = {0}f;
             _originalsize.Height = {1}f;         
             _displaysize.Width = _originalsize.Width;
             _displaysize.Height = _originalsize.Height;
-", float.Parse(vw[2]), float.Parse(vw[3])));
+", float.Parse(vw[2], CultureInfo.InvariantCulture), float.Parse(vw[3], CultureInfo.InvariantCulture)));
                                     }
                                     break;
                                 }
@@ -74,10 +75,10 @@ namespace ZalnoDex
                                     if (pointf.Length <= 1)
                                         break;
                                     GetStyles(xr["style"]);
-                                    s.Append(string.Format(@"
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _b.Color = Color.FromArgb({0},{1},{2},{3});
             _p.Color = Color.FromArgb({4},{5},{6},{7});
-            _p.Width = {8};
+            _p.Width = {8}f;
             _fm=FillMode.{9};
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString()));
 
@@ -87,7 +88,7 @@ namespace ZalnoDex
                                     s.Append("\r\n            _pointfs = new PointF[" + pointf.Length + "];");
                                     for (int i = 0; i < pointf.Length; i++)
                                     {
-                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "f," + pointf[i].Y + "f);");
+                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X.ToString(CultureInfo.InvariantCulture) + "f," + pointf[i].Y.ToString(CultureInfo.InvariantCulture) + "f);");
                                     }
                                     s.Append(Environment.NewLine);
                                     // A z or Z anywhere after the first character marks the path
@@ -109,18 +110,18 @@ namespace ZalnoDex
                                     GetStyles(xr["style"]);
                                     // GDI+ ellipses are given by their bounding box. For example,
                                     // cx 50, cy 40 and r 10 become the box 40, 30, 20, 20.
-                                    float cx = float.Parse(xr["cx"]);
-                                    float cy = float.Parse(xr["cy"]);
-                                    float r = float.Parse(xr["r"]);
-                                    s.Append(string.Format(@"
+                                    float cx = float.Parse(xr["cx"], CultureInfo.InvariantCulture);
+                                    float cy = float.Parse(xr["cy"], CultureInfo.InvariantCulture);
+                                    float r = float.Parse(xr["r"], CultureInfo.InvariantCulture);
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _b.Color = Color.FromArgb({0},{1},{2},{3});
             _p.Color=Color.FromArgb({4},{5},{6},{7});
-            _p.Width={8};
+            _p.Width={8}f;
             _fm=FillMode.{9};
             g.FillEllipse(_b, {10}f,{11}f,{12}f,{13}f);
             g.DrawEllipse(_p, {14}f,{15}f,{16}f,{17}f);
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
-   Convert.ToString(cx - r), Convert.ToString(cy - r), r * 2, r * 2, Convert.ToString(cx - r), Convert.ToString(cy - r), r * 2, r * 2));
+   Convert.ToString(cx - r, CultureInfo.InvariantCulture), Convert.ToString(cy - r, CultureInfo.InvariantCulture), r * 2, r * 2, Convert.ToString(cx - r, CultureInfo.InvariantCulture), Convert.ToString(cy - r, CultureInfo.InvariantCulture), r * 2, r * 2));
                                     break;
                                 }
                             case "ellipse":
@@ -128,19 +129,19 @@ namespace ZalnoDex
                                     GetStyles(xr["style"]);
                                     // Each radius is applied on its own axis. For example, cx 50,
                                     // cy 40, rx 20 and ry 5 give the box 30, 35, 40, 10.
-                                    float cx = float.Parse(xr["cx"]);
-                                    float cy = float.Parse(xr["cy"]);
-                                    float rx = float.Parse(xr["rx"]);
-                                    float ry = float.Parse(xr["ry"]);
-                                    s.Append(string.Format(@"
+                                    float cx = float.Parse(xr["cx"], CultureInfo.InvariantCulture);
+                                    float cy = float.Parse(xr["cy"], CultureInfo.InvariantCulture);
+                                    float rx = float.Parse(xr["rx"], CultureInfo.InvariantCulture);
+                                    float ry = float.Parse(xr["ry"], CultureInfo.InvariantCulture);
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _b.Color = Color.FromArgb({0},{1},{2},{3});
             _p.Color=Color.FromArgb({4},{5},{6},{7});
-            _p.Width={8};
+            _p.Width={8}f;
             _fm=FillMode.{9};
             g.FillEllipse(_b, {10}f,{11}f,{12}f,{13}f);
             g.DrawEllipse(_p, {14}f,{15}f,{16}f,{17}f);
 ", _b.Color.A, _b.Color.R, _b.Color.G, _b.Color.B, _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
-   Convert.ToString(cx - rx), Convert.ToString(cy - ry), rx * 2, ry * 2, Convert.ToString(cx - rx), Convert.ToString(cy - ry), rx * 2, ry * 2));
+   Convert.ToString(cx - rx, CultureInfo.InvariantCulture), Convert.ToString(cy - ry, CultureInfo.InvariantCulture), rx * 2, ry * 2, Convert.ToString(cx - rx, CultureInfo.InvariantCulture), Convert.ToString(cy - ry, CultureInfo.InvariantCulture), rx * 2, ry * 2));
                                     break;
                                 }
 
@@ -152,15 +153,15 @@ namespace ZalnoDex
                                     s.Append("\r\n            _pointfs = new PointF[" + pointf.Length + "];");
                                     for (int i = 0; i < pointf.Length; i++)
                                     {
-                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "f," + pointf[i].Y + "f);");
+                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X.ToString(CultureInfo.InvariantCulture) + "f," + pointf[i].Y.ToString(CultureInfo.InvariantCulture) + "f);");
                                     }
                                     // Styles are read after the points have been written, but they
                                     // go into the output before the draw call, so the order of the
                                     // drawing steps is unaffected.
                                     GetStyles(xr["style"]);
-                                    s.Append(string.Format(@"
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _p.Color=Color.FromArgb({0},{1},{2},{3});
-            _p.Width={4};
+            _p.Width={4}f;
             _fm=FillMode.{5};
             g.DrawLines(_p, _pointfs);
 ", _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString()));
@@ -175,13 +176,13 @@ namespace ZalnoDex
                                     s.Append("\r\n            _pointfs = new PointF[" + pointf.Length + "];");
                                     for (int i = 0; i < pointf.Length; i++)
                                     {
-                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X + "f," + pointf[i].Y + "f);");
+                                        s.Append("\r\n            _pointfs[" + i + "] = new PointF(" + pointf[i].X.ToString(CultureInfo.InvariantCulture) + "f," + pointf[i].Y.ToString(CultureInfo.InvariantCulture) + "f);");
                                     }
                                     GetStyles(xr["style"]);
-                                    s.Append(string.Format(@"
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _b.Color = Color.FromArgb({0},{1},{2},{3});
             _p.Color=Color.FromArgb({4},{5},{6},{7});
-            _p.Width={8};
+            _p.Width={8}f;
             _fm=FillMode.{9};
             g.FillPolygon(_b, _pointfs, _fm);
             g.DrawPolygon(_p, _pointfs);
@@ -191,26 +192,26 @@ namespace ZalnoDex
                             case "line":
                                 {
                                     GetStyles(xr["style"]);
-                                    s.Append(string.Format(@"
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _p.Color=Color.FromArgb({0},{1},{2},{3});
-            _p.Width={4};
+            _p.Width={4}f;
             _fm=FillMode.{5};
             g.DrawLine(_p, {6}f,{7}f,{8}f,{9}f);
 ", _p.Color.A, _p.Color.R, _p.Color.G, _p.Color.B, _p.Width, _fm.ToString(),
-   float.Parse(xr["x1"]), float.Parse(xr["y1"]), float.Parse(xr["x2"]), float.Parse(xr["y2"])));
+   float.Parse(xr["x1"], CultureInfo.InvariantCulture), float.Parse(xr["y1"], CultureInfo.InvariantCulture), float.Parse(xr["x2"], CultureInfo.InvariantCulture), float.Parse(xr["y2"], CultureInfo.InvariantCulture)));
                                     break;
                                 }
                             case "rect":
                                 {
                                     GetStyles(xr["style"]);
-                                    float x = float.Parse(xr["x"]);
-                                    float y = float.Parse(xr["y"]);
-                                    float width = float.Parse(xr["width"]);
-                                    float height = float.Parse(xr["height"]);
-                                    s.Append(string.Format(@"
+                                    float x = float.Parse(xr["x"], CultureInfo.InvariantCulture);
+                                    float y = float.Parse(xr["y"], CultureInfo.InvariantCulture);
+                                    float width = float.Parse(xr["width"], CultureInfo.InvariantCulture);
+                                    float height = float.Parse(xr["height"], CultureInfo.InvariantCulture);
+                                    s.Append(string.Format(CultureInfo.InvariantCulture, @"
             _b.Color = Color.FromArgb({0},{1},{2},{3});
             _p.Color=Color.FromArgb({4},{5},{6},{7});
-            _p.Width={8};
+            _p.Width={8}f;
             _fm=FillMode.{9};
             g.FillRectangle(_b, {10}f,{11}f,{12}f,{13}f);
             g.DrawRectangle(_p, {14}f,{15}f,{16}f,{17}f);
@@ -389,9 +390,13 @@ namespace ZalnoDex
                         }
                     case "stroke-width:":
                         {
-                            // Only the characters the style regex accepts reach this parse: hex
-                            // digits, or one of the words none, evenodd and nonzero.
-                            _p.Width = float.Parse(smc[i].Groups["PropertyValue"].Value);
+                            // Only the characters the style regex accepts reach this parse: a
+                            // decimal number, hex digits, or one of the words none, evenodd and
+                            // nonzero. A width of none draws no outline, as stroke:none does.
+                            if (smc[i].Groups["PropertyValue"].Value == "none")
+                                _p = new Pen(Color.Transparent);
+                            else
+                                _p.Width = float.Parse(smc[i].Groups["PropertyValue"].Value, CultureInfo.InvariantCulture);
                             break;
                         }
 
@@ -425,12 +430,12 @@ namespace ZalnoDex
                     {
                         case "M":
                             {
-                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));
+                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value, CultureInfo.InvariantCulture), float.Parse(mc[i].Groups["Y"].Value, CultureInfo.InvariantCulture));
                                 break;
                             }
                         case "m":
                             {
-                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));
+                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value, CultureInfo.InvariantCulture), float.Parse(mc[i].Groups["Y"].Value, CultureInfo.InvariantCulture));
                                 // Relative coordinates are offsets from the previous point. For
                                 // example, "M10,20 m5,5" gives (10,20) and then (15,25). An m
                                 // that begins the path has no point before it and is absolute.
@@ -444,12 +449,12 @@ namespace ZalnoDex
                         default:
                         case "L":
                             {
-                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));
+                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value, CultureInfo.InvariantCulture), float.Parse(mc[i].Groups["Y"].Value, CultureInfo.InvariantCulture));
                                 break;
                             }
                         case "l":
                             {
-                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), float.Parse(mc[i].Groups["Y"].Value));
+                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value, CultureInfo.InvariantCulture), float.Parse(mc[i].Groups["Y"].Value, CultureInfo.InvariantCulture));
                                 _points[i].X = _points[i - 1].X + _points[i].X;
                                 _points[i].Y = _points[i - 1].Y + _points[i].Y;
                                 break;
@@ -458,12 +463,12 @@ namespace ZalnoDex
                             {
                                 // H still needs a full "x,y" pair for the regex to match. Its y
                                 // part is ignored, and the previous point's y is kept.
-                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), _points[i - 1].Y);
+                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value, CultureInfo.InvariantCulture), _points[i - 1].Y);
                                 break;
                             }
                         case "h":
                             {
-                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value), _points[i - 1].Y);
+                                _points[i] = new PointF(float.Parse(mc[i].Groups["X"].Value, CultureInfo.InvariantCulture), _points[i - 1].Y);
                                 _points[i].X = _points[i - 1].X + _points[i].X;
                                 break;
                             }
@@ -471,12 +476,12 @@ namespace ZalnoDex
                             {
                                 // V is the mirror case of H: the x part of the pair is ignored,
                                 // and the previous point's x is kept.
-                                _points[i] = new PointF(_points[i - 1].X, float.Parse(mc[i].Groups["Y"].Value));
+                                _points[i] = new PointF(_points[i - 1].X, float.Parse(mc[i].Groups["Y"].Value, CultureInfo.InvariantCulture));
                                 break;
                             }
                         case "v":
                             {
-                                _points[i] = new PointF(_points[i - 1].X, float.Parse(mc[i].Groups["Y"].Value));
+                                _points[i] = new PointF(_points[i - 1].X, float.Parse(mc[i].Groups["Y"].Value, CultureInfo.InvariantCulture));
                                 _points[i].Y = _points[i - 1].Y + _points[i].Y;
                                 break;
                             }
